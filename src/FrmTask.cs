@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Bright.Library.UI;
 using Bright.HIS.TRAN.BHD.CTL;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 
 namespace Bright.HIS.TRAN.BHD.UI
 {

@@ -1,0 +1,104 @@
+-- The tables of the base-data module. Ids and codes are varchar, flags integer.
+
+-- Code table: every code list of the program, by code type.
+CREATE TABLE BHD01010 (
+  CodeTypeID varchar NOT NULL,
+  CodeID varchar NOT NULL,
+  CodeName varchar,
+  UpCode varchar DEFAULT '',
+  Leaf integer DEFAULT 1,
+  StopFlag integer DEFAULT 0,
+  InputStr varchar,
+  CodeValue varchar,
+  Note varchar,
+  Ctr0 varchar, Ctr1 varchar, Ctr2 varchar, Ctr3 varchar, Ctr4 varchar,
+  PRIMARY KEY (CodeTypeID, CodeID)
+);
+
+-- System settings.
+CREATE TABLE BHD01020 (
+  SysConfigID varchar PRIMARY KEY,
+  SysConfigName varchar,
+  SysConfigTypeID varchar,
+  SysConfigDes varchar,
+  Value varchar,
+  ValueDes varchar,
+  ValueType integer DEFAULT 3,
+  ScopeType integer DEFAULT 0,
+  ScopeList varchar,
+  ResetFlag integer DEFAULT 0,
+  InputStr varchar
+);
+
+-- Workstations, their menu indexes and the functions under them.
+CREATE TABLE BHD02010 (
+  WSID varchar PRIMARY KEY,
+  WSName varchar,
+  PWSID varchar DEFAULT '',
+  Grade integer DEFAULT 1,
+  InputStr varchar,
+  EmpID_Create varchar,
+  CreateDate varchar,
+  WSCateID varchar
+);
+
+CREATE TABLE BHD02020 (
+  WSID varchar NOT NULL,
+  IndexID varchar NOT NULL,
+  UpID varchar DEFAULT '',
+  IndexName varchar,
+  IndexDes varchar,
+  FullCode varchar,
+  Leaf integer DEFAULT 1,
+  LocNo integer DEFAULT 0,
+  StopFlag integer DEFAULT 0,
+  PRIMARY KEY (WSID, IndexID)
+);
+
+CREATE TABLE BHD02030 (
+  WSID varchar NOT NULL,
+  IndexID varchar NOT NULL,
+  WorkFuncID varchar NOT NULL,
+  WorkFuncName varchar,
+  WorkFuncDes varchar,
+  ComponentID varchar,
+  MethodID varchar DEFAULT '',
+  ParameterStr varchar DEFAULT '',
+  FuncTypeFlag varchar DEFAULT '1',
+  LocNo integer DEFAULT 0,
+  StopFlag integer DEFAULT 0,
+  Note varchar,
+  PRIMARY KEY (WSID, IndexID, WorkFuncID)
+);
+
+-- Employees (the operators among them).
+CREATE TABLE BHD03030 (
+  EmpID varchar PRIMARY KEY,
+  EmpName varchar,
+  OrgID varchar,
+  EmpTypeID varchar,
+  EmpTitleID varchar,
+  LoginName varchar,
+  EmpPassword varchar,
+  InputStr varchar,
+  StopFlag integer DEFAULT 0
+);
+
+-- Background tasks.
+CREATE TABLE BHD10010 (
+  TaskID varchar PRIMARY KEY,
+  TaskName varchar,
+  TaskDes varchar,
+  FuncTypeFlag integer DEFAULT 1,
+  ComponentID varchar,
+  MethodID varchar,
+  ParameterStr varchar,
+  StopFlag integer DEFAULT 0,
+  Note varchar
+);
+
+-- The counters behind Global.GetNewNumber.
+CREATE TABLE SYSNEWNUMBER (
+  NumberType integer PRIMARY KEY,
+  CurNumber bigint NOT NULL
+);

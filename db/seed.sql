@@ -1,0 +1,25 @@
+-- The plainest data the jobs need.
+
+-- 000103 workstation categories; 000129 function types (5 = separator).
+INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf) VALUES
+  ('000103', '01', '基础数据', '', 1),
+  ('000129', '1', '窗体', '', 1),
+  ('000129', '5', '分隔符', '', 1);
+
+-- The system is not live yet: base data may be deleted.
+INSERT INTO BHD01020 (SysConfigID, SysConfigName, SysConfigDes, Value) VALUES
+  ('0000000001', 'SystemIsReady', '系统已完备（1 = 不再允许删除基础数据）', '0');
+
+-- The operator the program runs as.
+INSERT INTO BHD03030 (EmpID, EmpName, LoginName, EmpPassword) VALUES
+  ('0001', '系统管理员', 'admin', '');
+
+-- The workstation the main window opens, with one function for each screen.
+INSERT INTO BHD02010 (WSID, WSName, PWSID, Grade, EmpID_Create, CreateDate, WSCateID) VALUES
+  ('0000000001', '基础数据维护', '', 1, '0001', '2026-01-01 00:00:00', '01');
+
+INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
+  ('0000000001', '01', '', '系统设置', 1, 1);
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '01', '0101', '计划任务定义', 'FrmTask', '', '', '1', 1);

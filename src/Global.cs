@@ -1,0 +1,93 @@
+using System;
+using System.Windows.Forms;
+using Bright.Data;
+
+namespace Bright.HIS
+{
+    /// <summary>
+    /// What the whole program shares: the signed-in workstation and operator, messages, new numbers
+    /// and the database's clock and settings.
+    /// </summary>
+    public static class Global
+    {
+        /// <summary>The kinds of message the screens show; each kind picks the box's buttons and icon.</summary>
+        public enum EnumMsgType
+        {
+            Info, INFO, Information, MsgInfo, Normal, Tip, Record, Debug, Success, Successful, MsgSuccess,
+            MsgInfoGlad, MsgInfoGood, Right, PleaseRight, PROMPT, MsgBox,
+            Warning, WARNING, warning, Warn, WarningMsg, MsgWarn, Alert, Important, Stop, MsgInfoBad, Wrong,
+            Error, ERROR, ERR, Err, MsgErr, MsgError, Critical,
+            Question, Ask, AskInfo, Query, Querying, MsgInfoQuery, MsgQuestion, Confirm, CONFIRM, YesNo, YESNO, YesNoQ,
+            ConfirmOKCancel, OkCancel
+        }
+
+        /// <summary>The workstation the program runs as (BHD02010.WSID).</summary>
+        public static string gConsoleID = "";
+
+        /// <summary>The signed-in operator (BHD03030.EMPID).</summary>
+        public static string gOperID = "";
+
+        /// <summary>The folder the program runs from.</summary>
+        public static string AppPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+
+        /// <summary>
+        /// Shows a message; a question is asked with Yes and No (OK and Cancel for the OK/Cancel kinds)
+        /// and the answer returned.
+        /// </summary>
+        public static DialogResult MsgInfo(string msg, EnumMsgType type = EnumMsgType.Info)
+        {
+            string t = type.ToString().ToLowerInvariant();
+            MessageBoxButtons buttons = MessageBoxButtons.OK;
+            MessageBoxIcon icon = MessageBoxIcon.Information;
+            if (t.Contains("okcancel"))
+            {
+                buttons = MessageBoxButtons.OKCancel;
+                icon = MessageBoxIcon.Question;
+            }
+            else if (t.Contains("question") || t.Contains("ask") || t.Contains("quer") || t.Contains("confirm") || t.Contains("yesno"))
+            {
+                buttons = MessageBoxButtons.YesNo;
+                icon = MessageBoxIcon.Question;
+            }
+            else if (t.Contains("err") || t == "critical")
+            {
+                icon = MessageBoxIcon.Error;
+            }
+            else if (t.Contains("warn") || t == "alert" || t == "important" || t == "stop" || t == "msginfobad" || t == "wrong")
+            {
+                icon = MessageBoxIcon.Warning;
+            }
+            return MessageBox.Show(msg, "提示", buttons, icon);
+        }
+
+        /// <summary>
+        /// The next number of counter numberType (kept in table SYSNEWNUMBER), zero-padded to length
+        /// digits; with datePrefix it follows the server's date (yyyyMMdd) and fills the rest of length.
+        /// </summary>
+        public static string GetNewNumber(int numberType, bool datePrefix = true, int length = 10)
+        {
+            object n = DBPub.DataObj.GetSingleValue(
+                "Insert Into SYSNEWNUMBER (NumberType, CurNumber) Values (@p0, 1) " +
+                "On Conflict (NumberType) Do Update Set CurNumber = SYSNEWNUMBER.CurNumber + 1 Returning CurNumber",
+                numberType);
+            if (n == null) return "";
+            string prefix = datePrefix ? GetServerDateTime("yyyyMMdd") : "";
+            return prefix + Convert.ToInt64(n).ToString().PadLeft(Math.Max(1, length - prefix.Length), '0');
+        }
+
+        /// <summary>The database server's time, in format.</summary>
+        public static string GetServerDateTime(string format)
+        {
+            object now = DBPub.DataObj.GetSingleValue("Select LocalTimestamp");
+            return (now == null ? DateTime.Now : Convert.ToDateTime(now)).ToString(format);
+        }
+
+        /// <summary>
+        /// Whether the system is live (system setting SystemIsReady = "1"): the base data may then no
+        /// longer be deleted.
+        /// </summary>
+        public static bool SystemIsReady =>
+            Convert.ToString(DBPub.DataObj.GetSingleValue(
+                "Select Value From BHD01020 Where SysConfigName = @p0", "SystemIsReady")) == "1";
+    }
+}

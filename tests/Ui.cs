@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using Bright.Data;
+using Bright.HIS.TRAN.BHD.UI;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Bright.HIS.Tests
+{
+    /// <summary>
+    /// Runs test code on one UI thread, started the way the program starts, and answers the message
+    /// boxes the screens show.
+    /// </summary>
+    public static class Ui
+    {
+        private static Control marshal;
+        private static readonly Queue<DialogResult> answers = new Queue<DialogResult>();
+
+        /// <summary>The texts of the message boxes answered so far.</summary>
+        public static readonly List<string> Messages = new List<string>();
+
+        /// <summary>Starts the UI thread; not from a static constructor, whose lock the thread would wait on.</summary>
+        private static void Start()
+        {
+            var ready = new ManualResetEvent(false);
+            Exception startError = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    if (!Program.Start()) throw new InvalidOperationException(DBPub.DataObj.ErrDes);
+                }
+                catch (Exception e)
+                {
+                    startError = e;
+                    ready.Set();
+                    return;
+                }
+                marshal = new Control();
+                marshal.CreateControl();
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) => AnswerBoxes();
+                timer.Start();
+                ready.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.WaitOne();
+            if (startError != null) throw startError;
+        }
+
+        private static void AnswerBoxes()
+        {
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName.Contains("MessageBox")).ToList())
+            {
+                FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                Messages.Add(text != null ? (string)text.GetValue(box) : box.Text);
+                box.DialogResult = answers.Count > 0 ? answers.Dequeue() : DialogResult.OK;
+            }
+        }
+
+        /// <summary>Runs action on the UI thread, answering its message boxes with replies in turn (OK after).</summary>
+        public static void Run(Action action, params DialogResult[] replies)
+        {
+            if (marshal == null) Start();
+            Exception error = null;
+            marshal.Invoke((Action)(() =>
+            {
+                answers.Clear();
+                foreach (DialogResult r in replies) answers.Enqueue(r);
+                Messages.Clear();
+                try { action(); }
+                catch (Exception e) { error = e; }
+            }));
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        /// <summary>A private field of a screen (its controls), by name.</summary>
+        public static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>Opens the seeded workstation's function named funcName as the main window does.</summary>
+        public static Form OpenFunction(string funcName)
+        {
+            var main = new FrmMain();
+            return main.Open(All(main.MenuTree.Nodes).First(n => n.Text == funcName));
+        }
+
+        public static IEnumerable<TreeNode> All(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode n in nodes)
+            {
+                yield return n;
+                foreach (TreeNode c in All(n.Nodes)) yield return c;
+            }
+        }
+
+        public static object Scalar(string sql, params object[] args) => DBPub.DataObj.GetSingleValue(sql, args);
+    }
+}
