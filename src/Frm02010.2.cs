@@ -4,7 +4,7 @@ using Bright.Data;
 using Bright.Windows.Forms;
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.HIS.TRAN.BHD.ENT;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 
 namespace Bright.HIS.TRAN.BHD.UI
 {

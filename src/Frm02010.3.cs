@@ -7,7 +7,7 @@ using Bright.Library.UI.InputHelp;
 
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.HIS.TRAN.BHD.ENT;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using Bright.HIS.TRAN.BIW.CTL;
 
 namespace Bright.HIS.TRAN.BHD.UI
@@ -710,7 +710,7 @@ namespace Bright.HIS.TRAN.BHD.UI
               
 
 
-                string date = Bright.HIS.Global.Global.GetServerDateTime("yyyy-MM-dd HH:mm:ss");//创建时间
+                string date = Global.GetServerDateTime("yyyy-MM-dd HH:mm:ss");//创建时间
 
 
 
@@ -733,7 +733,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                     string AutoFormID = "";
                     EnBHD02010 ws = wss.Add();
 
-                    ws.WSID = Bright.HIS.Global.Global.GetNewNumber(97, true, 10);
+                    ws.WSID = Global.GetNewNumber(97, true, 10);
                     ws.WSCATEID = WSOld.WSCATEID;
                     ws.CREATEDATE = date;
                     ws.EMPID_CREATE = Global.gOperID;
@@ -784,7 +784,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                         {
                             EnBHD02020 index1 = indexs.Add();
                             index1.WSID = ws.WSID;
-                            index1.INDEXID = Bright.HIS.Global.Global.GetNewNumber(99, true);
+                            index1.INDEXID = Global.GetNewNumber(99, true);
 
                             index1.INDEXNAME = indexs_All[idx].INDEXNAME;
                             index1.INDEXDES = indexs_All[idx].INDEXDES;
@@ -813,7 +813,7 @@ namespace Bright.HIS.TRAN.BHD.UI
 
                                     func1.WSID = ws.WSID;
                                     func1.INDEXID = index1.INDEXID;
-                                    func1.WORKFUNCID = Bright.HIS.Global.Global.GetNewNumber(99, true);
+                                    func1.WORKFUNCID = Global.GetNewNumber(99, true);
 
                                     func1.WORKFUNCNAME = funcs_All[idxA].WORKFUNCNAME;
                                     func1.WORKFUNCDES = funcs_All[idxA].WORKFUNCDES;

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Bright.Library.BO;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using Bright.Windows.Forms;
 using Bright.Library.BO.Pub;
 using Bright.Library.UI;

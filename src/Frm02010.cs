@@ -8,8 +8,8 @@ using Bright.Library.BO.Pub;
 using Bright.Library.UI;
 using Bright.Library.UI.InputHelp;
 using Bright.HIS.TRAN.BHD.ENT;
-using BH.WinForm.BHGrid;
-using Bright.HIS.Global;
+using static BH.WinForm.BHGrid;
+using static Bright.HIS.Global;
 using Bright.Library.UI.Controls;
 
 namespace Bright.HIS.TRAN.BHD.UI {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Bright.Library.UI;
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.HIS.TRAN.BHD.ENT;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using Bright.Data;
 using Bright.HIS.TRAN.BIW.CTL;
 

@@ -1,6 +1,6 @@
 namespace Bright.HIS.TRAN.BHD.UI
 {
-    using Bright.HIS.Global;
+    using static Bright.HIS.Global;
     using Bright.HIS.TRAN.BHD.CTL;
     using Bright.HIS.TRAN.BHD.ENT;
     using Bright.Library.BO.Pub;

@@ -9,12 +9,12 @@ using Bright.Library.UI.InputHelp;
 using Bright.Library.UI.Controls;
 using Bright.Library.BO.Pub;
 
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.HIS.TRAN.BHD.ENT;
 using Bright.HIS.TRAN.BIW.CTL;
 using FarPoint.Win.Spread;
-using BH.WinForm.BHGrid;
+using static BH.WinForm.BHGrid;
 
 #endregion
 

@@ -7,7 +7,7 @@ namespace Bright.HIS.TRAN.BHD.UI {
     using Bright.Library.UI.Controls;
     using Bright.Data;
     using BH.WinForm.Control;
-    using BH.WinForm.BHGrid;
+    using static BH.WinForm.BHGrid;
     using Microsoft.Win32;
 
     public partial class Frm06010 : BaseForm {

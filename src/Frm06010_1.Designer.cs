@@ -1,4 +1,4 @@
-using BH.WinForm.BHGrid;
+using static BH.WinForm.BHGrid;
 using Bright.HIS.TRAN.BHD.UI.Properties;
 using Bright.Library.UI;
 using Bright.Library.UI.Controls;

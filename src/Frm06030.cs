@@ -2,7 +2,7 @@ using System;
 using Bright.HIS.TRAN.BHD.ENT;
 using Bright.Library.BO.Pub;
 using Bright.Library.UI;
-using Bright.Library.UI.Controls.BTreeView;
+using static Bright.Library.UI.Controls.BTreeView;
 using Global = Bright.HIS.Global;
 using Bright.HIS.TRAN.BHD.CTL;
 using System.Windows.Forms;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Bright.Library.UI;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using Bright.Library.UI.Controls;
 using Bright.Library.BO.Pub;
 using Bright.HIS.TRAN.BHD.CTL;

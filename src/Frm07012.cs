@@ -2,11 +2,11 @@ using System;
 using System.Windows.Forms;
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.Library.UI.Controls;
-using Bright.Library.UI.Controls.BTreeView;
+using static Bright.Library.UI.Controls.BTreeView;
 using Bright.HIS.TRAN.BHD.ENT;
 using Bright.Library.BO.Pub;
 using Bright.Data;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using Bright.Library.UI;
 namespace Bright.HIS.TRAN.BHD.UI
 {
@@ -95,7 +95,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                 // again.
                 if (SelectedNode.HasChildren == true)
                 {
-                    Global.Global.MsgInfo("节点下有内容，不能作为叶节点！", Global.Global.EnumMsgType.MsgErr);
+                    Global.MsgInfo("节点下有内容，不能作为叶节点！", Global.EnumMsgType.MsgErr);
                    chkLeaf.Checked =false;
                     return;
                 }
@@ -106,7 +106,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                 // back, which fires this handler again with Checked true.
                 if (HasData(SelectedNode.ItemID) == true)
                 {
-                    Global.Global.MsgInfo("节点下有内容，不能作为非叶节点！", Global.Global.EnumMsgType.MsgErr);
+                    Global.MsgInfo("节点下有内容，不能作为非叶节点！", Global.EnumMsgType.MsgErr);
                    chkLeaf.Checked=true;
                 }
 
@@ -129,13 +129,13 @@ namespace Bright.HIS.TRAN.BHD.UI
                     // duplicate and the save is refused.
                     if (objBHD07012.SelectData() == true)
                     {
-                        Global.Global.ErrHandle.SetErr("类型编码重复！");
+                        Global.ErrHandle.SetErr("类型编码重复！");
                         goto Line1;
                     }
                     objBHD07012.IsNew = true;
                     if (objBHD07012.Save() == false)
                     {
-                        Global.Global.ErrHandle.SetErr(objBHD07012.ErrDes);
+                        Global.ErrHandle.SetErr(objBHD07012.ErrDes);
                         goto Line1;
                     }
                     // After adding, the fields are cleared but the parent code is put back, so the
@@ -153,7 +153,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                     objBHD07012.IsChanged = true;
                     if (objBHD07012.Save() == false)
                     {
-                        Global.Global.ErrHandle.SetErr(objBHD07012.ErrDes);
+                        Global.ErrHandle.SetErr(objBHD07012.ErrDes);
                         goto Line1;
 
                     }
@@ -164,7 +164,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                 return true;
             }
         Line1:
-            Global.Global.MsgInfo(Global.Global.ErrHandle.ErrDes, Global.Global.EnumMsgType.MsgBox);
+            Global.MsgInfo(Global.ErrHandle.ErrDes, Global.EnumMsgType.MsgBox);
             return false;
          
         }

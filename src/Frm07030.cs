@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Bright.HIS.TRAN.BHD.CTL;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 
 namespace Bright.HIS.TRAN.BHD.UI
 {

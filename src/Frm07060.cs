@@ -16,7 +16,7 @@ using Bright.Data;
 
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.HIS.TRAN.BHD.ENT;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 
 #endregion
 

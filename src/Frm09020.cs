@@ -9,7 +9,7 @@ using Bright.Library.UI.InputHelp;
 using Bright.Library.UI.Controls;
 using Bright.Windows.Forms;
 
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.HIS.TRAN.BHD.ENT;

@@ -6,7 +6,7 @@ using Bright.Data;
 using Bright.Library.BO.Pub;
 using Bright.Library.UI;
 using Bright.Library.UI.Controls;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.HIS.TRAN.BHD.ENT;
 
@@ -91,7 +91,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             this.ClearUI();
             this.bhtxtOrgName.ReadOnly = false;
             this.bhtxtOrgName.Focus();
-            Global.Global.ShowInfo(this, "就绪");
+            Global.ShowInfo(this, "就绪");
             
         }
 
@@ -108,14 +108,14 @@ namespace Bright.HIS.TRAN.BHD.UI
                 this.btxtOrgName.Clear();
                 this.btxtOrgID.Clear();
                 this.btxtInputStr.Clear();
-                Global.Global.ShowInfo(this, "保存成功");
+                Global.ShowInfo(this, "保存成功");
                 this.bDGrid.FillDataFromSQL(this.TranObj.SqlSelect(this.btxtOrgID.Text, this.btxtOrgName.Text, this.btxtInputStr.Text));
                 TranObj.Clear();
             }
             else
             {                             
-                Global.Global.MsgInfo("保存失败" + TranObj.ErrDes, Global.EnumMsgType.Information);
-                Global.Global.ShowInfo(this, "保存失败");
+                Global.MsgInfo("保存失败" + TranObj.ErrDes, Global.EnumMsgType.Information);
+                Global.ShowInfo(this, "保存失败");
                 this.tSBtnNew_Click(this, new EventArgs());
             }
         }
@@ -155,21 +155,21 @@ namespace Bright.HIS.TRAN.BHD.UI
         {
             if (this.selectRowIndex < 0 || this.selectRowIndex >= this.bDGrid.RowCount)
             {
-                Global.Global.MsgInfo("没有选择要删除的行", Global.EnumMsgType.Information);
+                Global.MsgInfo("没有选择要删除的行", Global.EnumMsgType.Information);
                 return;
             }
-            if (Global.Global.SystemIsReady)
+            if (Global.SystemIsReady)
             {
-                Global.Global.MsgInfo("系统已完备，不允许删除数据！", Global.EnumMsgType.Information);
+                Global.MsgInfo("系统已完备，不允许删除数据！", Global.EnumMsgType.Information);
                 return;
             }
             if (!this.bDGrid.Rows[this.selectRowIndex].Selected)
             {
-                Global.Global.MsgInfo("请确认要删除项！", Global.EnumMsgType.Information); 
+                Global.MsgInfo("请确认要删除项！", Global.EnumMsgType.Information); 
                 return;
             }
 
-            if (Global.Global.MsgInfo("确定要删除所选项吗?", Global.EnumMsgType.YesNoQ) == DialogResult.No)
+            if (Global.MsgInfo("确定要删除所选项吗?", Global.EnumMsgType.YesNoQ) == DialogResult.No)
             {
                 return;
             }

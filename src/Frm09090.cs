@@ -4,8 +4,8 @@ using System.Windows.Forms;
 
 using Bright.Library.UI;
 using Bright.Library.UI.Controls;
-using Bright.HIS.Global;
-using Bright.Data.DBPub;
+using static Bright.HIS.Global;
+using static Bright.Data.DBPub;
 
 namespace Bright.HIS.TRAN.BHD.UI
 {

@@ -2,11 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Bright.Library.UI;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using BH.WinForm.Control;
 using Bright.HIS.TRAN.BHD.ENT ;
 using BH.Data ;
-using BH.WinForm.BHGrid ;
+using static BH.WinForm.BHGrid;
 using Bright.Windows.Forms;
 using Bright.Data;
 

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Bright.Library.BO.Pub;
 using Bright.Library.UI.Base;
 using Bright.Library.UI.Controls;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using Bright.HIS.TRAN.BHD.CTL;
 
 

@@ -7,10 +7,10 @@ using Bright.Library.UI.Controls;
 
 using BH.WinForm.Control;
 
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using Bright.HIS.TRAN.BHD.CTL;
 
-using BH.WinForm.BHGrid;
+using static BH.WinForm.BHGrid;
 using Bright.Data.Controls;
 namespace Bright.HIS.TRAN.BHD.UI
 {

@@ -4,7 +4,7 @@ using Bright.Library.UI;
 using Bright.Library.UI.Controls;
 using Bright.Library.BO;
 using Bright.Library.BO.Pub;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using Bright.HIS.TRAN.BHD.ENT;
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.Data;

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using FarPoint.Win.Spread;
 using Bright.HIS.TRAN.BHD.ENT;
 using Bright.HIS.TRAN.BHD.CTL;

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Bright.Data;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using FarPoint.Win.Spread;
 using Bright.Library.UI.Controls;
 using Bright.Library.BO.Pub;

@@ -16,7 +16,7 @@ using Bright.Library.UI.InputHelp;
 using Bright.Library.UI.TreeView;
 using Bright.Windows.Forms;
 using FarPoint.Win.Spread;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using Bright.Data;
 
 #endregion

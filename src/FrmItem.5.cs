@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using FarPoint.Win.Spread; 
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.HIS.TRAN.BIW.CTL;
 using Bright.Library.BO.Pub;

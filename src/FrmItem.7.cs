@@ -4,7 +4,7 @@ using Bright.Library.UI;
 using Bright.Windows.Forms;
 using BH.WinForm;
 using Bright.Library.BO;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using Bright.HIS.TRAN.BHD.ENT;
 using FarPoint.Win.Spread;
 using Bright.Library.UI.InputHelp;

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using BH.Data;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using Bright.Library.UI.Controls;
 
 

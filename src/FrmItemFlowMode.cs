@@ -4,10 +4,10 @@ using Bright.Library.UI;
 using Bright.Windows.Forms;
 using Bright.Library.UI.Controls;
 using Bright.Library.BO;
-using Bright.Data.DBPub;
+using static Bright.Data.DBPub;
 using Bright.HIS.TRAN.BHD.ENT;
 using Bright.HIS.TRAN.BHD.CTL;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 
 namespace Bright.HIS.TRAN.BHD.UI
 {

@@ -3,7 +3,7 @@ using Bright.Data;
 using System.Windows.Forms;
 
 using Bright.Library.BO;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using Bright.Library.UI;
 
 using Bright.HIS.TRAN.BHD.ENT;

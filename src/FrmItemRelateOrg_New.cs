@@ -4,8 +4,8 @@ using Bright.Library.UI;
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.HIS.TRAN.BHD.ENT;
 using Bright.Data;
-using Bright.HIS.Global;
-using BH.WinForm.BHGrid;
+using static Bright.HIS.Global;
+using static BH.WinForm.BHGrid;
 
 namespace Bright.HIS.TRAN.BHD.UI
 {
@@ -33,7 +33,7 @@ namespace Bright.HIS.TRAN.BHD.UI
         {
             if (CateID == null)
             {
-                Global.MsgInfo("启动参数不能为空！", Bright.HIS.Global.Global.EnumMsgType.Information);
+                Global.MsgInfo("启动参数不能为空！", Global.EnumMsgType.Information);
                 return;
             }
 
@@ -112,7 +112,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             // category prefix.
             if (strSearch.Equals(strSearch2))
             {
-                Global.MsgInfo("请选择查询条件！", Bright.HIS.Global.Global.EnumMsgType.Important);
+                Global.MsgInfo("请选择查询条件！", Global.EnumMsgType.Important);
                 return;
             }
 
@@ -134,7 +134,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             // fields and keeps the item.
             if (string.IsNullOrEmpty(bhTxtItemName.ReturnKey))
             {
-                Global.MsgInfo("请选择项目！", Bright.HIS.Global.Global.EnumMsgType.Important);
+                Global.MsgInfo("请选择项目！", Global.EnumMsgType.Important);
                 return;
             }
 
@@ -156,13 +156,13 @@ namespace Bright.HIS.TRAN.BHD.UI
 
             if (!this.CheckIsLegal())
             {
-                Global.MsgInfo(DBPub.PubErr.Message, Bright.HIS.Global.Global.EnumMsgType.Important);
+                Global.MsgInfo(DBPub.PubErr.Message, Global.EnumMsgType.Important);
                 return;
             }
 
             if (!this.FillUIToBO())
             {
-                Global.MsgInfo(DBPub.PubErr.Message, Bright.HIS.Global.Global.EnumMsgType.Error);
+                Global.MsgInfo(DBPub.PubErr.Message, Global.EnumMsgType.Error);
                 return;
             }
 
@@ -173,7 +173,7 @@ namespace Bright.HIS.TRAN.BHD.UI
 
             if (!this.Save(Keys))
             {
-                Global.MsgInfo(DBPub.PubErr.Message, Bright.HIS.Global.Global.EnumMsgType.Error);
+                Global.MsgInfo(DBPub.PubErr.Message, Global.EnumMsgType.Error);
                 return;
             }
 
@@ -209,7 +209,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             }
             
             //提示是否删除？
-            if (Global.MsgInfo("是否删除当前项目与" + this.bhTxtOrgName.Text + "的关系?", Bright.HIS.Global.Global.EnumMsgType.Query) == DialogResult.No)
+            if (Global.MsgInfo("是否删除当前项目与" + this.bhTxtOrgName.Text + "的关系?", Global.EnumMsgType.Query) == DialogResult.No)
             {
                 return;
             }
@@ -223,7 +223,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             
             if (!this.Save(Keys))
             {
-                Global.MsgInfo(DBPub.PubErr.Message, Bright.HIS.Global.Global.EnumMsgType.Error);
+                Global.MsgInfo(DBPub.PubErr.Message, Global.EnumMsgType.Error);
                 return;
             }
 

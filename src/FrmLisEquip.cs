@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Bright.Data;
 using Bright.Library.UI;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using Bright.Library.BO.Pub;

@@ -5,7 +5,7 @@ using Bright.Library.BO.Pub;
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.Library.UI;
 using Bright.HIS.TRAN.BHD.ENT;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using Bright.Library.UI.Controls;
 using Bright.Data;
 

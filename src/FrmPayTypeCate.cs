@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Bright.Library.UI.Controls;
 using Bright.Library.UI.InputHelp;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using Bright.Data;
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.HIS.TRAN.BHD.ENT;

@@ -7,8 +7,8 @@ using Bright.Library.UI;
 using Bright.Library.UI.Controls;
 using Bright.Library.UI.InputHelp;
 using Bright.Data;
-using Bright.Data.DBPub;
-using Bright.HIS.Global;
+using static Bright.Data.DBPub;
+using static Bright.HIS.Global;
 namespace Bright.HIS.TRAN.BHD.UI
 {
     public partial class FrmPhyIndicator : BaseForm

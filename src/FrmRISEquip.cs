@@ -81,7 +81,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             this.RISEquipObj.RISEQUIPID = this.bDataGrid1.Rows[row].Cells["risequipid"].Value.ToString();
             if(!  this.RISEquipObj.SelectData())
             {
-                Bright.Library.UI.Global.MsgInfo(RISEquipObj.ErrDes , Library.UI. Global. EnumMsgType .Error  );
+                Global.MsgInfo(RISEquipObj.ErrDes , Global.EnumMsgType .Error  );
                 return  ;
             }
             // The price control must be pointed at resource type "040" and this equipment's ID
@@ -185,13 +185,13 @@ namespace Bright.HIS.TRAN.BHD.UI
             Bright.Data.DBPub.DataObj.BeginTrans("save");
             if (!this.resourcePrice1.Save())
             {
-                Global.MsgInfo("资源费用保存出错！", Library.UI.Global.EnumMsgType.Error);
+                Global.MsgInfo("资源费用保存出错！", Global.EnumMsgType.Error);
                 Bright.Data.DBPub.DataObj.RollBack("save"  );
                 return;
             }
             if (!RISEquipObj.Save())
             {
-                Global.MsgInfo(RISEquipObj.ErrDes, Library.UI.Global.EnumMsgType.Error);
+                Global.MsgInfo(RISEquipObj.ErrDes, Global.EnumMsgType.Error);
                 Bright.Data.DBPub.DataObj.RollBack("save");
                 return;
             }
@@ -219,14 +219,14 @@ namespace Bright.HIS.TRAN.BHD.UI
             // all.
             if (Global.SystemIsReady)
             {
-                Global .MsgInfo ("系统已经上线，不允许删除！",Library.UI. Global. EnumMsgType.Error);
+                Global .MsgInfo ("系统已经上线，不允许删除！",Global.EnumMsgType.Error);
                 return;
             }
             // Deletion is refused while the pricing grid still holds rows, so the user must clear
             // the prices first.
             if (resourcePrice1.GetItemCount() > 0)
             {
-                Global.MsgInfo("子表数据不为空，不允许删除！", Library.UI.Global.EnumMsgType.Error);
+                Global.MsgInfo("子表数据不为空，不允许删除！", Global.EnumMsgType.Error);
                 return;
             }
             if (Global.MsgInfo("确定要删除所选项吗？", Global.EnumMsgType.Question) == DialogResult.No)
@@ -237,7 +237,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             Bright.Data.DBPub.DataObj.BeginTrans("save");
             if (!RISEquipObj.Delete())
             {
-                Global.MsgInfo(RISEquipObj.ErrDes, Library.UI.Global.EnumMsgType.Error);
+                Global.MsgInfo(RISEquipObj.ErrDes, Global.EnumMsgType.Error);
                 Bright.Data.DBPub.DataObj.RollBack("save");
                 return;
             }

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Bright.Library.BO.Pub;
 using Bright.HIS.TRAN.BHD.ENT;
 using Bright.HIS.TRAN.BHD.CTL;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 
 namespace Bright.HIS.TRAN.BHD.UI
 {

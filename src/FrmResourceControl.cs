@@ -7,7 +7,7 @@ using Bright.Data;
 using Bright.Library.UI.Controls.TreeView;
 using Bright.Library.UI.Controls.Normal;
 
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using Bright.HIS.TRAN.BHD.CTL;
 
 namespace Bright.HIS.TRAN.BHD.UI
@@ -35,7 +35,7 @@ namespace Bright.HIS.TRAN.BHD.UI
         {
             if (CheckRule() == false)
             {
-                Global.Global.MsgInfo("请输入必添项目！", Global.EnumMsgType.Error);
+                Global.MsgInfo("请输入必添项目！", Global.EnumMsgType.Error);
                 return;
             }
             FillToClass();
@@ -44,11 +44,11 @@ namespace Bright.HIS.TRAN.BHD.UI
             // TranObj.
             if (TranObj.Save())
             {
-                Global.Global.MsgInfo("保存成功！", Global.EnumMsgType.Info);
+                Global.MsgInfo("保存成功！", Global.EnumMsgType.Info);
             }
             else
             {
-                Global.Global.MsgInfo(DBPub.DataObj.ErrDes, Global.EnumMsgType.Error);
+                Global.MsgInfo(DBPub.DataObj.ErrDes, Global.EnumMsgType.Error);
             }
         }
         #endregion

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Bright.Library.UI;
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 using Bright.Data;
 using Bright.HIS.TRAN.BHD.ENT;
 using Bright.HIS.TRAN.BHD.CTL;

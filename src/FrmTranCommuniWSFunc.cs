@@ -6,7 +6,7 @@ using BH.WinForm.Control;
 using Bright.HIS.TRAN.BHD.ENT;
 using Bright.HIS.TRAN.BHD.CTL;
 
-using Bright.HIS.Global;
+using static Bright.HIS.Global;
 
 namespace Bright.HIS.TRAN.BHD.UI
 {

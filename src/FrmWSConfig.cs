@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Forms;
-using BH.WinForm.BHGrid;
+using static BH.WinForm.BHGrid;
 using Bright.Data;
-using Bright.Data.DBPub;
-using Bright.HIS.Global;
+using static Bright.Data.DBPub;
+using static Bright.HIS.Global;
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.HIS.TRAN.BHD.ENT;
 using Bright.Library.BO.Pub;

@@ -57,7 +57,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             // number, or Decimal.Parse throws before the save.
             obj.SelectData();
             obj.LIMITAMOUNT_TEMP = Decimal.Parse(this.bhGridOrg.Cell(DateTypeID, rowindex).Text);
-            obj.RESOURCENAME = Bright.HIS.Global.Global.GetOrgName(obj.RESOURCEID);
+            obj.RESOURCENAME = Global.GetOrgName(obj.RESOURCEID);
             // 1 marks the session as paused, and the resume button writes 0.
             obj.PAUSEFLAG = 1;
             if (!obj.Save())
@@ -86,7 +86,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             obj.RESOURCEID = this.bhGridOrg.Cell("OrgID", rowindex).Text;
             obj.SelectData();
             obj.LIMITAMOUNT_TEMP = Decimal.Parse(this.bhGridOrg.Cell(DateTypeID, rowindex).Text);
-            obj.RESOURCENAME = Bright.HIS.Global.Global.GetOrgName(obj.RESOURCEID);
+            obj.RESOURCENAME = Global.GetOrgName(obj.RESOURCEID);
             obj.PAUSEFLAG = 0;
             if (!obj.Save())
             {
@@ -267,7 +267,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             this.CurObj.SelectData();                                           //查询当前实体的数据          
             // The edited cell's text becomes the new limit. It must parse as a decimal.
             this.CurObj.LIMITAMOUNT_TEMP = Decimal.Parse(this.bhGridOrg.Cell(e.CurrentAddr.ColID, e.CurrentAddr.Row).Text);
-            this.CurObj.RESOURCENAME = Bright.HIS.Global.Global.GetOrgName(this.CurObj.RESOURCEID);
+            this.CurObj.RESOURCENAME = Global.GetOrgName(this.CurObj.RESOURCEID);
             if (!this.CurObj.Save())
             {
                 DBPub.DataObj.RollBack("bhGridOrg_BH_AfterEditCell");
@@ -298,7 +298,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                     CurObj.SelectData();                                           //查询当前实体的数据          
                     // Every session in the week gets a limit of 10000.
                     CurObj.LIMITAMOUNT_TEMP = 10000;
-                    CurObj.RESOURCENAME = Bright.HIS.Global.Global.GetOrgName(CurObj.RESOURCEID);
+                    CurObj.RESOURCENAME = Global.GetOrgName(CurObj.RESOURCEID);
 
                     if (!CurObj.Save())
                     {

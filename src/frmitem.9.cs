@@ -5,10 +5,10 @@ using System.Windows.Forms;
 using Bright.Library.BO.Pub;
 using Bright.Library.UI;
 using Bright.Library.UI.Controls;
-using Bright.Library.UI.Controls.BCombo;
+using static Bright.Library.UI.Controls.BCombo;
 using Bright.Windows.Forms;
 using BH.Data;
-using BH.WinForm.BHGrid;
+using static BH.WinForm.BHGrid;
 using BH.WinForm.Control;
 
 namespace Bright.HIS.TRAN.BHD.UI 
