@@ -71,6 +71,30 @@ CREATE TABLE BHD02030 (
   PRIMARY KEY (WSID, IndexID, WorkFuncID)
 );
 
+-- Organisations: the hospital and its departments, as a tree (UpID).
+CREATE TABLE BHD03010 (
+  OrgID varchar PRIMARY KEY,
+  OrgName varchar,
+  OrgSName varchar,
+  UpID varchar DEFAULT '',
+  Leaf integer DEFAULT 1,
+  OrgTypeID varchar,
+  OrgRoleID varchar,
+  OrgBillModeID varchar,
+  Org_ClassID varchar,
+  OnlineFlag integer DEFAULT 1,
+  OrgReceiptFlag integer DEFAULT 0,
+  OrgAddr varchar,
+  InputStr varchar,
+  InputStr1 varchar,
+  ExtraID varchar,
+  BatchID varchar,
+  UsedID varchar,
+  UseJP integer DEFAULT 0,
+  OrgID1_PatiPayType varchar,
+  OrgID2_PatiPayType varchar
+);
+
 -- Employees (the operators among them).
 CREATE TABLE BHD03030 (
   EmpID varchar PRIMARY KEY,

@@ -10,9 +10,14 @@ INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf) VALUES
 INSERT INTO BHD01020 (SysConfigID, SysConfigName, SysConfigDes, Value) VALUES
   ('0000000001', 'SystemIsReady', '系统已完备（1 = 不再允许删除基础数据）', '0');
 
+-- The hospital (root) and a clinical department (OrgTypeID 0100) under it.
+INSERT INTO BHD03010 (OrgID, OrgName, UpID, Leaf, OrgTypeID, OnlineFlag, InputStr) VALUES
+  ('01', '人民医院', '', 0, '0000', 1, 'RMYY'),
+  ('0101', '内科', '01', 1, '0100', 1, 'NK');
+
 -- The operator the program runs as.
-INSERT INTO BHD03030 (EmpID, EmpName, LoginName, EmpPassword) VALUES
-  ('0001', '系统管理员', 'admin', '');
+INSERT INTO BHD03030 (EmpID, EmpName, OrgID, LoginName, EmpPassword) VALUES
+  ('0001', '系统管理员', '01', 'admin', '');
 
 -- The workstation the main window opens, with one function for each screen.
 INSERT INTO BHD02010 (WSID, WSName, PWSID, Grade, EmpID_Create, CreateDate, WSCateID) VALUES

@@ -11,8 +11,6 @@ using Bright.Windows.Forms;
 
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.Library.UI.InputHelp;
-using Bright.Library.UI.Controls.TreeView;
-using Bright.Library.UI.Controls.Normal;
 using GALBENO.WinForm.BHGrid;
 using FarPoint.Win.Spread.CellType;
 using System.Runtime.CompilerServices;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Bright.Library.UI;
 using Bright.Library.UI.Controls;
 using static Bright.HIS.Global;
-using static Bright.Data.DBPub;
+using Bright.Data;
 
 namespace Bright.HIS.TRAN.BHD.UI
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Bright.Library.BO.Pub;
-using Bright.Library.UI.Base;
 using Bright.Library.UI.Controls;
 using static Bright.HIS.Global;
 using Bright.HIS.TRAN.BHD.CTL;

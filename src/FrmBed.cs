@@ -11,7 +11,6 @@ using static Bright.HIS.Global;
 using Bright.HIS.TRAN.BHD.CTL;
 
 using static BH.WinForm.BHGrid;
-using Bright.Data.Controls;
 namespace Bright.HIS.TRAN.BHD.UI
 {
     public partial class FrmBed : BaseForm

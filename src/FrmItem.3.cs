@@ -1,16 +1,12 @@
-using Bright.Common;
 using Bright.Data;
 using Bright.Library.BO.Pub;
-using Bright.Library.BO.Pub.Interface;
 using Bright.Library.UI;
 using Bright.Library.UI.Controls;
 using Bright.Windows.Forms;
 using BH.Data;
-using BH.Log;
 using static BH.WinForm.BHGrid;
 using BH.WinForm.Control;
 using static Bright.HIS.Global;
-using Bright.HIS.Maint.BIP;
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.HIS.TRAN.BHD.ENT;
 using Bright.HIS.TRAN.BIW.CTL;

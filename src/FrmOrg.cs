@@ -632,7 +632,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                     }
                 }
                 catch { }
-                Tree.SelectedNode = node;
+                Tree.SelectedNode = (BTreeView.BTreeNode)node;
             }
         }
           #endregion

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using Bright.Library.UI;
 using Bright.Library.UI.Controls;
 using Bright.Data;
-using Bright.Library.UI.Controls.TreeView;
-using Bright.Library.UI.Controls.Normal;
 
 using static Bright.HIS.Global;
 using Bright.HIS.TRAN.BHD.CTL;

@@ -35,9 +35,20 @@ namespace Bright.Data
         public void MoveNext() { current++; }
     }
 
-    /// <summary>One connection to the database, with named transactions that may nest.</summary>
-    public class DataObject
+    /// <summary>
+    /// One connection to the database (DBPub.DataObj), with named transactions that may nest, and the
+    /// error last met (PubErr).
+    /// </summary>
+    public class DBPub
     {
+        public static DBPub DataObj { get; } = new DBPub();
+        public static PubErr PubErr { get; } = new PubErr();
+
+        public static void SetErr(string message)
+        {
+            PubErr.Message = message;
+        }
+
         private NpgsqlConnection conn;
         private NpgsqlTransaction trans;
         private readonly List<string> transNames = new List<string>();
@@ -66,7 +77,7 @@ namespace Bright.Data
         private bool Fail(Exception e)
         {
             ErrDes = e.Message;
-            DBPub.PubErr.Message = e.Message;
+            PubErr.Message = e.Message;
             return false;
         }
 
@@ -195,17 +206,6 @@ namespace Bright.Data
                 transNames.Clear();
                 return Fail(e);
             }
-        }
-    }
-
-    public static class DBPub
-    {
-        public static DataObject DataObj { get; } = new DataObject();
-        public static PubErr PubErr { get; } = new PubErr();
-
-        public static void SetErr(string message)
-        {
-            PubErr.Message = message;
         }
     }
 }

@@ -68,6 +68,34 @@ namespace Bright.HIS.Tests
         }
 
         [Fact]
+        public void TheFunctionTypeIsSavedAsItsKeyAndShownAgainWhenTheTaskIsPicked()
+        {
+            Ui.Run(() =>
+            {
+                form = Ui.OpenFunction("计划任务定义");
+                Click("toolStripBtnNew");
+                Ui.Get<BText>(form, "bTxtName").Text = "外部程序";
+                var type = Ui.Get<BCombo>(form, "bCboFuncTy");
+                type.SelectedIndex = 1;
+                Click("toolStripBtnSave");
+                Assert.Equal(2, Convert.ToInt32(Ui.Scalar("Select FuncTypeFlag From BHD10010 Where TaskName = '外部程序'")));
+                Assert.Equal("dll", type.Text);
+                var grid = Ui.Get<BDataGrid>(form, "bDataGridTask");
+                Ui.Get<TabControl>(form, "tabCtrlTask").SelectedIndex = 0;
+                foreach (DataGridViewRow row in grid.Rows)
+                {
+                    if ((string)row.Cells["TaskName"].Value != "外部程序") continue;
+                    row.Selected = true;
+                    typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, row.Index) });
+                }
+                Assert.Equal("exe", type.Text);
+                Click("toolStripBtnDelete");
+                form.Close();
+            }, DialogResult.OK, DialogResult.Yes);
+        }
+
+        [Fact]
         public void ATaskWithoutAnIdIsNotSaved()
         {
             Ui.Run(() =>

@@ -2,6 +2,7 @@
 // whose items each carry a key (ID) and a shown text (Value).
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Bright.Data;
 
 namespace Bright.Library.UI.Controls
 {
@@ -15,6 +16,14 @@ namespace Bright.Library.UI.Controls
     {
         public class eListItem
         {
+            public eListItem() { }
+
+            public eListItem(string id, string value)
+            {
+                ID = id;
+                Value = value;
+            }
+
             public string ID { get; set; } = "";
             public string Value { get; set; } = "";
             public override string ToString() => Value;
@@ -32,8 +41,27 @@ namespace Bright.Library.UI.Controls
 
         public EnumComboBoxListSource ComboListSource { get; set; } = EnumComboBoxListSource.Manual;
 
-        /// <summary>The designer's items, put into the list the first time the list is used.</summary>
+        /// <summary>The items given in code, listed where there is no ListSQL.</summary>
         public List<eListItem> ListItems { get; } = new List<eListItem>();
+
+        /// <summary>The query of the items: key in the first column, text in the second.</summary>
+        public string ListSQL { get; set; } = "";
+        public string ListOracleSQL { get; set; } = "";
+        public string ListMSSQL { get; set; } = "";
+        public string ListDB2SQL { get; set; } = "";
+
+        public string DataBindingsID { get; set; } = "";
+        public string DataBindingsValue { get; set; } = "";
+        public bool IsForeValid { get; set; }
+
+        public ComboBox ComboControl => List;
+        public int ItemCount => List.Items.Count;
+
+        public bool ReadOnly
+        {
+            get => !input.Enabled;
+            set => input.Enabled = !value;
+        }
 
         public int DropDownWidth
         {
@@ -47,14 +75,24 @@ namespace Bright.Library.UI.Controls
             set => input.ItemHeight = value;
         }
 
-        /// <summary>(Re)fills the list from its source.</summary>
+        /// <summary>(Re)fills the list: from the query (its Oracle form where given), else from ListItems.</summary>
         public void InitList()
         {
             listed = true;
             input.Items.Clear();
-            foreach (eListItem item in ListItems) input.Items.Add(item);
+            string sql = ListOracleSQL.Length > 0 ? ListOracleSQL : ListSQL;
+            if (sql.Length == 0)
+            {
+                foreach (eListItem item in ListItems) input.Items.Add(item);
+                return;
+            }
+            ResultDataSet rs = new ResultDataSet();
+            if (!DBPub.DataObj.GetRs(sql, ref rs)) return;
+            for (int i = 0; i < rs.RowCount; i++)
+                input.Items.Add(new eListItem { ID = rs[i, 0] + "", Value = rs[i, rs.Table.Columns.Count > 1 ? 1 : 0] + "" });
         }
 
+        /// <summary>The list, filled the first time it is used.</summary>
         private ComboBox List
         {
             get
@@ -79,6 +117,19 @@ namespace Bright.Library.UI.Controls
         /// <summary>The key (ID) of the chosen item; "" when nothing is chosen.</summary>
         public string ReturnKey => (List.SelectedItem as eListItem)?.ID ?? "";
 
+        /// <summary>Chooses the item with this key.</summary>
+        public string SetKey
+        {
+            set => SetCboListIndex(value, true);
+        }
+
+        /// <summary>The text of the chosen item; setting it chooses the item with that text.</summary>
+        public string Value
+        {
+            get => List.Text;
+            set => SetCboListIndex(value, false);
+        }
+
         /// <summary>Chooses the item whose key (byKey) or text equals value; none when no item does.</summary>
         public void SetCboListIndex(string value, bool byKey = true)
         {
@@ -92,6 +143,19 @@ namespace Bright.Library.UI.Controls
                 }
             }
             List.SelectedIndex = -1;
+        }
+
+        /// <summary>Clears the choice.</summary>
+        public void Clear()
+        {
+            List.SelectedIndex = -1;
+        }
+
+        /// <summary>Empties the list; InitList fills it again.</summary>
+        public void ClearAll()
+        {
+            listed = true;
+            input.Items.Clear();
         }
     }
 }

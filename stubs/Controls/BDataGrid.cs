@@ -1,7 +1,12 @@
 // Stand-in for the maker's Bright.Library.UI.Controls.BDataGrid, which can't be had: a grid filled
-// from a query.
+// from a query or from a list of objects, whose rows can be marked for deletion.
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Bright.Data;
 
@@ -9,11 +14,26 @@ namespace Bright.Library.UI.Controls
 {
     public class BDataGrid : DataGridView
     {
+        private readonly HashSet<DataGridViewRow> deleted = new HashSet<DataGridViewRow>();
+
         /// <summary>The query that FillDataFromSQL() shows.</summary>
         public string FillDataSQL { get; set; } = "";
 
         /// <summary>The error of the last fill; "" when it worked.</summary>
-        public string ErrMessage { get; private set; } = "";
+        public string ErrMessage { get; set; } = "";
+
+        /// <summary>The rows last filled in (no table before the first fill).</summary>
+        public DataSet dataSet { get; set; } = new DataSet();
+
+        /// <summary>Shows the row numbers in the row headers.</summary>
+        public bool ShowRowIndex { get; set; }
+
+        public Color BGridColor { get; set; }
+        public Color BLinearColor1 { get; set; }
+        public Color BLinearColor2 { get; set; }
+
+        /// <summary>Row i.</summary>
+        public DataGridViewRow this[int i] => Rows[i];
 
         public bool FillDataFromSQL()
         {
@@ -32,22 +52,70 @@ namespace Bright.Library.UI.Controls
                 return false;
             }
             ErrMessage = "";
+            Bind(rs.Table);
+            return true;
+        }
+
+        /// <summary>Shows one row for each object, its properties as the columns.</summary>
+        public void FillDataFromAryObjcet<T>(IEnumerable<T> items)
+        {
+            var table = new DataTable();
+            PropertyInfo[] props = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(p => p.GetIndexParameters().Length == 0).ToArray();
+            foreach (PropertyInfo p in props)
+                table.Columns.Add(p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
+            foreach (T item in items)
+                table.Rows.Add(props.Select(p => p.GetValue(item) ?? DBNull.Value).ToArray());
+            Bind(table);
+        }
+
+        private void Bind(DataTable table)
+        {
             // The database names its columns in lower case: give each the spelling of the grid
             // column bound to it.
             foreach (DataGridViewColumn col in Columns)
             {
                 string name = col.DataPropertyName;
-                if (name.Length > 0 && rs.Table.Columns.Contains(name))
-                    rs.Table.Columns[name].ColumnName = name;
+                if (name.Length > 0 && table.Columns.Contains(name))
+                    table.Columns[name].ColumnName = name;
             }
-            DataSource = rs.Table;
-            return true;
+            deleted.Clear();
+            dataSet = new DataSet();
+            dataSet.Tables.Add(table);
+            DataSource = table;
         }
 
         public void Clear()
         {
+            deleted.Clear();
             if (DataSource != null) DataSource = null;
             else Rows.Clear();
+        }
+
+        /// <summary>Marks row i for deletion (shown struck through); the caller deletes it when it saves.</summary>
+        public void SetDeleteFlag(int i)
+        {
+            deleted.Add(Rows[i]);
+            Rows[i].DefaultCellStyle.ForeColor = Color.Gray;
+            Rows[i].DefaultCellStyle.Font = new Font(Font, FontStyle.Strikeout);
+        }
+
+        public void SetDeleteCancle(int i)
+        {
+            deleted.Remove(Rows[i]);
+            Rows[i].DefaultCellStyle.ForeColor = Color.Empty;
+            Rows[i].DefaultCellStyle.Font = null;
+        }
+
+        public bool GetRowDeleteFlag(int i) => deleted.Contains(Rows[i]);
+
+        protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
+        {
+            base.OnRowPostPaint(e);
+            if (ShowRowIndex && RowHeadersVisible)
+                TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(CultureInfo.InvariantCulture), Font,
+                    new Rectangle(e.RowBounds.Left, e.RowBounds.Top, RowHeadersWidth - 4, e.RowBounds.Height),
+                    ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
         }
     }
 }
