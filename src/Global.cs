@@ -21,6 +21,30 @@ namespace Bright.HIS
             ConfirmOKCancel, OkCancel
         }
 
+        /// <summary>How a setting's value may be entered (code type 000133).</summary>
+        public enum EnumConfigScope
+        {
+            EditOnly = 1, AnyText = 2, BoolValue = 3, SelectOnly = 4, UseHelp = 5
+        }
+
+        /// <summary>The error a screen or business class reports last.</summary>
+        public class ErrInfo
+        {
+            public string ErrDes { get; private set; } = "";
+
+            public void SetErr(string errDes)
+            {
+                ErrDes = errDes ?? "";
+            }
+
+            public void ClearErr()
+            {
+                ErrDes = "";
+            }
+        }
+
+        public static readonly ErrInfo ErrHandle = new ErrInfo();
+
         /// <summary>The workstation the program runs as (BHD02010.WSID).</summary>
         public static string gConsoleID = "";
 
@@ -74,6 +98,23 @@ namespace Bright.HIS
             string prefix = datePrefix ? GetServerDateTime("yyyyMMdd") : "";
             return prefix + Convert.ToInt64(n).ToString().PadLeft(Math.Max(1, length - prefix.Length), '0');
         }
+
+        /// <summary>The name of a code of the code table (BHD01010).</summary>
+        public static string GetDictCodeName(string codeTypeId, string codeId) =>
+            Convert.ToString(DBPub.DataObj.GetSingleValue(
+                "Select CodeName From BHD01010 Where CodeTypeID = @p0 And CodeID = @p1", codeTypeId, codeId));
+
+        /// <summary>The name of a workstation.</summary>
+        public static string GetConsoleName(string wsId) =>
+            Convert.ToString(DBPub.DataObj.GetSingleValue("Select WSName From BHD02010 Where WSID = @p0", wsId));
+
+        /// <summary>The name of an organisation.</summary>
+        public static string GetOrgName(string orgId) =>
+            Convert.ToString(DBPub.DataObj.GetSingleValue("Select OrgName From BHD03010 Where OrgID = @p0", orgId));
+
+        /// <summary>The name of an employee.</summary>
+        public static string GetEmpName(string empId) =>
+            Convert.ToString(DBPub.DataObj.GetSingleValue("Select EmpName From BHD03030 Where EmpID = @p0", empId));
 
         /// <summary>The database server's time, in format.</summary>
         public static string GetServerDateTime(string format)

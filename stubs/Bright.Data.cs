@@ -139,6 +139,24 @@ namespace Bright.Data
             }
         }
 
+        /// <summary>Runs sql with its parameter @image set to image (binary).</summary>
+        public bool ExecInsertImg(string sql, byte[] image)
+        {
+            try
+            {
+                using (var cmd = Command(sql, new object[0]))
+                {
+                    cmd.Parameters.AddWithValue("image", NpgsqlTypes.NpgsqlDbType.Bytea, (object)image ?? DBNull.Value);
+                    cmd.ExecuteNonQuery();
+                }
+                return true;
+            }
+            catch (Exception e)
+            {
+                return Fail(e);
+            }
+        }
+
         /// <summary>
         /// Starts a transaction, or a savepoint inside the one already open, under the given name.
         /// </summary>
