@@ -71,6 +71,37 @@ CREATE TABLE BHD02030 (
   PRIMARY KEY (WSID, IndexID, WorkFuncID)
 );
 
+-- Workstation settings: their definitions, and each workstation's values.
+CREATE TABLE BHD01030 (
+  ConfigID varchar PRIMARY KEY,
+  ConfigName varchar,
+  ConfigTypeID varchar,
+  ConfigDes varchar,
+  ScopeType integer DEFAULT 2,
+  ScopeList varchar DEFAULT '',
+  ResetFlag integer DEFAULT 0,
+  InputStr varchar
+);
+
+CREATE TABLE BHD02050 (
+  WSID varchar NOT NULL,
+  ConfigID varchar NOT NULL,
+  ConfigName varchar,
+  ConfigDes varchar,
+  ConfigValue varchar,
+  ConfigExp varchar,
+  PRIMARY KEY (WSID, ConfigID)
+);
+
+-- The operators allowed on each workstation.
+CREATE TABLE BHD02060 (
+  WSID varchar NOT NULL,
+  EmpID varchar NOT NULL,
+  WSOrder integer DEFAULT 0,
+  WSStyleID varchar,
+  PRIMARY KEY (WSID, EmpID)
+);
+
 -- Organisations: the hospital and its departments, as a tree (UpID).
 CREATE TABLE BHD03010 (
   OrgID varchar PRIMARY KEY,

@@ -4,6 +4,7 @@
 INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf) VALUES
   ('000103', '01', '基础数据', '', 1),
   ('000129', '1', '窗体', '', 1),
+  ('000129', '2', '报表', '', 1),
   ('000129', '5', '分隔符', '', 1);
 
 -- The system is not live yet: base data may be deleted.
@@ -27,4 +28,13 @@ INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
   ('0000000001', '01', '', '系统设置', 1, 1);
 
 INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
-  ('0000000001', '01', '0101', '计划任务定义', 'FrmTask', '', '', '1', 1);
+  ('0000000001', '01', '0101', '计划任务定义', 'FrmTask', '', '', '1', 1),
+  ('0000000001', '01', '0102', '工作站维护', 'Frm02010', 'ShowForm', '', '1', 2),
+  ('0000000001', '01', '0103', '功能分发获取', 'Frm02010_FuncDistribute', '', '', '1', 3);
+
+-- A workstation setting (the workstation's department, looked up among the organisations) and the
+-- operator of the seeded workstation.
+INSERT INTO BHD01030 (ConfigID, ConfigName, ConfigDes, InputStr, ScopeType, ScopeList) VALUES
+  ('0001', 'Org_Loc', '工作站所在科室', 'GZZSZKS', 5, 'Select OrgID, OrgName From BHD03010 Where OrgID Like ''##%'' Or OrgName Like ''##%''');
+
+INSERT INTO BHD02060 (WSID, EmpID) VALUES ('0000000001', '0001');

@@ -8,7 +8,6 @@ using Bright.Library.UI.InputHelp;
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.HIS.TRAN.BHD.ENT;
 using static Bright.HIS.Global;
-using Bright.HIS.TRAN.BIW.CTL;
 
 namespace Bright.HIS.TRAN.BHD.UI
 {

@@ -11,7 +11,6 @@ using Bright.HIS.TRAN.BHD.ENT;
 using Bright.Data;
 using FarPoint.Win.Spread;
 using Bright.Library.UI.InputHelp;
-using Bright.HIS.TRAN.BIW.CTL;
 
 namespace Bright.HIS.TRAN.BHD.UI
 {
@@ -668,7 +667,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             // so one Save replaces the whole set.
             for (int iRow = 0; iRow < objWStmp.Count; iRow++)
             {
-                objWStmp[iRow].SetDeleteStatus();
+                objWStmp[iRow].SetDeletedSign();
             }
 
             for (int iRow = 0; iRow < frm.ArrEmpID.Count; iRow++)

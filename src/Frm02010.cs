@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using FarPoint.Win;
+
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using Bright.HIS.TRAN.BHD.CTL;
@@ -19,6 +19,7 @@ namespace Bright.HIS.TRAN.BHD.UI {
 	public partial class Frm02010 : BaseForm {
 		/// <summary>设计器必需的变量</summary>
 		private System.ComponentModel.IContainer components;
+#if false // Frm02010.Designer.cs declares these controls; this copy stays out of the build.
 		private System.Windows.Forms.ToolStrip toolStrip1;
 		private BTreeView bTreeWSCate;
 		private System.Windows.Forms.TabControl tabControl1;
@@ -131,6 +132,7 @@ namespace Bright.HIS.TRAN.BHD.UI {
 		private System.Windows.Forms.DataGridViewTextBoxColumn FuncIndexID;
 		private System.Windows.Forms.DataGridViewTextBoxColumn WorkFuncID;
 		private System.Windows.Forms.CheckBox chkIndexStop;
+#endif
 
 		/// <summary>
 		/// 清理所有正在使用的资源。

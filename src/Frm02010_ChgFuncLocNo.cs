@@ -162,7 +162,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             // Rows are cleared first so that grid index i matches result row i.
             this.bGridFunc.Rows.Clear();
             ResultDataSet rs = new ResultDataSet();
-            if (DBPub.DataObj.GetRs(this.strSQL, out rs) && (rs.RowCount != 0))
+            if (DBPub.DataObj.GetRs(this.strSQL, ref rs) && (rs.RowCount != 0))
             {
                 for (int i = 0; i < rs.RowCount; i++)
                 {
@@ -172,8 +172,8 @@ namespace Bright.HIS.TRAN.BHD.UI
                     this.bGridFunc.Rows[i].Cells["WorkFuncID"].Value = rs[i, "WorkFuncID"];
                     this.bGridFunc.Rows[i].Cells["WorkFuncName"].Value = rs[i, "WorkFuncName"];
                     this.bGridFunc.Rows[i].Cells["WorkFuncDes"].Value = rs[i, "WorkFuncDes"];
-                    // The type column is filled from the CodeName field of the query.
-                    this.bGridFunc.Rows[i].Cells["FuncTypeFlag"].Value = rs[i, "CodeName"];
+                    // The type column holds the type code, which the separator checks read as a number.
+                    this.bGridFunc.Rows[i].Cells["FuncTypeFlag"].Value = rs[i, "FuncTypeFlag"];
                     this.bGridFunc.Rows[i].Cells["LocNo"].Value = rs[i, "LocNo"];
                 }
             }

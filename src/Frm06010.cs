@@ -6,7 +6,6 @@ namespace Bright.HIS.TRAN.BHD.UI {
     using Bright.Windows.Forms;
     using Bright.Library.UI.Controls;
     using Bright.Data;
-    using BH.WinForm.Control;
     using static BH.WinForm.BHGrid;
     using Microsoft.Win32;
 

@@ -11,7 +11,6 @@ using Bright.Windows.Forms;
 
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.Library.UI.InputHelp;
-using GALBENO.WinForm.BHGrid;
 using FarPoint.Win.Spread.CellType;
 using System.Runtime.CompilerServices;
 using FarPoint.Win.Spread;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using BH.Data;
 using BH.WinForm;
 using Bright.Library.BO.Pub;
 using Bright.Library.UI;

@@ -5,7 +5,6 @@ using Bright.Data;
 using Bright.Library.UI;
 using Bright.Library.UI.Controls;
 
-using BH.WinForm.Control;
 
 using static Bright.HIS.Global;
 using Bright.HIS.TRAN.BHD.CTL;

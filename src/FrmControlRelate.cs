@@ -7,7 +7,6 @@ using Bright.Library.BO.Pub;
 using static Bright.HIS.Global;
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.HIS.TRAN.BHD.ENT;
-using BH.WinForm.Control;
 using Bright.HIS.TRAN.BIW.CTL;
 
 namespace Bright.HIS.TRAN.BHD.UI

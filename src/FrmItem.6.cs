@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Bright.Library.BO.Pub;
 using Bright.Library.UI;
-using BH.WinForm.Control;
 using Bright.Library.UI.Controls;
 using Bright.Windows.Forms;
 

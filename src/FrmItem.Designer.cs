@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using BH.Data;
 using static Bright.HIS.Global;
 using Bright.Library.UI.Controls;
 

@@ -13,8 +13,6 @@ using Bright.HIS.TRAN.BHD.ENT;
 using Bright.HIS.TRAN.BHD.UI;
 using Bright.HIS.TRAN.BIW.CTL;
 
-using BH.Data;
-using BH.WinForm.Control;
 
 namespace Bright.HIS.TRAN.BHD.UI {
     /// <summary>

@@ -8,7 +8,6 @@ using FarPoint.Win.Spread.CellType;
 using Bright.Library.BO.Pub;
 using Bright.HIS.TRAN.BHD.ENT;
 using Bright.HIS.TRAN.BHD.CTL;
-using FarPoint.Win.Spread.Model;
 
 namespace Bright.HIS.TRAN.BHD.UI
 {

@@ -8,7 +8,8 @@ namespace Bright.HIS.TRAN.BHD.UI
 {
     /// <summary>
     /// The main window: the menu of workstation Global.gConsoleID as Frm02010 defines it, the index
-    /// tree of BHD02020 with the functions of BHD02030 under it; a function opens its screen.
+    /// tree of BHD02020 with the functions of BHD02030 under it, its own and those it inherits; a
+    /// function opens its screen.
     /// </summary>
     public class FrmMain : Form
     {
@@ -25,15 +26,23 @@ namespace Bright.HIS.TRAN.BHD.UI
             FillMenu();
         }
 
-        /// <summary>The workstation's index nodes and functions, stopped ones and separators left out.</summary>
+        /// <summary>The workstation @p0 and those it inherits from (PWSID), as table chain.</summary>
+        private const string Chain = "With Recursive chain(WSID) As (Select Cast(@p0 As varchar) Union" +
+            " Select W.PWSID From BHD02010 W Join chain C On W.WSID = C.WSID Where Coalesce(W.PWSID, '') <> '') ";
+
+        /// <summary>
+        /// The index nodes and functions of the workstation and of those it inherits from, stopped ones and
+        /// separators left out.
+        /// </summary>
         public void FillMenu()
         {
             MenuTree.Nodes.Clear();
             ResultDataSet rs = new ResultDataSet();
-            if (DBPub.DataObj.GetRs("Select IndexID, IndexName, UpID From BHD02020 Where WSID = @p0 And Coalesce(StopFlag, 0) = 0 Order By LocNo, IndexID", ref rs, Global.gConsoleID))
+            if (DBPub.DataObj.GetRs(Chain + "Select WSID || ',' || IndexID Id, IndexName, WSID || ',' || UpID UpId From BHD02020" +
+                    " Where WSID In (Select WSID From chain) And Coalesce(StopFlag, 0) = 0 Order By LocNo, IndexID", ref rs, Global.gConsoleID))
             {
                 for (int i = 0; i < rs.RowCount; i++)
-                    MenuTree.Nodes.Add(rs[i, "IndexID"].ToString(), rs[i, "IndexName"].ToString()).Tag = rs[i, "UpID"].ToString();
+                    MenuTree.Nodes.Add(rs[i, "Id"].ToString(), rs[i, "IndexName"].ToString()).Tag = rs[i, "UpId"].ToString();
                 foreach (TreeNode node in MenuTree.Nodes.Cast<TreeNode>().ToList())
                 {
                     TreeNode parent = MenuTree.Nodes[(string)node.Tag];
@@ -45,11 +54,12 @@ namespace Bright.HIS.TRAN.BHD.UI
                     node.Tag = null;
                 }
             }
-            if (DBPub.DataObj.GetRs("Select IndexID, WorkFuncName, ComponentID, MethodID, ParameterStr From BHD02030 Where WSID = @p0 And Coalesce(StopFlag, 0) = 0 And FuncTypeFlag <> '5' Order By LocNo", ref rs, Global.gConsoleID))
+            if (DBPub.DataObj.GetRs(Chain + "Select WSID || ',' || IndexID Id, WorkFuncName, ComponentID, MethodID, ParameterStr From BHD02030" +
+                    " Where WSID In (Select WSID From chain) And Coalesce(StopFlag, 0) = 0 And FuncTypeFlag <> '5' Order By LocNo", ref rs, Global.gConsoleID))
             {
                 for (int i = 0; i < rs.RowCount; i++)
                 {
-                    TreeNode index = MenuTree.Nodes.Find(rs[i, "IndexID"].ToString(), true).FirstOrDefault();
+                    TreeNode index = MenuTree.Nodes.Find(rs[i, "Id"].ToString(), true).FirstOrDefault();
                     if (index == null) continue;
                     index.Nodes.Add(new TreeNode(rs[i, "WorkFuncName"].ToString())
                     {

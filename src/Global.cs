@@ -54,6 +54,9 @@ namespace Bright.HIS
         /// <summary>The folder the program runs from.</summary>
         public static string AppPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
 
+        /// <summary>The folder of the grid templates (src/Template, copied beside the program).</summary>
+        public static string AppTemplatePath = AppPath + "\\Template";
+
         /// <summary>
         /// Shows a message; a question is asked with Yes and No (OK and Cancel for the OK/Cancel kinds)
         /// and the answer returned.

@@ -128,15 +128,15 @@ INNER JOIN BHD03010 B ON B.OrgID = LOC_ORGID ORDER BY RowNo ";
             {
                 // Row data is read by column name, and any parse or lookup failure is swallowed,
                 // so the editors may end up partly filled.
-                txtDiag.SetKey= bhGrid1.Cell("Diag_OrgID", e.NextAddr.ColID).Text;
-                txtDiag.Text = bhGrid1.Cell("Diag_OrgName", e.NextAddr.ColID).Text;
-                txtLoc.SetKey = bhGrid1.Cell("Loc_OrgID", e.NextAddr.ColID).Text;
-                txtLoc.Text = bhGrid1.Cell("Loc_OrgName", e.NextAddr.ColID).Text;
-                txtShowName.Text = bhGrid1.Cell("StatisticDes", e.NextAddr.ColID).Text;
+                txtDiag.SetKey= bhGrid1.Cell("Diag_OrgID", e.NextAddr.Row).Text;
+                txtDiag.Text = bhGrid1.Cell("Diag_OrgName", e.NextAddr.Row).Text;
+                txtLoc.SetKey = bhGrid1.Cell("Loc_OrgID", e.NextAddr.Row).Text;
+                txtLoc.Text = bhGrid1.Cell("Loc_OrgName", e.NextAddr.Row).Text;
+                txtShowName.Text = bhGrid1.Cell("StatisticDes", e.NextAddr.Row).Text;
                 // NumericUpDown throws if the stored display number falls outside its range; the
                 // catch hides that.
-                NumerRowNo.Value = int.Parse(bhGrid1.Cell("RowNo", e.NextAddr.ColID).Text);
-                bTextBedNumber.Text = bhGrid1.Cell("BedNumber", e.NextAddr.ColID).Text;
+                NumerRowNo.Value = int.Parse(bhGrid1.Cell("RowNo", e.NextAddr.Row).Text);
+                bTextBedNumber.Text = bhGrid1.Cell("BedNumber", e.NextAddr.Row).Text;
             }
             catch
             {

@@ -7,9 +7,7 @@ using Bright.Library.UI;
 using Bright.Library.UI.Controls;
 using static Bright.Library.UI.Controls.BCombo;
 using Bright.Windows.Forms;
-using BH.Data;
 using static BH.WinForm.BHGrid;
-using BH.WinForm.Control;
 
 namespace Bright.HIS.TRAN.BHD.UI 
 {

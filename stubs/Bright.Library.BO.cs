@@ -56,6 +56,9 @@ namespace Bright.Library.BO
         /// <summary>Adds a value under its own text as key.</summary>
         public void Add(object value) => Add(Convert.ToString(value), value);
 
+        /// <summary>The key of the i-th value.</summary>
+        public string GetKey(int index) => keys[index];
+
         /// <summary>The place of key, or -1.</summary>
         public int IndexOfKey(string key) =>
             keys.FindIndex(k => string.Equals(k, key, StringComparison.OrdinalIgnoreCase));

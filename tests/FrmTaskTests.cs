@@ -9,7 +9,7 @@ namespace Bright.HIS.Tests
     {
         private static Form form;
 
-        private static void Click(string button) => Ui.Get<ToolStripButton>(form, button).PerformClick();
+        private static void Click(string button) => Ui.Click(Ui.Get<ToolStripButton>(form, button));
 
         private static long Count(string taskName) =>
             Convert.ToInt64(Ui.Scalar("Select Count(*) From BHD10010 Where TaskName = @p0", taskName));

@@ -57,8 +57,22 @@ namespace Bright.HIS.Tests
             if (startError != null) throw startError;
         }
 
+        private static readonly List<KeyValuePair<Type, Action<Form>>> dialogs = new List<KeyValuePair<Type, Action<Form>>>();
+
+        /// <summary>When a dialog of type T opens, act on it (fill it, press its buttons).</summary>
+        public static void OnDialog<T>(Action<T> act) where T : Form =>
+            dialogs.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => act((T)f)));
+
         private static void AnswerBoxes()
         {
+            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+            {
+                int i = dialogs.FindIndex(d => d.Key == dialog.GetType());
+                if (i < 0) continue;
+                Action<Form> act = dialogs[i].Value;
+                dialogs.RemoveAt(i);
+                act(dialog);
+            }
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName.Contains("MessageBox")).ToList())
             {
                 FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -72,6 +86,7 @@ namespace Bright.HIS.Tests
         {
             if (marshal == null) Start();
             Exception error = null;
+            dialogs.Clear();
             marshal.Invoke((Action)(() =>
             {
                 answers.Clear();
@@ -81,6 +96,18 @@ namespace Bright.HIS.Tests
                 catch (Exception e) { error = e; }
             }));
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        /// <summary>
+        /// Clicks a visible toolbar button as the mouse does: its toolbar's ItemClicked, which some
+        /// screens dispatch on, then its Click (PerformClick alone raises only Click).
+        /// </summary>
+        public static void Click(ToolStripItem item)
+        {
+            if (!item.Enabled || !item.Available) return;
+            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(item.Owner, new object[] { new ToolStripItemClickedEventArgs(item) });
+            item.PerformClick();
         }
 
         /// <summary>A private field of a screen (its controls), by name.</summary>

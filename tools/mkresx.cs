@@ -1,10 +1,13 @@
-// Writes a .resx whose entries NAME.ImageStream hold COUNT blank 16x16 images each.
-// usage: mono mkresx.exe out.resx NAME=COUNT ...
+// Writes a .resx whose entries NAME.ImageStream hold COUNT blank 16x16 images each, and whose
+// entries KEY hold the strings TEXT.
+// usage: mono mkresx.exe out.resx NAME=COUNT ... KEY:=TEXT ...
 using System; using System.Drawing; using System.Reflection; using System.Resources; using System.Windows.Forms;
 class G {
   static void Main(string[] a) {
     using (var w = new ResXResourceWriter(a[0])) {
       for (int k = 1; k < a.Length; k++) {
+        int colon = a[k].IndexOf(":=");
+        if (colon > 0) { w.AddResource(a[k].Substring(0, colon), a[k].Substring(colon + 2)); continue; }
         var p = a[k].Split('=');
         var il = new ImageList();
         for (int i = 0; i < int.Parse(p[1]); i++) il.Images.Add(new Bitmap(16, 16));

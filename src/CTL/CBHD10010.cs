@@ -3,7 +3,7 @@ namespace Bright.HIS.TRAN.BHD.CTL
     /// <summary>A background task: the component and method that run it, with its parameter prototype.</summary>
     public class CBHD10010 : CTableRow
     {
-        protected override string[] Keys => new[] { "TASKID" };
+        protected internal override string[] Keys => new[] { "TASKID" };
 
         public string TASKID { get; set; } = "";
         public string TASKNAME { get; set; } = "";

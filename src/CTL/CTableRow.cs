@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Data;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using Bright.Data;
 
 namespace Bright.HIS.TRAN.BHD.CTL
@@ -13,21 +15,44 @@ namespace Bright.HIS.TRAN.BHD.CTL
     public abstract class CTableRow
     {
         /// <summary>The key columns, in upper case.</summary>
-        protected abstract string[] Keys { get; }
+        protected internal abstract string[] Keys { get; }
 
-        protected virtual string TableName => GetType().Name.Substring(1);
+        protected internal virtual string TableName => Regex.Match(GetType().Name, @"BHD\d{5}").Value;
 
         /// <summary>The last error.</summary>
         public string ErrDes { get; set; } = "";
 
-        private IEnumerable<PropertyInfo> Columns =>
+        /// <summary>True until the row is found in (or saved to) the table.</summary>
+        public bool IsNew { get; set; } = true;
+
+        /// <summary>Marked for deletion: Save deletes the row.</summary>
+        public bool IsDeleted { get; set; }
+
+        public bool IsChanged { get; set; }
+
+        public void SetDeletedSign()
+        {
+            IsDeleted = true;
+        }
+
+        /// <summary>Empties every column and makes the row new again.</summary>
+        public virtual void Clear()
+        {
+            foreach (PropertyInfo p in Columns)
+                p.SetValue(this, p.PropertyType == typeof(string) ? "" : Activator.CreateInstance(p.PropertyType));
+            IsNew = true;
+            IsDeleted = false;
+            ErrDes = "";
+        }
+
+        internal IEnumerable<PropertyInfo> Columns =>
             GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
                 .Where(p => p.CanWrite && p.Name == p.Name.ToUpperInvariant() && p.Name.Any(char.IsLetter)
                             && (p.PropertyType == typeof(string) || p.PropertyType.IsValueType));
 
         private object[] KeyValues => Keys.Select(k => GetType().GetProperty(k).GetValue(this)).ToArray();
 
-        private string KeyCondition => string.Join(" And ", Keys.Select((k, i) => k + " = @p" + i));
+        internal string KeyCondition => string.Join(" And ", Keys.Select((k, i) => k + " = @p" + i));
 
         private bool Failed()
         {
@@ -42,30 +67,50 @@ namespace Bright.HIS.TRAN.BHD.CTL
             if (!DBPub.DataObj.GetRs("Select * From " + TableName + " Where " + KeyCondition, ref rs, KeyValues))
                 return Failed();
             if (rs.RowCount == 0) return false;
-            foreach (PropertyInfo p in Columns)
-            {
-                object v = rs[0, p.Name];
-                if (v == DBNull.Value) v = p.PropertyType == typeof(string) ? "" : Activator.CreateInstance(p.PropertyType);
-                p.SetValue(this, Convert.ChangeType(v, p.PropertyType));
-            }
+            Fill(rs.Table.Rows[0]);
             return true;
         }
 
-        /// <summary>Inserts the row, or updates the one with the same key.</summary>
+        /// <summary>Takes the columns of a row read from the table.</summary>
+        internal void Fill(DataRow row)
+        {
+            foreach (PropertyInfo p in Columns)
+            {
+                if (!row.Table.Columns.Contains(p.Name)) continue;
+                object v = row[p.Name];
+                if (v == DBNull.Value) v = p.PropertyType == typeof(string) ? "" : Activator.CreateInstance(p.PropertyType);
+                p.SetValue(this, Convert.ChangeType(v, p.PropertyType));
+            }
+            IsNew = false;
+        }
+
+        /// <summary>Inserts the row, or updates the one with the same key; deletes it when marked.</summary>
         public virtual bool Save()
         {
+            if (IsDeleted) return Delete();
             List<PropertyInfo> cols = Columns.ToList();
             string names = string.Join(",", cols.Select(p => p.Name));
             string values = string.Join(",", cols.Select((p, i) => "@p" + i));
             string sets = string.Join(",", cols.Where(p => !Keys.Contains(p.Name)).Select(p => p.Name + " = Excluded." + p.Name));
             string sql = "Insert Into " + TableName + " (" + names + ") Values (" + values + ") On Conflict (" +
                          string.Join(",", Keys) + ") Do " + (sets.Length == 0 ? "Nothing" : "Update Set " + sets);
-            return DBPub.DataObj.Exec(sql, cols.Select(p => p.GetValue(this)).ToArray()) || Failed();
+            if (!DBPub.DataObj.Exec(sql, cols.Select(p => p.GetValue(this)).ToArray())) return Failed();
+            IsNew = false;
+            return true;
         }
 
         public virtual bool Delete()
         {
             return DBPub.DataObj.Exec("Delete From " + TableName + " Where " + KeyCondition, KeyValues) || Failed();
+        }
+
+        /// <summary>A rule of CheckRule: when broken, its message becomes the error (also Global.ErrHandle's).</summary>
+        protected bool Rule(bool kept, string message)
+        {
+            if (kept) return true;
+            ErrDes = message;
+            Global.ErrHandle.SetErr(message);
+            return false;
         }
 
         public int BoolToInt(bool value) => value ? 1 : 0;
