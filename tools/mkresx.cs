@@ -1,11 +1,13 @@
-// Writes a .resx whose entries NAME.ImageStream hold COUNT blank 16x16 images each.
-// usage: mono mkresx.exe out.resx NAME=COUNT ...
+// Writes a .resx whose entries NAME.ImageStream hold COUNT blank 16x16 images each, and whose
+// entries KEY=image (e.g. tsBtnNew.Image=image) are one blank 16x16 image.
+// usage: mono mkresx.exe out.resx NAME=COUNT|KEY=image ...
 using System; using System.Drawing; using System.Reflection; using System.Resources; using System.Windows.Forms;
 class G {
   static void Main(string[] a) {
     using (var w = new ResXResourceWriter(a[0])) {
       for (int k = 1; k < a.Length; k++) {
         var p = a[k].Split('=');
+        if (p[1] == "image") { w.AddResource(p[0], new Bitmap(16, 16)); continue; }
         var il = new ImageList();
         for (int i = 0; i < int.Parse(p[1]); i++) il.Images.Add(new Bitmap(16, 16));
         var s = il.ImageStream;
