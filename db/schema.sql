@@ -30,6 +30,30 @@ CREATE TABLE BHD01020 (
   InputStr varchar
 );
 
+-- Workstation setting definitions (the values per workstation are BHD02050).
+CREATE TABLE BHD01030 (
+  ConfigID varchar PRIMARY KEY,
+  ConfigName varchar,
+  ConfigDes varchar,
+  ConfigTypeID varchar,
+  InputStr varchar,
+  ScopeType integer DEFAULT 0,
+  ScopeList varchar,
+  ResetFlag integer DEFAULT 0
+);
+
+-- Message type -> the workstation function that handles it.
+CREATE TABLE BHD01050 (
+  LinkID varchar PRIMARY KEY,
+  MsgTypeID varchar,
+  WSCateID varchar,
+  WSID varchar,
+  WorkFuncName varchar,
+  ComponentID varchar,
+  MethodID varchar,
+  ParameterStr varchar
+);
+
 -- Workstations, their menu indexes and the functions under them.
 CREATE TABLE BHD02010 (
   WSID varchar PRIMARY KEY,
@@ -106,6 +130,15 @@ CREATE TABLE BHD03030 (
   EmpPassword varchar,
   InputStr varchar,
   StopFlag integer DEFAULT 0
+);
+
+-- Release notes ("what's new"); the text is a serialized RTF string.
+CREATE TABLE BHD09200 (
+  ExPlainID varchar PRIMARY KEY,
+  ExPlainTypeID varchar,
+  Title varchar,
+  ExPlainDate varchar,
+  ExPlainInfo bytea
 );
 
 -- Background tasks.

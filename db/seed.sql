@@ -6,9 +6,29 @@ INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf) VALUES
   ('000129', '1', '窗体', '', 1),
   ('000129', '5', '分隔符', '', 1);
 
+-- 000101 system setting types, 000102 workstation setting types, 000133 scope kinds of a setting's
+-- value (Global.EnumConfigScope), 000200 message types, 000204 release-note types.
+INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf) VALUES
+  ('000101', '01', '系统', '', 0),
+  ('000101', '0101', '系统状态', '01', 1),
+  ('000101', '0102', '业务参数', '01', 1),
+  ('000102', '01', '工作站', '', 0),
+  ('000102', '0101', '界面', '01', 1),
+  ('000102', '0102', '业务', '01', 1),
+  ('000133', '1', '只读', '', 1),
+  ('000133', '2', '任意值', '', 1),
+  ('000133', '3', '是/否', '', 1),
+  ('000133', '4', '列表选择', '', 1),
+  ('000133', '5', '帮助选择', '', 1),
+  ('000200', '01', '医嘱消息', '', 0),
+  ('000200', '0101', '新开医嘱', '01', 1),
+  ('000200', '0102', '停止医嘱', '01', 1),
+  ('000204', '01', '基础数据', '', 1),
+  ('000204', '02', '门诊', '', 1);
+
 -- The system is not live yet: base data may be deleted.
-INSERT INTO BHD01020 (SysConfigID, SysConfigName, SysConfigDes, Value) VALUES
-  ('0000000001', 'SystemIsReady', '系统已完备（1 = 不再允许删除基础数据）', '0');
+INSERT INTO BHD01020 (SysConfigID, SysConfigName, SysConfigTypeID, SysConfigDes, Value, ValueDes, ValueType, ScopeType, ScopeList) VALUES
+  ('0000000001', 'SystemIsReady', '0101', '系统已完备（1 = 不再允许删除基础数据）', '0', '否', 3, 4, '0;否|1;是');
 
 -- The hospital (root) and a clinical department (OrgTypeID 0100) under it.
 INSERT INTO BHD03010 (OrgID, OrgName, UpID, Leaf, OrgTypeID, OnlineFlag, InputStr) VALUES
@@ -20,11 +40,18 @@ INSERT INTO BHD03030 (EmpID, EmpName, OrgID, LoginName, EmpPassword) VALUES
   ('0001', '系统管理员', '01', 'admin', '');
 
 -- The workstation the main window opens, with one function for each screen.
-INSERT INTO BHD02010 (WSID, WSName, PWSID, Grade, EmpID_Create, CreateDate, WSCateID) VALUES
-  ('0000000001', '基础数据维护', '', 1, '0001', '2026-01-01 00:00:00', '01');
+INSERT INTO BHD02010 (WSID, WSName, PWSID, Grade, InputStr, EmpID_Create, CreateDate, WSCateID) VALUES
+  ('0000000001', '基础数据维护', '', 1, 'JCSJWH', '0001', '2026-01-01 00:00:00', '01');
 
 INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
   ('0000000001', '01', '', '系统设置', 1, 1);
 
 INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
   ('0000000001', '01', '0101', '计划任务定义', 'FrmTask', '', '', '1', 1);
+
+-- Settings, message links and release notes (FrmUpdateDes: ShowForm(type, showSys), type 99 = all
+-- types; showSys 1 = editor, 0 = viewer).
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '01', '0103', '系统配置设置', 'FrmSysConfig', '', '', '1', 3),
+  ('0000000001', '01', '0105', '功能更新介绍维护', 'FrmUpdateDes', 'ShowForm', '99,1', '1', 5),
+  ('0000000001', '01', '0106', '功能更新介绍', 'FrmUpdateDes', 'ShowForm', '99,0', '1', 6);

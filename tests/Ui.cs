@@ -105,6 +105,18 @@ namespace Bright.HIS.Tests
             }
         }
 
+        /// <summary>Selects the node of a BTreeView whose item id is itemId (raising AfterSelect).</summary>
+        public static void Pick(Bright.Library.UI.Controls.BTreeView tree, string itemId) =>
+            tree.SelectedNode = All(tree.Nodes).Cast<Bright.Library.UI.Controls.BTreeView.BTreeNode>().First(n => n.ItemID == itemId);
+
+        /// <summary>Clicks row of a grid as the user does: selects it and raises CellClick.</summary>
+        public static void ClickRow(DataGridView grid, int row)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row) });
+        }
+
         public static object Scalar(string sql, params object[] args) => DBPub.DataObj.GetSingleValue(sql, args);
     }
 }

@@ -68,6 +68,16 @@ namespace Bright.HIS.TRAN.BHD.CTL
             return DBPub.DataObj.Exec("Delete From " + TableName + " Where " + KeyCondition, KeyValues) || Failed();
         }
 
+        /// <summary>Puts every column back to the value of a new row and forgets the last error.</summary>
+        public virtual void Clear()
+        {
+            object fresh = Activator.CreateInstance(GetType());
+            foreach (PropertyInfo p in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+                if (p.CanWrite && p.GetIndexParameters().Length == 0 && p.Name == p.Name.ToUpperInvariant())
+                    p.SetValue(this, p.GetValue(fresh));
+            ErrDes = "";
+        }
+
         public int BoolToInt(bool value) => value ? 1 : 0;
 
         public bool IntToBool(int value) => value == 1;
