@@ -52,6 +52,8 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
 -- Settings, message links and release notes (FrmUpdateDes: ShowForm(type, showSys), type 99 = all
 -- types; showSys 1 = editor, 0 = viewer).
 INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '01', '0102', '工作站配置定义', 'FrmWSConfig', '', '', '1', 2),
   ('0000000001', '01', '0103', '系统配置设置', 'FrmSysConfig', '', '', '1', 3),
+  ('0000000001', '01', '0104', '消息功能链接', 'FrmTranCommuniWSFunc', '', '', '1', 4),
   ('0000000001', '01', '0105', '功能更新介绍维护', 'FrmUpdateDes', 'ShowForm', '99,1', '1', 5),
   ('0000000001', '01', '0106', '功能更新介绍', 'FrmUpdateDes', 'ShowForm', '99,0', '1', 6);
