@@ -35,11 +35,12 @@ namespace Bright.HIS.TRAN.BHD.CTL
             IsDeleted = true;
         }
 
-        /// <summary>Empties every column and makes the row new again.</summary>
+        /// <summary>Puts every column back to the value of a new row and makes the row new again.</summary>
         public virtual void Clear()
         {
+            object fresh = Activator.CreateInstance(GetType());
             foreach (PropertyInfo p in Columns)
-                p.SetValue(this, p.PropertyType == typeof(string) ? "" : Activator.CreateInstance(p.PropertyType));
+                p.SetValue(this, p.GetValue(fresh));
             IsNew = true;
             IsDeleted = false;
             ErrDes = "";
