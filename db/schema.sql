@@ -179,3 +179,14 @@ CREATE TABLE SYSNEWNUMBER (
   NumberType integer PRIMARY KEY,
   CurNumber bigint NOT NULL
 );
+
+-- Issue 7: beds, places, devices, clinic schedule, statistics names.
+-- The name, order and bed count under which a clinical department and ward are counted.
+CREATE TABLE BHD09160 (
+  Diag_OrgID varchar NOT NULL,
+  Loc_OrgID varchar NOT NULL,
+  StatisticDes varchar,
+  RowNo integer DEFAULT 0,
+  BedNumber integer DEFAULT 0,
+  PRIMARY KEY (Diag_OrgID, Loc_OrgID)
+);

@@ -67,3 +67,14 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '01', '0106', '消息功能链接', 'FrmTranCommuniWSFunc', '', '', '1', 6),
   ('0000000001', '01', '0107', '功能更新介绍维护', 'FrmUpdateDes', 'ShowForm', '99,1', '1', 7),
   ('0000000001', '01', '0108', '功能更新介绍', 'FrmUpdateDes', 'ShowForm', '99,0', '1', 8);
+
+-- Issue 7: a clinical department (0101) and a ward (0200) in use (UsedID 12), and the functions.
+INSERT INTO BHD03010 (OrgID, OrgName, UpID, Leaf, OrgTypeID, UsedID, OnlineFlag, InputStr) VALUES
+  ('0171', '心内科', '01', 1, '0101', '12', 1, 'XNK'),
+  ('0172', '心内病区', '01', 1, '0200', '12', 1, 'XNBQ');
+
+INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
+  ('0000000001', '07', '', '床位与资源', 1, 7);
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '07', '0701', '病案统计科室名称维护', 'frmStatiRela', '', '', '1', 1);

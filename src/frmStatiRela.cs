@@ -7,7 +7,6 @@ using Bright.HIS.TRAN.BHD.ENT;
 using Bright.Library.BO.Pub;
 using Bright.Data;
 using Bright.HIS.TRAN.BHD.CTL;
-using Bright.HIS.TRAN.BIW.CTL;
 
 
 namespace Bright.HIS.TRAN.BHD.UI
