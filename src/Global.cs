@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Bright.Data;
 
@@ -133,5 +134,15 @@ namespace Bright.HIS
         public static bool SystemIsReady =>
             Convert.ToString(DBPub.DataObj.GetSingleValue(
                 "Select Value From BHD01020 Where SysConfigName = @p0", "SystemIsReady")) == "1";
+
+        /// <summary>Shows a note in the status line at the foot of the form of owner (added the first time).</summary>
+        public static void ShowInfo(Control owner, string msg)
+        {
+            Form form = owner.FindForm();
+            StatusStrip bar = form.Controls.OfType<StatusStrip>().FirstOrDefault();
+            if (bar == null) form.Controls.Add(bar = new StatusStrip());
+            bar.Items.Clear();
+            bar.Items.Add(msg);
+        }
     }
 }

@@ -75,13 +75,14 @@ namespace Bright.Library.UI.Controls
             set => input.ItemHeight = value;
         }
 
-        /// <summary>(Re)fills the list: from the query (its Oracle form where given), else from ListItems.</summary>
+        /// <summary>(Re)fills the list: from ListItems where the source says so, else from the query (its
+        /// Oracle form where given), else from ListItems.</summary>
         public void InitList()
         {
             listed = true;
             input.Items.Clear();
             string sql = ListOracleSQL.Length > 0 ? ListOracleSQL : ListSQL;
-            if (sql.Length == 0)
+            if (sql.Length == 0 || ComboListSource == EnumComboBoxListSource.ListItems || ComboListSource == EnumComboBoxListSource.FromList)
             {
                 foreach (eListItem item in ListItems) input.Items.Add(item);
                 return;
