@@ -179,3 +179,68 @@ CREATE TABLE SYSNEWNUMBER (
   NumberType integer PRIMARY KEY,
   CurNumber bigint NOT NULL
 );
+
+-- issue 13: control rules and execution patterns.
+-- An executing department's working hours ("HH:mm:ss"), its backup department and print option.
+CREATE TABLE BHD09080 (
+  OrgID varchar PRIMARY KEY,
+  StartTime varchar,
+  EndTime varchar,
+  OrgID_Bak varchar,
+  PrtOpt varchar
+);
+
+-- Ordered control rules of a payment type (010001) per clinic type (000132): control function 000004,
+-- FlowType 0 warn / 1 strict.
+CREATE TABLE BHD09090 (
+  PatiPayTypeID varchar NOT NULL,
+  ClinicTypeID varchar NOT NULL,
+  RowNo integer NOT NULL,
+  CtrID varchar,
+  ParaStr varchar,
+  FlowType integer DEFAULT 0,
+  WarnNote varchar,
+  PRIMARY KEY (PatiPayTypeID, ClinicTypeID, RowNo)
+);
+
+-- The policy expression of a payment type per clinic type.
+CREATE TABLE BHD09100 (
+  PatiPayTypeID varchar NOT NULL,
+  ClinicTypeID varchar NOT NULL,
+  PolicyExpr varchar,
+  PRIMARY KEY (PatiPayTypeID, ClinicTypeID)
+);
+
+-- Ordered control rules of a doctor category (000112 '23%') per clinic type: control function 000005.
+CREATE TABLE BHD09110 (
+  DoctorCateID varchar NOT NULL,
+  ClinicTypeID varchar NOT NULL,
+  RowNo integer NOT NULL,
+  CtrID varchar,
+  ParaStr varchar,
+  FlowType integer DEFAULT 0,
+  WarnNote varchar,
+  PRIMARY KEY (DoctorCateID, ClinicTypeID, RowNo)
+);
+
+-- Execution patterns.
+CREATE TABLE BHD09130 (
+  PatternID varchar PRIMARY KEY,
+  PatternName varchar,
+  BillTime varchar,
+  OrdTimeType varchar,
+  ExecModeID varchar,
+  ItemFlag integer DEFAULT 0,
+  OrdClassTypeID varchar,
+  OutTakeFlag integer DEFAULT 0,
+  PrtOpt integer DEFAULT 0,
+  AddSql varchar
+);
+
+-- The execution patterns of an executing department, with their time priority.
+CREATE TABLE BHD09140 (
+  OrgID varchar NOT NULL,
+  PatternID varchar NOT NULL,
+  TimePriority integer DEFAULT 0,
+  PRIMARY KEY (OrgID, PatternID)
+);

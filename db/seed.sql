@@ -67,3 +67,40 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '01', '0106', '消息功能链接', 'FrmTranCommuniWSFunc', '', '', '1', 6),
   ('0000000001', '01', '0107', '功能更新介绍维护', 'FrmUpdateDes', 'ShowForm', '99,1', '1', 7),
   ('0000000001', '01', '0108', '功能更新介绍', 'FrmUpdateDes', 'ShowForm', '99,0', '1', 8);
+
+-- issue 13: control rules and execution patterns.
+-- 000004 payment-type control functions, 000005 doctor-category control functions (Ctr0 prototype,
+-- Ctr1 argument count), 000112 job titles (doctor categories '23%'), 000132 clinic types, 010001
+-- payment types (a tree), 070000 order classes.
+INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr, Ctr0, Ctr1, Note) VALUES
+  ('000004', '01', '药品比例控制', '', 1, 'YPBLKZ', NULL, NULL, NULL),
+  ('000004', '02', '单次费用限额', '', 1, 'DCFYXE', NULL, NULL, NULL),
+  ('000005', '01', '限制抗菌药物级别', '', 1, 'XZKJYWJB', 'f_LimitAntibiotic(级别)', '1', '医师可开的抗菌药物最高级别'),
+  ('000005', '02', '限制处方金额', '', 1, 'XZCFJE', 'f_LimitRecipeFee(金额)', '1', '单张处方金额上限'),
+  ('000112', '23', '医师', '', 0, 'YS', NULL, NULL, NULL),
+  ('000112', '2301', '主任医师', '23', 1, 'ZRYS', NULL, NULL, NULL),
+  ('000112', '2302', '主治医师', '23', 1, 'ZZYS', NULL, NULL, NULL),
+  ('000132', '01', '门诊', '', 1, 'MZ', NULL, NULL, NULL),
+  ('000132', '02', '住院', '', 1, 'ZY', NULL, NULL, NULL),
+  ('010001', '01', '自费', '', 1, 'ZF', NULL, NULL, NULL),
+  ('010001', '02', '医保', '', 0, 'YB', NULL, NULL, NULL),
+  ('010001', '0201', '城镇职工医保', '02', 1, 'CZZGYB', NULL, NULL, NULL),
+  ('070000', '01', '普通医嘱', '', 1, 'PTYZ', NULL, NULL, NULL),
+  ('070000', '02', '特殊医嘱', '', 1, 'TSYZ', NULL, NULL, NULL)
+ON CONFLICT DO NOTHING;
+
+-- A pharmacy (an executing department) for the working hours and execution patterns.
+INSERT INTO BHD03010 (OrgID, OrgName, UpID, Leaf, OrgTypeID, OnlineFlag, InputStr) VALUES
+  ('0102', '住院药房', '01', 1, '0300', 1, 'ZYYF')
+ON CONFLICT DO NOTHING;
+
+-- Menu index 13 of the seeded workstation with the screens of control rules and execution patterns.
+INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
+  ('0000000001', '13', '', '控制规则与执行模式', 1, 13);
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '13', '1301', '执行科室工作时间', 'Frm09080', '', '', '1', 1),
+  ('0000000001', '13', '1302', '付款类型控制规则', 'Frm09090', '', '', '1', 2),
+  ('0000000001', '13', '1303', '医师职称控制规则', 'Frm09110', '', '', '1', 3),
+  ('0000000001', '13', '1304', '执行模式定义', 'Frm09130', '', '', '1', 4),
+  ('0000000001', '13', '1305', '执行科室执行模式', 'Frm09140', '', '', '1', 5);
