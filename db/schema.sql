@@ -189,6 +189,8 @@ CREATE TABLE BHD09160 (
   RowNo integer DEFAULT 0,
   BedNumber integer DEFAULT 0,
   PRIMARY KEY (Diag_OrgID, Loc_OrgID)
+);
+
 -- issue 13: control rules and execution patterns.
 -- An executing department's working hours ("HH:mm:ss"), its backup department and print option.
 CREATE TABLE BHD09080 (

@@ -78,6 +78,7 @@ INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
 
 INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
   ('0000000001', '07', '0701', '病案统计科室名称维护', 'frmStatiRela', '', '', '1', 1);
+
 -- issue 13: control rules and execution patterns.
 -- 000004 payment-type control functions, 000005 doctor-category control functions (Ctr0 prototype,
 -- Ctr1 argument count), 000112 job titles (doctor categories '23%'), 000132 clinic types, 010001
