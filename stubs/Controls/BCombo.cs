@@ -75,22 +75,34 @@ namespace Bright.Library.UI.Controls
             set => input.ItemHeight = value;
         }
 
-        /// <summary>(Re)fills the list: from the query (its Oracle form where given), else from ListItems.</summary>
+        /// <summary>
+        /// (Re)fills the list: from the query (its Oracle form where given, else any form given), else from
+        /// ListItems; the item chosen before stays chosen where the new list has its key.
+        /// </summary>
         public void InitList()
         {
+            string chosen = (input.SelectedItem as eListItem)?.ID;
             listed = true;
             input.Items.Clear();
-            string sql = ListOracleSQL.Length > 0 ? ListOracleSQL : ListSQL;
+            string sql = ListOracleSQL.Length > 0 ? ListOracleSQL : ListSQL.Length > 0 ? ListSQL : ListMSSQL.Length > 0 ? ListMSSQL : ListDB2SQL;
             if (sql.Length == 0)
             {
                 foreach (eListItem item in ListItems) input.Items.Add(item);
-                return;
             }
-            ResultDataSet rs = new ResultDataSet();
-            if (!DBPub.DataObj.GetRs(sql, ref rs)) return;
-            for (int i = 0; i < rs.RowCount; i++)
-                input.Items.Add(new eListItem { ID = rs[i, 0] + "", Value = rs[i, rs.Table.Columns.Count > 1 ? 1 : 0] + "" });
+            else
+            {
+                ResultDataSet rs = new ResultDataSet();
+                if (!DBPub.DataObj.GetRs(sql, ref rs)) return;
+                // The key and text columns are those named DataBindingsID and DataBindingsValue, else the first and second.
+                int id = Column(rs, DataBindingsID, 0), text = Column(rs, DataBindingsValue, rs.Table.Columns.Count > 1 ? 1 : 0);
+                for (int i = 0; i < rs.RowCount; i++)
+                    input.Items.Add(new eListItem { ID = rs[i, id] + "", Value = rs[i, text] + "" });
+            }
+            if (chosen != null) SetCboListIndex(chosen, true);
         }
+
+        private static int Column(ResultDataSet rs, string name, int fallback) =>
+            string.IsNullOrEmpty(name) || !rs.Table.Columns.Contains(name) ? fallback : rs.Table.Columns.IndexOf(name);
 
         /// <summary>The list, filled the first time it is used.</summary>
         private ComboBox List

@@ -28,7 +28,7 @@ namespace Bright.Library.UI.Controls
         /// <summary>A node of one row (or a root, whose ItemID is "root" + its BTrees position).</summary>
         public class BTreeNode : TreeNode
         {
-            public string ItemID { get; internal set; } = "";
+            public string ItemID { get; set; } = "";
             public string ItemText { get; internal set; } = "";
             /// <summary>The row's parent id ("" for a root).</summary>
             public string UpID { get; internal set; } = "";
