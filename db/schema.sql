@@ -179,3 +179,53 @@ CREATE TABLE SYSNEWNUMBER (
   NumberType integer PRIMARY KEY,
   CurNumber bigint NOT NULL
 );
+
+-- issue 10: drug flow and enterprises.
+-- Outpatient drug-flow rules (FrmItemFlowMode).
+CREATE TABLE BHD04070 (
+  FlowID varchar PRIMARY KEY,
+  FlowName varchar,
+  OrgID_Src varchar,
+  OrgID_Dest varchar,
+  CatiID varchar,
+  ItemID varchar,
+  DateTypeID varchar,
+  FlowTypeID varchar,
+  FlowScopeFlag integer DEFAULT 0,
+  FlowExCondiTypeID varchar,
+  Priority integer DEFAULT 0,
+  StopFlag integer DEFAULT 0
+);
+
+-- Inpatient drug-flow rules (Frm09070); CateTypeID and ExecModeID are comma lists of codes.
+CREATE TABLE BHD09070 (
+  FlowID varchar PRIMARY KEY,
+  FlowName varchar,
+  OrgID_Src varchar,
+  OrgID_Dest varchar,
+  Priority integer DEFAULT 0,
+  TimeTypeID varchar,
+  LongMedFirstDay integer DEFAULT 0,
+  CateTypeID varchar,
+  ExecModeID varchar,
+  OutTakeFlag integer DEFAULT 0,
+  AddSQL varchar,
+  PrtOpt varchar,
+  IsBatch integer DEFAULT 0,
+  DirectBill integer DEFAULT 0
+);
+
+-- The item tables (issue 8 writes them in full): only the columns the SQL of these screens reads.
+CREATE TABLE IF NOT EXISTS BHD04010 (
+  ItemID varchar PRIMARY KEY,
+  ItemName varchar,
+  ItemSpec varchar,
+  InputStr varchar,
+  CateID varchar,
+  StopFlag integer DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS BHD04011 (
+  ItemID varchar,
+  WBInputStr varchar
+);

@@ -67,3 +67,45 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '01', '0106', '消息功能链接', 'FrmTranCommuniWSFunc', '', '', '1', 6),
   ('0000000001', '01', '0107', '功能更新介绍维护', 'FrmUpdateDes', 'ShowForm', '99,1', '1', 7),
   ('0000000001', '01', '0108', '功能更新介绍', 'FrmUpdateDes', 'ShowForm', '99,0', '1', 8);
+
+-- issue 10: drug flow and enterprises. 000001 item categories, 000117 date groups, 000119 item
+-- category types, 000124 drug flow types (03 outpatient), 000125 flow extra conditions, 000126
+-- product types, 000127 enterprise types (000100 manufacturers), 000137 business models, 020001 work
+-- modes, 020011 package types, 020014 flow scopes.
+INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
+  ('000001', '01', '药品', '', 0, 'YP'),
+  ('000001', '0101', '西药', '01', 1, 'XY'),
+  ('000001', '0102', '中成药', '01', 1, 'ZCY'),
+  ('000117', '01', '上午', '', 1, 'SW'),
+  ('000117', '02', '下午', '', 1, 'XW'),
+  ('000119', '01', '西药', '', 1, 'XY'),
+  ('000119', '02', '中成药', '', 1, 'ZCY'),
+  ('000119', '03', '中草药', '', 1, 'ZCY'),
+  ('000124', '01', '住院摆药', '', 1, 'ZYBY'),
+  ('000124', '02', '科室请领', '', 1, 'KSQL'),
+  ('000124', '03', '门诊发药', '', 1, 'MZFY'),
+  ('000125', '01', '普通处方', '', 1, 'PTCF'),
+  ('000125', '02', '急诊处方', '', 1, 'JZCF'),
+  ('020001', '01', '摆药', '', 1, 'BY'),
+  ('020001', '02', '发药', '', 1, 'FY'),
+  ('020001', '03', '静脉配置', '', 1, 'JMPZ'),
+  ('020014', '0', '本机构', '', 1, 'BJG'),
+  ('020014', '1', '门诊', '', 1, 'MZ'),
+  ('020014', '2', '住院', '', 1, 'ZY'),
+  ('020014', '3', '全院', '', 1, 'QY')
+ON CONFLICT DO NOTHING;
+
+-- Two pharmacies (OrgTypeID 0402, receiving) that drugs flow to.
+INSERT INTO BHD03010 (OrgID, OrgName, UpID, Leaf, OrgTypeID, OnlineFlag, OrgReceiptFlag, InputStr) VALUES
+  ('0102', '门诊药房', '01', 1, '0402', 1, 1, 'MZYF'),
+  ('0103', '住院药房', '01', 1, '0402', 1, 1, 'ZYYF')
+ON CONFLICT DO NOTHING;
+
+-- The screens in the seeded workstation: FrmItemFlowMode limited to the hospital's organisations
+-- (ShowForm(showType)), Frm09010 limited to the drug enterprise types (ShowForm(EntTypeID)).
+INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
+  ('0000000001', '10', '', '药品流向与企业', 1, 10);
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '10', '1001', '门诊药品流向', 'FrmItemFlowMode', 'ShowForm', '01', '1', 1),
+  ('0000000001', '10', '1002', '住院药品流向', 'Frm09070', '', '', '1', 2);

@@ -133,5 +133,17 @@ namespace Bright.HIS
         public static bool SystemIsReady =>
             Convert.ToString(DBPub.DataObj.GetSingleValue(
                 "Select Value From BHD01020 Where SysConfigName = @p0", "SystemIsReady")) == "1";
+
+        // issue 10
+        /// <summary>
+        /// Tells the user of a form something in passing (a saved record, a ready screen): a tip over
+        /// the form that goes by itself after a few seconds, without stopping the work.
+        /// </summary>
+        public static void ShowInfo(Control owner, string msg)
+        {
+            var tip = new ToolTip();
+            owner.Disposed += (s, e) => tip.Dispose();
+            tip.Show(msg, owner, 20, 40, 3000);
+        }
     }
 }
