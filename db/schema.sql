@@ -215,6 +215,53 @@ CREATE TABLE BHD09070 (
   DirectBill integer DEFAULT 0
 );
 
+-- Enterprises (Frm09010) and their custom attributes.
+CREATE TABLE BHD09010 (
+  EntID varchar PRIMARY KEY,
+  EntTypeID varchar,
+  EntProductTypeID varchar,
+  EntName varchar,
+  InputStr varchar,
+  WBInputStr varchar,
+  EntAddr varchar,
+  Phone varchar,
+  Contactor varchar,
+  AccountNo varchar,
+  Bank varchar,
+  TaxNo varchar,
+  Note varchar,
+  LegalPerson varchar,
+  OverallMerit varchar,
+  QualityCer varchar,
+  QualityController varchar,
+  BudinessLaw varchar,
+  BudinessLicense varchar,
+  BudinessScope varchar,
+  BudinessModel varchar,
+  ContactorTel varchar,
+  AnnualSales varchar,
+  CreatDate varchar,
+  LicenseNum varchar
+);
+
+CREATE TABLE BHD09011 (
+  EntID varchar NOT NULL,
+  IName varchar NOT NULL,
+  IValue varchar,
+  PRIMARY KEY (EntID, IName)
+);
+
+-- Enterprise <-> item: package type, package price, factor, price policy (Frm09020).
+CREATE TABLE BHD09020 (
+  EntID varchar NOT NULL,
+  ItemID varchar NOT NULL,
+  UnitTypeID varchar,
+  UnitPrice numeric DEFAULT 0,
+  Factor numeric DEFAULT 1,
+  PricePolicyStr varchar,
+  PRIMARY KEY (EntID, ItemID)
+);
+
 -- The item tables (issue 8 writes them in full): only the columns the SQL of these screens reads.
 CREATE TABLE IF NOT EXISTS BHD04010 (
   ItemID varchar PRIMARY KEY,

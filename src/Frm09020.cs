@@ -164,7 +164,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                 Global.MsgInfo("系统已经完备");                               
                 return;
             }
-            if (Global.MsgInfo("确定要删除所选项吗?", Global.EnumMsgType.OkCancel) == DialogResult.No)
+            if (Global.MsgInfo("确定要删除所选项吗?", Global.EnumMsgType.OkCancel) != DialogResult.OK)
                 return;
             if (TranObj.Delete())
             {
