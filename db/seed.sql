@@ -102,7 +102,7 @@ ON CONFLICT DO NOTHING;
 
 -- A pharmacy (an executing department) for the working hours and execution patterns.
 INSERT INTO BHD03010 (OrgID, OrgName, UpID, Leaf, OrgTypeID, OnlineFlag, InputStr) VALUES
-  ('0102', '住院药房', '01', 1, '0300', 1, 'ZYYF')
+  ('0131', '中心药房', '01', 1, '0300', 1, 'ZXYF')
 ON CONFLICT DO NOTHING;
 
 -- Menu index 13 of the seeded workstation with the screens of control rules and execution patterns.
@@ -115,3 +115,60 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '13', '1303', '医师职称控制规则', 'Frm09110', '', '', '1', 3),
   ('0000000001', '13', '1304', '执行模式定义', 'Frm09130', '', '', '1', 4),
   ('0000000001', '13', '1305', '执行科室执行模式', 'Frm09140', '', '', '1', 5);
+
+-- issue 10: drug flow and enterprises. 000001 item categories, 000117 date groups, 000119 item
+-- category types, 000124 drug flow types (03 outpatient), 000125 flow extra conditions, 000126
+-- product types, 000127 enterprise types (000100 manufacturers), 000137 business models, 020001 work
+-- modes, 020011 package types, 020014 flow scopes.
+INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
+  ('000001', '01', '药品', '', 0, 'YP'),
+  ('000001', '0101', '西药', '01', 1, 'XY'),
+  ('000001', '0102', '中成药', '01', 1, 'ZCY'),
+  ('000117', '01', '上午', '', 1, 'SW'),
+  ('000117', '02', '下午', '', 1, 'XW'),
+  ('000119', '01', '西药', '', 1, 'XY'),
+  ('000119', '02', '中成药', '', 1, 'ZCY'),
+  ('000119', '03', '中草药', '', 1, 'ZCY'),
+  ('000124', '01', '住院摆药', '', 1, 'ZYBY'),
+  ('000124', '02', '科室请领', '', 1, 'KSQL'),
+  ('000124', '03', '门诊发药', '', 1, 'MZFY'),
+  ('000125', '01', '普通处方', '', 1, 'PTCF'),
+  ('000125', '02', '急诊处方', '', 1, 'JZCF'),
+  ('000126', '01', '药品', '', 1, 'YP'),
+  ('000126', '02', '卫生材料', '', 1, 'WSCL'),
+  ('000127', '0001', '药品企业', '', 0, 'YPQY'),
+  ('000127', '000100', '生产企业', '0001', 1, 'SCQY'),
+  ('000127', '000101', '供应企业', '0001', 1, 'GYQY'),
+  ('000127', '0002', '器械企业', '', 0, 'QXQY'),
+  ('000127', '000200', '器械生产企业', '0002', 1, 'QXSCQY'),
+  ('000137', '01', '批发', '', 1, 'PF'),
+  ('000137', '02', '零售', '', 1, 'LS'),
+  ('000137', '03', '生产', '', 1, 'SC'),
+  ('020001', '01', '摆药', '', 1, 'BY'),
+  ('020001', '02', '发药', '', 1, 'FY'),
+  ('020001', '03', '静脉配置', '', 1, 'JMPZ'),
+  ('020011', '01', '盒', '', 1, 'H'),
+  ('020011', '02', '箱', '', 1, 'X'),
+  ('020011', '03', '瓶', '', 1, 'P'),
+  ('020014', '0', '本机构', '', 1, 'BJG'),
+  ('020014', '1', '门诊', '', 1, 'MZ'),
+  ('020014', '2', '住院', '', 1, 'ZY'),
+  ('020014', '3', '全院', '', 1, 'QY')
+ON CONFLICT DO NOTHING;
+
+-- Two pharmacies (OrgTypeID 0402, receiving) that drugs flow to.
+INSERT INTO BHD03010 (OrgID, OrgName, UpID, Leaf, OrgTypeID, OnlineFlag, OrgReceiptFlag, InputStr) VALUES
+  ('0102', '门诊药房', '01', 1, '0402', 1, 1, 'MZYF'),
+  ('0103', '住院药房', '01', 1, '0402', 1, 1, 'ZYYF')
+ON CONFLICT DO NOTHING;
+
+-- The screens in the seeded workstation: FrmItemFlowMode limited to the hospital's organisations
+-- (ShowForm(showType)), Frm09010 limited to the drug enterprise types (ShowForm(EntTypeID)).
+INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
+  ('0000000001', '10', '', '药品流向与企业', 1, 10);
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '10', '1001', '门诊药品流向', 'FrmItemFlowMode', 'ShowForm', '01', '1', 1),
+  ('0000000001', '10', '1002', '住院药品流向', 'Frm09070', '', '', '1', 2),
+  ('0000000001', '10', '1003', '企业定义', 'Frm09010', 'ShowForm', '0001', '1', 3),
+  ('0000000001', '10', '1004', '企业与项目关系', 'Frm09020', '', '', '1', 4);

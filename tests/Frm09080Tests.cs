@@ -27,23 +27,23 @@ namespace Bright.HIS.Tests
             {
                 form = Ui.OpenFunction("执行科室工作时间");
                 Click("tSBtnNew");
-                Look("bhtxtOrgName", "ZYYF");
+                Look("bhtxtOrgName", "ZXYF");
                 Ui.Get<BDate>(form, "btxtStart").Text = "08:00:00";
                 Ui.Get<BDate>(form, "btxtEnd").Text = "17:30:00";
                 Look("bhtxtOrgID_Bak", "NK");
                 Ui.Get<BText>(form, "btxtPrtOpt").Text = "1";
                 Click("tSBtnSave");
                 Assert.Equal("08:00:00|17:30:00|0101|1",
-                    Ui.Scalar("Select StartTime || '|' || EndTime || '|' || OrgID_Bak || '|' || PrtOpt From BHD09080 Where OrgID = '0102'"));
+                    Ui.Scalar("Select StartTime || '|' || EndTime || '|' || OrgID_Bak || '|' || PrtOpt From BHD09080 Where OrgID = '0131'"));
                 Assert.Equal("保存成功", form.Controls.OfType<StatusStrip>().Single().Items[0].Text);
 
                 Ui.Get<TabControl>(form, "tbCtrl").SelectedIndex = 0;
                 var grid = Ui.Get<BDataGrid>(form, "bDGrid");
                 Assert.Equal("内科", grid.Rows[0].Cells["OrgName_Bak"].Value);
                 Ui.ClickRow(grid, 0);
-                Assert.Equal("住院药房", Ui.Get<BHText>(form, "bhtxtOrgName").Text);
+                Assert.Equal("中心药房", Ui.Get<BHText>(form, "bhtxtOrgName").Text);
                 Click("tSBtnDel");
-                Assert.Null(Ui.Scalar("Select OrgID From BHD09080 Where OrgID = '0102'"));
+                Assert.Null(Ui.Scalar("Select OrgID From BHD09080 Where OrgID = '0131'"));
                 Assert.Equal(0, grid.RowCount);
                 form.Close();
             }, DialogResult.Yes);

@@ -20,7 +20,7 @@ namespace Bright.HIS.Tests
             box.ShowHelp();
         }
 
-        private static object Priority() => Ui.Scalar("Select TimePriority From BHD09140 Where OrgID = '0102' And PatternID = 'T13'");
+        private static object Priority() => Ui.Scalar("Select TimePriority From BHD09140 Where OrgID = '0131' And PatternID = 'T13'");
 
         [Fact]
         public void APatternIsAssignedWithItsPriorityAndDeletedButNotWhileTheSystemIsLive()
@@ -30,7 +30,7 @@ namespace Bright.HIS.Tests
                 Ui.Scalar("Insert Into BHD09130 (PatternID, PatternName, BillTime) Values ('T13', '临时针剂', '(0,12:00)')");
                 form = Ui.OpenFunction("执行科室执行模式");
                 Click("tSBtnNew");
-                Look("bhtxtOrgID", "ZYYF");
+                Look("bhtxtOrgID", "ZXYF");
                 Look("bhtxtPatternID", "T13");
                 Get<BCombo>("bCboTimePriority").SetKey = "1";
                 Click("tSBtnSave");
@@ -41,7 +41,7 @@ namespace Bright.HIS.Tests
                 var grid = Get<BDataGrid>("bDGrid");
                 Assert.Equal("临时针剂|最高优先依次", grid.Rows[0].Cells["PatternName"].Value + "|" + grid.Rows[0].Cells["TimePriorityName"].Value);
                 Ui.ClickRow(grid, 0);
-                Assert.Equal("住院药房", Get<BHText>("bhtxtOrgID").Text);
+                Assert.Equal("中心药房", Get<BHText>("bhtxtOrgID").Text);
                 Ui.Scalar("Update BHD01020 Set Value = '1' Where SysConfigName = 'SystemIsReady'");
                 try { Click("tSBtnDel"); }
                 finally { Ui.Scalar("Update BHD01020 Set Value = '0' Where SysConfigName = 'SystemIsReady'"); }
