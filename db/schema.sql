@@ -179,3 +179,20 @@ CREATE TABLE SYSNEWNUMBER (
   NumberType integer PRIMARY KEY,
   CurNumber bigint NOT NULL
 );
+
+-- issue 6: organisations, staff and resources (FrmOrg, FrmEmp, FrmEmpRelate, FrmResource, FrmResourceControl).
+-- An organisation's accounting unit (code type 060008).
+ALTER TABLE BHD03010 ADD COLUMN Org_Check varchar;
+
+-- A hospital's extension of its organisation row.
+CREATE TABLE BHD03011 (
+  OrgID varchar PRIMARY KEY,
+  OrgName varchar,
+  HospClassID varchar,
+  EmpID_Dean varchar,
+  Address varchar,
+  InPatiIDs varchar,
+  CurrInPatiIDs varchar,
+  Note varchar
+);
+

@@ -67,3 +67,34 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '01', '0106', '消息功能链接', 'FrmTranCommuniWSFunc', '', '', '1', 6),
   ('0000000001', '01', '0107', '功能更新介绍维护', 'FrmUpdateDes', 'ShowForm', '99,1', '1', 7),
   ('0000000001', '01', '0108', '功能更新介绍', 'FrmUpdateDes', 'ShowForm', '99,0', '1', 8);
+
+-- issue 6: organisations, staff and resources, under menu index 06 of the seeded workstation.
+-- 000104 org types (医院 gets the hospital's extension), 000105 org roles, 000106 billing modes, 000107
+-- usage modes, 000108 hospital grades, 000136 org classes, 060008 accounting units.
+INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
+  ('000104', '0000', '医院', '', 1, 'YY'),
+  ('000104', '0100', '临床科室', '', 1, 'LCKS'),
+  ('000104', '0200', '护理单元', '', 1, 'HLDY'),
+  ('000104', '0300', '手术室', '', 1, 'SSS'),
+  ('000104', '0301', '放射科', '', 1, 'FSK'),
+  ('000104', '0302', '检验科', '', 1, 'JYK'),
+  ('000105', '01', '业务科室', '', 1, 'YWKS'),
+  ('000105', '02', '职能科室', '', 1, 'ZNKS'),
+  ('000106', '01', '按科室记账', '', 1, 'AKSJZ'),
+  ('000106', '02', '按病区记账', '', 1, 'ABQJZ'),
+  ('000107', '01', '门诊', '', 1, 'MZ'),
+  ('000107', '02', '住院', '', 1, 'ZY'),
+  ('000107', '03', '门诊住院', '', 1, 'MZZY'),
+  ('000108', '31', '三级甲等', '', 1, 'SJJD'),
+  ('000108', '21', '二级甲等', '', 1, 'EJJD'),
+  ('000136', '01', '医疗', '', 1, 'YL'),
+  ('000136', '02', '行政', '', 1, 'XZ'),
+  ('060008', '01', '内科核算单元', '', 1, 'NKHSDY'),
+  ('060008', '02', '外科核算单元', '', 1, 'WKHSDY')
+ON CONFLICT DO NOTHING;
+
+INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
+  ('0000000001', '06', '', '机构人员资源', 1, 6);
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '06', '0601', '机构定义', 'FrmOrg', '', '', '1', 1);
