@@ -196,3 +196,21 @@ CREATE TABLE BHD03011 (
   Note varchar
 );
 
+-- An employee's contact details, special code, id number, registration input code and clinic organisation.
+ALTER TABLE BHD03030 ADD COLUMN EmpAddr varchar, ADD COLUMN EmpTeleNum varchar, ADD COLUMN EmpMobileNum varchar,
+  ADD COLUMN ExtraID varchar, ADD COLUMN ID1 varchar, ADD COLUMN InputStr1 varchar, ADD COLUMN OrgID_Diag varchar;
+
+-- A doctor's and a nurse's details of an employee.
+CREATE TABLE BHD03031 (
+  EmpID varchar PRIMARY KEY,
+  ResourceTypeID varchar,
+  CanMedFlag integer DEFAULT 0,
+  CanPosiFlag integer DEFAULT 0,
+  Note varchar
+);
+
+CREATE TABLE BHD03032 (
+  EmpID varchar PRIMARY KEY,
+  Note varchar
+);
+

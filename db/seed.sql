@@ -98,3 +98,29 @@ INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
 
 INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
   ('0000000001', '06', '0601', '机构定义', 'FrmOrg', '', '', '1', 1);
+
+-- 000111 employee types (医师 and 护师 get their details), 000112 job titles ('23%' doctors), 000113
+-- resource types ('001%' registration, '002%' doctors).
+INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
+  ('000111', '01', '医师', '', 1, 'YS'),
+  ('000111', '02', '护师', '', 1, 'HS'),
+  ('000111', '03', '药师', '', 1, 'YS'),
+  ('000112', '23', '医师职称', '', 0, 'YSZC'),
+  ('000112', '2301', '主任医师', '23', 1, 'ZRYS'),
+  ('000112', '2302', '主治医师', '23', 1, 'ZZYS'),
+  ('000112', '24', '护理职称', '', 0, 'HLZC'),
+  ('000112', '2401', '主管护师', '24', 1, 'ZGHS'),
+  ('000113', '001', '挂号', '', 0, 'GH'),
+  ('000113', '00101', '普通号', '001', 1, 'PTH'),
+  ('000113', '00102', '专家号', '001', 1, 'ZJH'),
+  ('000113', '002', '医生', '', 0, 'YS'),
+  ('000113', '00201', '普通医生', '002', 1, 'PTYS'),
+  ('000113', '00202', '专家医生', '002', 1, 'ZJYS'),
+  ('000113', '020', '床位', '', 1, 'CW'),
+  ('000113', '030', '手术间', '', 1, 'SSJ'),
+  ('000113', '040', '放射设备', '', 1, 'FSSB'),
+  ('000113', '050', '检验设备', '', 1, 'JYSB')
+ON CONFLICT DO NOTHING;
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '06', '0602', '人员维护', 'FrmEmp', '', '', '1', 2);

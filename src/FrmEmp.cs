@@ -8,7 +8,6 @@ using static Bright.HIS.Global;
 using Bright.HIS.TRAN.BHD.ENT;
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.Data;
-using Bright.HIS.TRAN.BIW.CTL;
 using BH.WinForm;
 using Bright.Windows.Forms;
 

@@ -133,5 +133,15 @@ namespace Bright.HIS
         public static bool SystemIsReady =>
             Convert.ToString(DBPub.DataObj.GetSingleValue(
                 "Select Value From BHD01020 Where SysConfigName = @p0", "SystemIsReady")) == "1";
+
+        // issue 6
+        private static ToolTip infoTip;
+
+        /// <summary>Shows a short note over the form for two seconds, without stopping the user.</summary>
+        public static void ShowInfo(Control owner, string msg)
+        {
+            if (infoTip == null) infoTip = new ToolTip();
+            infoTip.Show(msg, owner, 2000);
+        }
     }
 }
