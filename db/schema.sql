@@ -214,3 +214,21 @@ CREATE TABLE BHD03032 (
   Note varchar
 );
 
+-- Employee relation groups (category 000130) and their members with a role (000116).
+CREATE TABLE BHD03040 (
+  RelateID varchar PRIMARY KEY,
+  RelateName varchar,
+  EmpRelateTypeID varchar,
+  InputStr varchar,
+  NoteDes varchar
+);
+
+CREATE TABLE BHD03041 (
+  RelateID varchar NOT NULL,
+  EmpID varchar NOT NULL,
+  EmpRelateRoleID varchar,
+  NoteDes varchar,
+  ValueStr varchar,
+  PRIMARY KEY (RelateID, EmpID)
+);
+

@@ -124,3 +124,14 @@ ON CONFLICT DO NOTHING;
 
 INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
   ('0000000001', '06', '0602', '人员维护', 'FrmEmp', '', '', '1', 2);
+
+-- 000130 relation categories, 000116 relation roles.
+INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
+  ('000130', '01', '医疗小组', '', 1, 'YLXZ'),
+  ('000130', '02', '护理小组', '', 1, 'HLXZ'),
+  ('000116', '01', '组长', '', 1, 'ZZ'),
+  ('000116', '02', '组员', '', 1, 'ZY')
+ON CONFLICT DO NOTHING;
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '06', '0603', '雇员关系维护', 'FrmEmpRelate', '', '', '1', 3);
