@@ -232,3 +232,36 @@ CREATE TABLE BHD03041 (
   PRIMARY KEY (RelateID, EmpID)
 );
 
+-- Resources by type (000113) and date group (000117), with their status (000114).
+CREATE TABLE BHD03050 (
+  ResourceTypeID varchar NOT NULL,
+  ResourceID varchar NOT NULL,
+  DateTypeID varchar NOT NULL,
+  ResourceName varchar,
+  InputStr varchar,
+  LimitAmout numeric DEFAULT 0,
+  PlanSpendTime integer DEFAULT 0,
+  ResourceStatusID varchar,
+  OrigID varchar,
+  OrgID_Used varchar,
+  PatiID_Used varchar,
+  ResAddr varchar,
+  PauseFlag integer DEFAULT 0,
+  PRIMARY KEY (ResourceTypeID, ResourceID, DateTypeID)
+);
+
+-- A resource's control row for one date and date group.
+CREATE TABLE BHD03080 (
+  ResourceTypeID varchar NOT NULL,
+  ResourceID varchar NOT NULL,
+  DateTypeID varchar NOT NULL,
+  CurDate varchar NOT NULL,
+  ResourceName varchar,
+  UsedAmount numeric DEFAULT 0,
+  LimitAmount_Temp numeric DEFAULT 0,
+  UsedAmount_Temp numeric DEFAULT 0,
+  OrgID_Used varchar,
+  PauseFlag integer DEFAULT 0,
+  InputStr varchar,
+  PRIMARY KEY (ResourceTypeID, ResourceID, DateTypeID, CurDate)
+);

@@ -135,3 +135,17 @@ ON CONFLICT DO NOTHING;
 
 INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
   ('0000000001', '06', '0603', '雇员关系维护', 'FrmEmpRelate', '', '', '1', 3);
+
+-- 000114 resource status ('00' free, '12' booked; the control screen lists the '1%' ones), 000117 date
+-- groups ('0' the whole day).
+INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
+  ('000114', '00', '空闲', '', 1, 'KX'),
+  ('000114', '10', '停用', '', 1, 'TY'),
+  ('000114', '11', '维修', '', 1, 'WX'),
+  ('000114', '12', '已预约', '', 1, 'YYY'),
+  ('000117', '0', '全天', '', 1, 'QT')
+ON CONFLICT DO NOTHING;
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '06', '0604', '资源管理定义', 'FrmResource', '', '', '1', 4),
+  ('0000000001', '06', '0605', '资源管理控制', 'FrmResourceControl', '', '', '1', 5);

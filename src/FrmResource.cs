@@ -214,14 +214,14 @@ namespace Bright.HIS.TRAN.BHD.UI
             bhtxtDateTypeID.SetKey = ResourceObj.DATETYPEID;
             // The shown text is the code name from BHD01010 for the stored key, under the same
             // code type as this box's help query.
-            bhtxtDateTypeID.Text = DBPub.DataObj.GetSingleValue(
-                "SELECT CodeName FROM BHD01010 WHERE CodeTypeID = '000117' AND CodeID = '" + SqlText(ResourceObj.DATETYPEID) + "'").ToString();
+            bhtxtDateTypeID.Text = Convert.ToString(DBPub.DataObj.GetSingleValue(
+                "SELECT CodeName FROM BHD01010 WHERE CodeTypeID = '000117' AND CodeID = '" + SqlText(ResourceObj.DATETYPEID) + "'"));
             btxtInputStr.Text = ResourceObj.INPUTSTR;
             btxtLimitAmout.Text = ResourceObj.LIMITAMOUT.ToString();
             btxtPlanSpendTime.Text = ResourceObj.PLANSPENDTIME.ToString();
             bhtxtStatusID.SetKey = ResourceObj.RESOURCESTATUSID;
-            bhtxtStatusID.Text = DBPub.DataObj.GetSingleValue(
-                "SELECT CodeName FROM BHD01010 WHERE CodeTypeID = '000114' AND CodeID = '" + SqlText(ResourceObj.RESOURCESTATUSID) + "'").ToString();
+            bhtxtStatusID.Text = Convert.ToString(DBPub.DataObj.GetSingleValue(
+                "SELECT CodeName FROM BHD01010 WHERE CodeTypeID = '000114' AND CodeID = '" + SqlText(ResourceObj.RESOURCESTATUSID) + "'"));
             btxtOrigID.Text = ResourceObj.ORIGID;
             // The used organization is looked up only when one is stored, so a blank value leaves
             // the box cleared.
