@@ -352,3 +352,89 @@ CREATE TABLE IF NOT EXISTS BHD04011 (
   ItemID varchar,
   WBInputStr varchar
 );
+
+-- issue 6: organisations, staff and resources (FrmOrg, FrmEmp, FrmEmpRelate, FrmResource, FrmResourceControl).
+-- An organisation's accounting unit (code type 060008).
+ALTER TABLE BHD03010 ADD COLUMN Org_Check varchar;
+
+-- A hospital's extension of its organisation row.
+CREATE TABLE BHD03011 (
+  OrgID varchar PRIMARY KEY,
+  OrgName varchar,
+  HospClassID varchar,
+  EmpID_Dean varchar,
+  Address varchar,
+  InPatiIDs varchar,
+  CurrInPatiIDs varchar,
+  Note varchar
+);
+
+-- An employee's contact details, special code, id number, registration input code and clinic organisation.
+ALTER TABLE BHD03030 ADD COLUMN EmpAddr varchar, ADD COLUMN EmpTeleNum varchar, ADD COLUMN EmpMobileNum varchar,
+  ADD COLUMN ExtraID varchar, ADD COLUMN ID1 varchar, ADD COLUMN InputStr1 varchar, ADD COLUMN OrgID_Diag varchar;
+
+-- A doctor's and a nurse's details of an employee.
+CREATE TABLE BHD03031 (
+  EmpID varchar PRIMARY KEY,
+  ResourceTypeID varchar,
+  CanMedFlag integer DEFAULT 0,
+  CanPosiFlag integer DEFAULT 0,
+  Note varchar
+);
+
+CREATE TABLE BHD03032 (
+  EmpID varchar PRIMARY KEY,
+  Note varchar
+);
+
+-- Employee relation groups (category 000130) and their members with a role (000116).
+CREATE TABLE BHD03040 (
+  RelateID varchar PRIMARY KEY,
+  RelateName varchar,
+  EmpRelateTypeID varchar,
+  InputStr varchar,
+  NoteDes varchar
+);
+
+CREATE TABLE BHD03041 (
+  RelateID varchar NOT NULL,
+  EmpID varchar NOT NULL,
+  EmpRelateRoleID varchar,
+  NoteDes varchar,
+  ValueStr varchar,
+  PRIMARY KEY (RelateID, EmpID)
+);
+
+-- Resources by type (000113) and date group (000117), with their status (000114).
+CREATE TABLE BHD03050 (
+  ResourceTypeID varchar NOT NULL,
+  ResourceID varchar NOT NULL,
+  DateTypeID varchar NOT NULL,
+  ResourceName varchar,
+  InputStr varchar,
+  LimitAmout numeric DEFAULT 0,
+  PlanSpendTime integer DEFAULT 0,
+  ResourceStatusID varchar,
+  OrigID varchar,
+  OrgID_Used varchar,
+  PatiID_Used varchar,
+  ResAddr varchar,
+  PauseFlag integer DEFAULT 0,
+  PRIMARY KEY (ResourceTypeID, ResourceID, DateTypeID)
+);
+
+-- A resource's control row for one date and date group.
+CREATE TABLE BHD03080 (
+  ResourceTypeID varchar NOT NULL,
+  ResourceID varchar NOT NULL,
+  DateTypeID varchar NOT NULL,
+  CurDate varchar NOT NULL,
+  ResourceName varchar,
+  UsedAmount numeric DEFAULT 0,
+  LimitAmount_Temp numeric DEFAULT 0,
+  UsedAmount_Temp numeric DEFAULT 0,
+  OrgID_Used varchar,
+  PauseFlag integer DEFAULT 0,
+  InputStr varchar,
+  PRIMARY KEY (ResourceTypeID, ResourceID, DateTypeID, CurDate)
+);

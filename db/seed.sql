@@ -172,3 +172,85 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '10', '1002', '住院药品流向', 'Frm09070', '', '', '1', 2),
   ('0000000001', '10', '1003', '企业定义', 'Frm09010', 'ShowForm', '0001', '1', 3),
   ('0000000001', '10', '1004', '企业与项目关系', 'Frm09020', '', '', '1', 4);
+
+-- issue 6: organisations, staff and resources, under menu index 06 of the seeded workstation.
+-- 000104 org types (医院 gets the hospital's extension), 000105 org roles, 000106 billing modes, 000107
+-- usage modes, 000108 hospital grades, 000136 org classes, 060008 accounting units.
+INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
+  ('000104', '0000', '医院', '', 1, 'YY'),
+  ('000104', '0100', '临床科室', '', 1, 'LCKS'),
+  ('000104', '0200', '护理单元', '', 1, 'HLDY'),
+  ('000104', '0300', '手术室', '', 1, 'SSS'),
+  ('000104', '0301', '放射科', '', 1, 'FSK'),
+  ('000104', '0302', '检验科', '', 1, 'JYK'),
+  ('000105', '01', '业务科室', '', 1, 'YWKS'),
+  ('000105', '02', '职能科室', '', 1, 'ZNKS'),
+  ('000106', '01', '按科室记账', '', 1, 'AKSJZ'),
+  ('000106', '02', '按病区记账', '', 1, 'ABQJZ'),
+  ('000107', '01', '门诊', '', 1, 'MZ'),
+  ('000107', '02', '住院', '', 1, 'ZY'),
+  ('000107', '03', '门诊住院', '', 1, 'MZZY'),
+  ('000108', '31', '三级甲等', '', 1, 'SJJD'),
+  ('000108', '21', '二级甲等', '', 1, 'EJJD'),
+  ('000136', '01', '医疗', '', 1, 'YL'),
+  ('000136', '02', '行政', '', 1, 'XZ'),
+  ('060008', '01', '内科核算单元', '', 1, 'NKHSDY'),
+  ('060008', '02', '外科核算单元', '', 1, 'WKHSDY')
+ON CONFLICT DO NOTHING;
+
+INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
+  ('0000000001', '06', '', '机构人员资源', 1, 6);
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '06', '0601', '机构定义', 'FrmOrg', '', '', '1', 1);
+
+-- 000111 employee types (医师 and 护师 get their details), 000112 job titles ('23%' doctors), 000113
+-- resource types ('001%' registration, '002%' doctors).
+INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
+  ('000111', '01', '医师', '', 1, 'YS'),
+  ('000111', '02', '护师', '', 1, 'HS'),
+  ('000111', '03', '药师', '', 1, 'YS'),
+  ('000112', '23', '医师职称', '', 0, 'YSZC'),
+  ('000112', '2301', '主任医师', '23', 1, 'ZRYS'),
+  ('000112', '2302', '主治医师', '23', 1, 'ZZYS'),
+  ('000112', '24', '护理职称', '', 0, 'HLZC'),
+  ('000112', '2401', '主管护师', '24', 1, 'ZGHS'),
+  ('000113', '001', '挂号', '', 0, 'GH'),
+  ('000113', '00101', '普通号', '001', 1, 'PTH'),
+  ('000113', '00102', '专家号', '001', 1, 'ZJH'),
+  ('000113', '002', '医生', '', 0, 'YS'),
+  ('000113', '00201', '普通医生', '002', 1, 'PTYS'),
+  ('000113', '00202', '专家医生', '002', 1, 'ZJYS'),
+  ('000113', '020', '床位', '', 1, 'CW'),
+  ('000113', '030', '手术间', '', 1, 'SSJ'),
+  ('000113', '040', '放射设备', '', 1, 'FSSB'),
+  ('000113', '050', '检验设备', '', 1, 'JYSB')
+ON CONFLICT DO NOTHING;
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '06', '0602', '人员维护', 'FrmEmp', '', '', '1', 2);
+
+-- 000130 relation categories, 000116 relation roles.
+INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
+  ('000130', '01', '医疗小组', '', 1, 'YLXZ'),
+  ('000130', '02', '护理小组', '', 1, 'HLXZ'),
+  ('000116', '01', '组长', '', 1, 'ZZ'),
+  ('000116', '02', '组员', '', 1, 'ZY')
+ON CONFLICT DO NOTHING;
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '06', '0603', '雇员关系维护', 'FrmEmpRelate', '', '', '1', 3);
+
+-- 000114 resource status ('00' free, '12' booked; the control screen lists the '1%' ones), 000117 date
+-- groups ('0' the whole day).
+INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
+  ('000114', '00', '空闲', '', 1, 'KX'),
+  ('000114', '10', '停用', '', 1, 'TY'),
+  ('000114', '11', '维修', '', 1, 'WX'),
+  ('000114', '12', '已预约', '', 1, 'YYY'),
+  ('000117', '0', '全天', '', 1, 'QT')
+ON CONFLICT DO NOTHING;
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '06', '0604', '资源管理定义', 'FrmResource', '', '', '1', 4),
+  ('0000000001', '06', '0605', '资源管理控制', 'FrmResourceControl', '', '', '1', 5);

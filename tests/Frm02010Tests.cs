@@ -189,7 +189,7 @@ namespace Bright.HIS.Tests
                 Invoke("tsRightMenuItemChgLocNo_Click", form, EventArgs.Empty);
                 Assert.Equal(0L, Count("Select Count(*) From BHD02030 Where WSID = '0000000001' And FuncTypeFlag = '5'"));
                 Assert.Equal(1L, Count("Select LocNo From BHD02030 Where WSID = '0000000001' And WorkFuncID = '0101'"));
-                Ui.Scalar("Update BHD02030 Set LocNo = Cast(WorkFuncID As integer) - 100 Where WSID = '0000000001'");
+                Ui.Scalar("Update BHD02030 Set LocNo = Cast(WorkFuncID As integer) - 100 Where WSID = '0000000001' And IndexID = '01'");
                 form.Close();
             });
         }
@@ -222,6 +222,7 @@ namespace Bright.HIS.Tests
         {
             Ui.Run(() =>
             {
+                object seeded = Ui.Scalar("Select ConfigValue From BHD02050 Where WSID = '0000000001' And ConfigID = '0001'");
                 Open();
                 Pick("0000000001");
                 Ui.OnDialog<Frm02010_CopyWS>(d =>
@@ -246,8 +247,10 @@ namespace Bright.HIS.Tests
                 Get<TabControl>("tabControl1").SelectedIndex = 2;
                 Click("tsBtnGetParentWSConfig");
                 Assert.Equal("0101", Ui.Scalar("Select ConfigValue From BHD02050 Where WSID = @p0", child));
-                Ui.Scalar("Delete From BHD02050");
+                Ui.Scalar("Delete From BHD02050 Where WSID = @p0", child);
                 Ui.Scalar("Delete From BHD02010 Where WSID = @p0", child);
+                if (seeded == null) Ui.Scalar("Delete From BHD02050 Where WSID = '0000000001' And ConfigID = '0001'");
+                else Ui.Scalar("Update BHD02050 Set ConfigValue = @p0 Where WSID = '0000000001' And ConfigID = '0001'", seeded);
                 form.Close();
             });
         }

@@ -57,17 +57,32 @@ namespace Bright.HIS.Tests
             if (startError != null) throw startError;
         }
 
-        private static readonly List<KeyValuePair<Type, Action<Form>>> dialogs = new List<KeyValuePair<Type, Action<Form>>>();
+        private static readonly List<KeyValuePair<string, Action<Form>>> dialogs = new List<KeyValuePair<string, Action<Form>>>();
 
         /// <summary>When a dialog of type T opens, act on it (fill it, press its buttons).</summary>
         public static void OnDialog<T>(Action<T> act) where T : Form =>
-            dialogs.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => act((T)f)));
+            dialogs.Add(new KeyValuePair<string, Action<Form>>(typeof(T).Name, f => act((T)f)));
+
+        /// <summary>When a look-up list opens, choose its row whose first column is key.</summary>
+        public static void OnHelpList(string key) =>
+            dialogs.Add(new KeyValuePair<string, Action<Form>>("HelpList", f =>
+            {
+                var grid = f.Controls.OfType<DataGridView>().First();
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[0].Value) == key).Cells[0];
+                f.DialogResult = DialogResult.OK;
+            }));
 
         private static void AnswerBoxes()
         {
             foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
             {
-                int i = dialogs.FindIndex(d => d.Key == dialog.GetType());
+                int i = dialogs.FindIndex(d => d.Key == dialog.GetType().Name);
+                if (i < 0 && dialog.GetType().Name == "HelpList")
+                {
+                    // A look-up list no test expected is closed, so that the test fails instead of hanging.
+                    Messages.Add("unexpected look-up list");
+                    dialog.DialogResult = DialogResult.Cancel;
+                }
                 if (i < 0) continue;
                 Action<Form> act = dialogs[i].Value;
                 dialogs.RemoveAt(i);

@@ -44,7 +44,7 @@ namespace Bright.Library.UI.Controls
         /// <summary>The items given in code, listed where there is no ListSQL.</summary>
         public List<eListItem> ListItems { get; } = new List<eListItem>();
 
-        /// <summary>The query of the items: key in the first column, text in the second.</summary>
+        /// <summary>The query of the items: key in the column DataBindingsID (else the first), text in DataBindingsValue (else the second).</summary>
         public string ListSQL { get; set; } = "";
         public string ListOracleSQL { get; set; } = "";
         public string ListMSSQL { get; set; } = "";
