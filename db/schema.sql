@@ -179,3 +179,122 @@ CREATE TABLE SYSNEWNUMBER (
   NumberType integer PRIMARY KEY,
   CurNumber bigint NOT NULL
 );
+
+-- issue 12: clinical dictionaries (Frm07010/Frm07012, Frm07020, Frm07030, Frm07040, Frm07060).
+-- ICD diseases (ICDType = a category of BHD07012; OperRank = code type 070069) and their aliases.
+CREATE TABLE BHD07010 (
+  ICD varchar PRIMARY KEY,
+  ICDType varchar,
+  ICDName varchar,
+  ICDEName varchar,
+  InputStr varchar,
+  WBInputStr varchar,
+  InfectFlag integer DEFAULT 0,
+  OperRank varchar
+);
+
+CREATE TABLE BHD07011 (
+  ICD varchar NOT NULL,
+  RowNo integer NOT NULL,
+  ICDAlias varchar,
+  InputStr varchar,
+  PRIMARY KEY (ICD, RowNo)
+);
+
+-- Disease categories, as a tree (UpID).
+CREATE TABLE BHD07012 (
+  ICDTypeID varchar PRIMARY KEY,
+  ICDTypeName varchar,
+  UpID varchar DEFAULT '',
+  Leaf integer DEFAULT 1,
+  InputStr varchar
+);
+
+-- SNOMED codes, as a tree (UpID), and their aliases.
+CREATE TABLE BHD07020 (
+  SNOMED varchar PRIMARY KEY,
+  SNOMEDType varchar,
+  SNOMEDName varchar,
+  SNOMEDEName varchar,
+  InputStr varchar,
+  WBInputStr varchar,
+  UpID varchar DEFAULT '',
+  Modifer varchar,
+  N varchar,
+  Class varchar,
+  Q varchar,
+  ICDCodes varchar,
+  AHFS varchar,
+  MFG varchar,
+  IUB varchar,
+  ICDRef varchar,
+  Ref varchar,
+  Leaf integer DEFAULT 1,
+  SysFlag integer DEFAULT 0
+);
+
+CREATE TABLE BHD07021 (
+  SNOMED varchar NOT NULL,
+  RowNo integer NOT NULL,
+  SNOMEDAlias varchar,
+  SNOMEDEName varchar,
+  InputStr varchar,
+  PRIMARY KEY (SNOMED, RowNo)
+);
+
+-- ICPM procedure codes, as a tree (UpICPM), and their aliases.
+CREATE TABLE BHD07030 (
+  ICPM varchar PRIMARY KEY,
+  UpICPM varchar DEFAULT '',
+  ICPMType varchar,
+  ICPMName varchar,
+  ICPMEName varchar,
+  InputStr varchar,
+  WBInputStr varchar,
+  Leaf integer DEFAULT 1,
+  SysFlag integer DEFAULT 0
+);
+
+CREATE TABLE BHD07031 (
+  ICPM varchar NOT NULL,
+  RowNo integer NOT NULL,
+  ICPMAlias varchar,
+  InputStr varchar,
+  PRIMARY KEY (ICPM, RowNo)
+);
+
+-- Clinical terms, as a tree (UpTermID), and their aliases.
+CREATE TABLE BHD07040 (
+  TermID varchar PRIMARY KEY,
+  UpTermID varchar DEFAULT '',
+  TermName varchar,
+  TermEName varchar,
+  TermType varchar,
+  InputStr varchar,
+  WBInputStr varchar,
+  TermDes varchar,
+  Leaf integer DEFAULT 1,
+  KeyFlag integer DEFAULT 0,
+  TermIDFrom varchar,
+  CodeCateID varchar
+);
+
+CREATE TABLE BHD07042 (
+  TermID varchar NOT NULL,
+  RowNo integer NOT NULL,
+  TermAlias varchar,
+  InputStr varchar,
+  PRIMARY KEY (TermID, RowNo)
+);
+
+-- The common diagnoses of each department.
+CREATE TABLE BHD07060 (
+  DiagID varchar PRIMARY KEY,
+  OrgID varchar,
+  DiagName varchar,
+  InputStr varchar,
+  DiagDes varchar,
+  ICDID varchar,
+  CodeCateID varchar,
+  SortNo integer DEFAULT 0
+);

@@ -67,3 +67,42 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '01', '0106', '消息功能链接', 'FrmTranCommuniWSFunc', '', '', '1', 6),
   ('0000000001', '01', '0107', '功能更新介绍维护', 'FrmUpdateDes', 'ShowForm', '99,1', '1', 7),
   ('0000000001', '01', '0108', '功能更新介绍', 'FrmUpdateDes', 'ShowForm', '99,0', '1', 8);
+
+-- issue 12: clinical dictionaries. 070069 operation grades; a disease category tree with one
+-- disease (and its two generated aliases); the roots of the SNOMED, ICPM and term trees; the menu.
+INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf) VALUES
+  ('070069', '1', '一级手术', '', 1),
+  ('070069', '2', '二级手术', '', 1),
+  ('070069', '3', '三级手术', '', 1),
+  ('070069', '4', '四级手术', '', 1)
+ON CONFLICT DO NOTHING;
+
+INSERT INTO BHD07012 (ICDTypeID, ICDTypeName, UpID, Leaf, InputStr) VALUES
+  ('A', '传染病和寄生虫病', '', 0, 'CRBHJSCB'),
+  ('A00', '霍乱', 'A', 1, 'HL');
+
+INSERT INTO BHD07010 (ICD, ICDType, ICDName, ICDEName, InputStr, WBInputStr, InfectFlag, OperRank) VALUES
+  ('A00001', 'A00', '古典生物型霍乱', 'Classical cholera', 'GDSWXHL', 'GDSWXHL', 1, '');
+
+INSERT INTO BHD07011 (ICD, RowNo, ICDAlias, InputStr) VALUES
+  ('A00001', 1, '古典生物型霍乱', 'GDSWXHL'),
+  ('A00001', 2, '古典生物型霍乱', 'GDSWXHL');
+
+INSERT INTO BHD07020 (SNOMED, SNOMEDType, SNOMEDName, UpID, Leaf, SysFlag) VALUES
+  ('01', 'T', '解剖学', '', 0, 0);
+
+INSERT INTO BHD07030 (ICPM, UpICPM, ICPMType, ICPMName, InputStr, WBInputStr, Leaf, SysFlag) VALUES
+  ('01', '', '5', '手术', 'SS', 'SS', 0, 0);
+
+INSERT INTO BHD07040 (TermID, UpTermID, TermName, TermType, InputStr, WBInputStr, Leaf, KeyFlag) VALUES
+  ('01', '', '症状', '医嘱', 'ZZ', 'ZZ', 0, 0);
+
+INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
+  ('0000000001', '12', '', '临床字典', 1, 12);
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '12', '1201', '疾病诊断维护', 'Frm07010', '', '', '1', 1),
+  ('0000000001', '12', '1202', 'SNOMED编码维护', 'Frm07020', '', '', '1', 2),
+  ('0000000001', '12', '1203', 'ICPM维护', 'Frm07030', '', '', '1', 3),
+  ('0000000001', '12', '1204', '术语维护', 'Frm07040', '', '', '1', 4),
+  ('0000000001', '12', '1205', '机构常用诊断维护', 'Frm07060', '', '', '1', 5);
