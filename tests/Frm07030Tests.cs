@@ -1,0 +1,44 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Bright.Library.UI.Controls;
+using Xunit;
+
+namespace Bright.HIS.Tests
+{
+    /// <summary>The ICPM procedure code tree and its aliases (Frm07030).</summary>
+    public class Frm07030Tests
+    {
+        [Fact]
+        public void ACodeIsSavedWithItsDefaultAliasesAndDeleted()
+        {
+            Ui.Run(() =>
+            {
+                Form form = Ui.OpenFunction("ICPM维护");
+                var tree = Ui.Get<BTreeView>(form, "bTreeView1");
+                Ui.Pick(tree, "01");
+                Ui.Click(Ui.Get<ToolStripButton>(form, "TSBtnNew"));
+                Assert.Equal("0101", Ui.Get<BText>(form, "bTextNo").Text);
+                Ui.Get<BText>(form, "bTextName").Text = "PCI术";
+                form.GetType().GetMethod("bTextName_Leave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+                Ui.Get<CheckBox>(form, "chkLeaf").Checked = true;
+                Ui.Click(Ui.Get<ToolStripButton>(form, "TSBtnsave"));
+                Assert.Equal("01|1|PCIS|PCI", Ui.Scalar("Select UpICPM || '|' || Leaf || '|' || InputStr || '|' || WBInputStr From BHD07030 Where ICPM = '0101'"));
+                Assert.Equal("PCIS,PCI", Ui.Scalar("Select String_Agg(InputStr, ',' Order By RowNo) From BHD07031 Where ICPM = '0101'"));
+                Assert.Equal("0102", Ui.Get<BText>(form, "bTextNo").Text);
+
+                Ui.Pick(tree, "0101");
+                var aliases = Ui.Get<BDataGrid>(form, "bDataGrid1");
+                aliases.CurrentCell = aliases[0, 1];
+                Ui.Get<Button>(form, "BtnDel").PerformClick();
+                Assert.False(aliases.GetRowDeleteFlag(1));
+                Ui.Click(Ui.Get<ToolStripButton>(form, "TSBtnDel"));
+                Assert.Equal(new[] { "默认名称不可以删除！", "是否删除此编码", "删除成功！" }, Ui.Messages);
+                Assert.Equal(0L, Convert.ToInt64(Ui.Scalar("Select Count(*) From BHD07030 Where ICPM = '0101'")));
+                Assert.Equal(0L, Convert.ToInt64(Ui.Scalar("Select Count(*) From BHD07031 Where ICPM = '0101'")));
+                form.Close();
+            }, DialogResult.OK, DialogResult.Yes);
+        }
+    }
+}
