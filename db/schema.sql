@@ -437,6 +437,8 @@ CREATE TABLE BHD03080 (
   PauseFlag integer DEFAULT 0,
   InputStr varchar,
   PRIMARY KEY (ResourceTypeID, ResourceID, DateTypeID, CurDate)
+);
+
 -- issue 12: clinical dictionaries (Frm07010/Frm07012, Frm07020, Frm07030, Frm07040, Frm07060).
 -- ICD diseases (ICDType = a category of BHD07012; OperRank = code type 070069) and their aliases.
 CREATE TABLE BHD07010 (

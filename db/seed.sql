@@ -254,6 +254,7 @@ ON CONFLICT DO NOTHING;
 INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
   ('0000000001', '06', '0604', '资源管理定义', 'FrmResource', '', '', '1', 4),
   ('0000000001', '06', '0605', '资源管理控制', 'FrmResourceControl', '', '', '1', 5);
+
 -- issue 12: clinical dictionaries. 070069 operation grades; a disease category tree with one
 -- disease (and its two generated aliases); the roots of the SNOMED, ICPM and term trees; the menu.
 INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf) VALUES
