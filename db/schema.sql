@@ -179,3 +179,199 @@ CREATE TABLE SYSNEWNUMBER (
   NumberType integer PRIMARY KEY,
   CurNumber bigint NOT NULL
 );
+
+-- issue 8: the item and drug catalogue (FrmItem).
+-- Items, their aliases (row 0 = the item's name), charge, drug and material properties, package units.
+CREATE TABLE BHD04010 (
+  ItemID varchar PRIMARY KEY,
+  CateID varchar,
+  ItemName varchar,
+  CateTypeID varchar,
+  ItemSpec varchar,
+  InputStr varchar,
+  UsedID varchar,
+  ItemDes varchar,
+  ItemSName varchar,
+  ItemEName varchar,
+  StopFlag integer DEFAULT 0,
+  StopFlag_In integer DEFAULT 0,
+  StopFlag_Out integer DEFAULT 0,
+  ExecModeID varchar,
+  ChargeFlag integer DEFAULT 1,
+  RelateStr varchar,
+  OrgID_Belong varchar,
+  ShowInOrderFlag integer DEFAULT 1,
+  StockCateID varchar,
+  Note varchar,
+  ExceptNote varchar,
+  StandardID varchar,
+  ID1 varchar,
+  ID2 varchar,
+  CustomInfo varchar
+);
+
+CREATE TABLE BHD04011 (
+  ItemID varchar NOT NULL,
+  RowNo integer NOT NULL,
+  ItemAlias varchar,
+  InputStr varchar,
+  WBInputStr varchar,
+  PRIMARY KEY (ItemID, RowNo)
+);
+
+CREATE TABLE BHD04012 (
+  ItemID varchar PRIMARY KEY,
+  PackageUnit varchar,
+  DosageUnit varchar,
+  PDFactor numeric DEFAULT 1,
+  SalesPrice numeric DEFAULT 0,
+  WholesalesPrice numeric DEFAULT 0,
+  EditPriceFlag integer DEFAULT 0,
+  PriceRule varchar,
+  BillModeID varchar,
+  EntID_Factory varchar,
+  CalMethod varchar,
+  ExtraID varchar,
+  PriceFactor numeric DEFAULT 1,
+  PriceUnit varchar
+);
+
+CREATE TABLE BHD04020 (
+  ItemID varchar PRIMARY KEY,
+  OriginID varchar, ValueID varchar, PoisonID varchar, DoseID varchar, MaterialID varchar, PrecriptID varchar, PharmID varchar,
+  UseGuide varchar, Effect varchar, KickBack varchar, Note varchar, Component varchar,
+  UsageID varchar, FreqID varchar,
+  ExpAmount numeric DEFAULT 0, ExpUnit varchar,
+  StopFlag_Plan integer DEFAULT 0, StopFlag_Pur integer DEFAULT 0, MedFlag integer DEFAULT 0, SpecialFlag integer DEFAULT 0,
+  CordialFlag integer DEFAULT 0,
+  OrdPerDose numeric DEFAULT 0, OrdPerQuan numeric DEFAULT 0, SpecialPerDose varchar
+);
+
+CREATE TABLE BHD04030 (
+  ItemID varchar PRIMARY KEY,
+  OriginID varchar,
+  ValueID varchar
+);
+
+CREATE TABLE BHD04040 (
+  ItemID varchar NOT NULL,
+  UnitTypeID varchar NOT NULL,
+  UnitName varchar,
+  Factor numeric DEFAULT 1,
+  PRIMARY KEY (ItemID, UnitTypeID)
+);
+
+-- An item at a department; its requisition forms, patient-type discounts, accounting subject,
+-- indications, payer catalogues, asset finance and accessories.
+CREATE TABLE BHD04060 (
+  ItemID varchar NOT NULL,
+  OrgID varchar NOT NULL,
+  IMaxValue numeric DEFAULT 0, IMinValue numeric DEFAULT 0, StdAmount numeric DEFAULT 0, PlanUnitValue numeric DEFAULT 1,
+  SalesPrice numeric DEFAULT 0, WholesalesPrice numeric DEFAULT 0,
+  UnitName varchar, UnitTypeID varchar, Factor numeric DEFAULT 1,
+  StopFlag integer DEFAULT 0, SortMark varchar, Note varchar,
+  RefPrice numeric DEFAULT 0, RefSupplier varchar, ExecModeID varchar, OrgID_Svr varchar,
+  IsExclusive integer DEFAULT 0, UseRange varchar,
+  PRIMARY KEY (ItemID, OrgID)
+);
+
+CREATE TABLE BHD04090 (
+  ItemID varchar NOT NULL,
+  AppID varchar NOT NULL,
+  PRIMARY KEY (ItemID, AppID)
+);
+
+CREATE TABLE BHD04100 (
+  PatiDisTypeID varchar NOT NULL,
+  ItemID varchar NOT NULL,
+  Value numeric DEFAULT 0,
+  PriceOrdiscFlag integer DEFAULT 0,
+  PRIMARY KEY (PatiDisTypeID, ItemID)
+);
+
+CREATE TABLE BHD04110 (
+  ItemID varchar PRIMARY KEY,
+  SummID varchar
+);
+
+CREATE TABLE BHD04120 (
+  ItemID varchar NOT NULL,
+  RowNo integer NOT NULL,
+  DiagID varchar,
+  DiagName varchar,
+  ItemDiagRelateTypeID varchar,
+  Note varchar,
+  PRIMARY KEY (ItemID, RowNo)
+);
+
+CREATE TABLE BHD04130 (
+  PatiPayTypeID varchar NOT NULL,
+  ItemID varchar NOT NULL,
+  PriceOrdiscFlag integer DEFAULT 1,
+  Value numeric DEFAULT 0,
+  PatiPayTypeItemID varchar,
+  PayContiNote varchar,
+  PayCateTypeID varchar,
+  PolicyExpr numeric DEFAULT 0,
+  Value_Ent numeric DEFAULT 0,
+  Value_PatiPayType numeric DEFAULT 0,
+  YBItemID varchar, YBInItemID varchar, YBOutItemID varchar,
+  IsUpload integer DEFAULT 0,
+  PRIMARY KEY (PatiPayTypeID, ItemID)
+);
+
+CREATE TABLE BHD04160 (
+  ItemID varchar PRIMARY KEY,
+  UseYear integer DEFAULT 0, WorkLoad numeric DEFAULT 0, UseTypeID varchar, UsedVal numeric DEFAULT 0,
+  OriginalVal numeric DEFAULT 0, NetRemainRate numeric DEFAULT 0, NetRemain numeric DEFAULT 0, MonthDepreRate numeric DEFAULT 0,
+  DepreTypeID varchar, DepreBTime varchar, DepreETime varchar, AddupDepre numeric DEFAULT 0, AccrualMonthVal integer DEFAULT 0,
+  EstimateUseVal numeric DEFAULT 0, ValueID varchar
+);
+
+CREATE TABLE BHD04170 (
+  FaciID_Main varchar NOT NULL,
+  FaciID_Sub varchar NOT NULL,
+  Note varchar,
+  PRIMARY KEY (FaciID_Main, FaciID_Sub)
+);
+
+-- What the catalogue looks up: accounting subjects and the insurers' item codes. ICD diagnoses,
+-- enterprises and requisition forms are other screens' tables, created here only if they are not yet.
+CREATE TABLE BHD09050 (
+  SummID varchar PRIMARY KEY,
+  SummName varchar,
+  InputStr varchar
+);
+
+CREATE TABLE PAYITEMCODE (
+  PayTypeID varchar NOT NULL,
+  ItemID varchar NOT NULL,
+  ItemName varchar,
+  ItemUnit varchar,
+  DrugForm varchar,
+  RetRate numeric DEFAULT 0,
+  ItemType integer DEFAULT 0,
+  PyCode varchar,
+  PRIMARY KEY (PayTypeID, ItemID)
+);
+
+CREATE TABLE IF NOT EXISTS BHD07010 (
+  ICD varchar PRIMARY KEY,
+  ICDName varchar,
+  InputStr varchar,
+  WBInputStr varchar
+);
+
+CREATE TABLE IF NOT EXISTS BHD09010 (
+  EntID varchar PRIMARY KEY,
+  EntName varchar,
+  EntTypeID varchar,
+  InputStr varchar
+);
+
+CREATE TABLE IF NOT EXISTS BHD08010 (
+  AppID varchar PRIMARY KEY,
+  AppName varchar,
+  AppTypeID varchar,
+  InputStr varchar
+);

@@ -67,3 +67,120 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '01', '0106', '消息功能链接', 'FrmTranCommuniWSFunc', '', '', '1', 6),
   ('0000000001', '01', '0107', '功能更新介绍维护', 'FrmUpdateDes', 'ShowForm', '99,1', '1', 7),
   ('0000000001', '01', '0108', '功能更新介绍', 'FrmUpdateDes', 'ShowForm', '99,0', '1', 8);
+
+-- issue 8: the item and drug catalogue (FrmItem).
+-- 000001 the category tree: drugs (01), charge items (02), materials (03); a leaf's Ctr0 is its category
+-- type (000119: 00.. drugs, 01.. items, 14 assets, 15 supplies, 1600 accessories), Ctr1 its costing
+-- method (000120), Ctr2 its usage (000107). The branches have no UpCode (NULL), so that the tree of one
+-- branch (ShowForm "01", ...: "UpCode <> '01'") leaves the branch's own row out.
+INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr, CodeValue, Ctr0, Ctr1, Ctr2) VALUES
+  ('000001', '01', '药品', NULL, 0, 'YP', NULL, NULL, NULL, NULL),
+  ('000001', '0101', '西药', '01', 0, 'XY', NULL, NULL, NULL, NULL),
+  ('000001', '010101', '抗生素', '0101', 1, 'KSS', NULL, '0001', '0101', '03'),
+  ('000001', '0102', '中成药', '01', 1, 'ZCY', NULL, '0002', '0101', '03'),
+  ('000001', '02', '诊疗项目', NULL, 0, 'ZLXM', NULL, NULL, NULL, NULL),
+  ('000001', '0201', '检查', '02', 1, 'JC', NULL, '0101', '0201', '03'),
+  ('000001', '0202', '治疗', '02', 1, 'ZL', NULL, '0102', '0201', '03'),
+  ('000001', '03', '物资', NULL, 0, 'WZ', NULL, NULL, NULL, NULL),
+  ('000001', '0301', '低值耗材', '03', 1, 'DZHC', NULL, '1501', '0201', '03'),
+  ('000001', '0302', '医疗设备', '03', 1, 'YLSB', NULL, '1401', '0201', '03'),
+  ('000001', '0303', '设备配件', '03', 1, 'SBPJ', NULL, '1600', '0201', '03'),
+  ('000003', 'QD', '每日一次', '', 1, 'QD', NULL, NULL, NULL, NULL),
+  ('000003', 'BID', '每日两次', '', 1, 'BID', NULL, NULL, NULL, NULL),
+  ('000107', '01', '门诊', '', 1, 'MZ', NULL, NULL, NULL, NULL),
+  ('000107', '02', '住院', '', 1, 'ZY', NULL, NULL, NULL, NULL),
+  ('000107', '03', '通用', '', 1, 'TY', NULL, NULL, NULL, NULL),
+  ('000119', '0001', '西药', '', 1, 'XY', NULL, NULL, NULL, NULL),
+  ('000119', '0002', '中成药', '', 1, 'ZCY', NULL, NULL, NULL, NULL),
+  ('000119', '0101', '检查', '', 1, 'JC', NULL, NULL, NULL, NULL),
+  ('000119', '0102', '治疗', '', 1, 'ZL', NULL, NULL, NULL, NULL),
+  ('000119', '1101', '卫生材料', '', 1, 'WSCL', NULL, NULL, NULL, NULL),
+  ('000119', '1401', '医疗设备', '', 1, 'YLSB', NULL, NULL, NULL, NULL),
+  ('000119', '1501', '低值耗材', '', 1, 'DZHC', NULL, NULL, NULL, NULL),
+  ('000119', '1600', '设备配件', '', 1, 'SBPJ', NULL, NULL, NULL, NULL),
+  ('000120', '01', '药品', '', 0, 'YP', NULL, NULL, NULL, NULL),
+  ('000120', '0101', '先进先出', '01', 1, 'XJXC', NULL, NULL, NULL, NULL),
+  ('000120', '0102', '加权平均', '01', 1, 'JQPJ', NULL, NULL, NULL, NULL),
+  ('000120', '02', '项目', '', 0, 'XM', NULL, NULL, NULL, NULL),
+  ('000120', '0201', '按项目计价', '02', 1, 'AXMJJ', NULL, NULL, NULL, NULL),
+  ('000131', '01', '政府定价', '', 1, 'ZFDJ', NULL, NULL, NULL, NULL),
+  ('000131', '02', '市场调节价', '', 1, 'SCTJJ', NULL, NULL, NULL, NULL),
+  ('010000', '01', '职工', '', 1, 'ZG', NULL, NULL, NULL, NULL),
+  ('010000', '02', '离休', '', 1, 'LX', NULL, NULL, NULL, NULL),
+  ('010001', '01', '自费', '', 1, 'ZF', NULL, NULL, NULL, NULL),
+  ('010001', '02', '医保', '', 0, 'YB', NULL, NULL, NULL, NULL),
+  ('010001', '0201', '城镇职工医保', '02', 1, 'CZZGYB', NULL, NULL, NULL, NULL),
+  ('020001', '01', '药房发药', '', 1, 'YFFY', NULL, NULL, NULL, NULL),
+  ('020001', '02', '科室执行', '', 1, 'KSZX', NULL, NULL, NULL, NULL),
+  ('020002', '01', '库存管理', '', 1, 'KCGL', NULL, NULL, NULL, NULL),
+  ('020002', '02', '不管库存', '', 1, 'BGKC', NULL, NULL, NULL, NULL),
+  ('020003', '01', '按次计费', '', 1, 'ACJF', NULL, NULL, NULL, NULL),
+  ('020003', '02', '按量计费', '', 1, 'ALJF', NULL, NULL, NULL, NULL),
+  ('020004', '01', '药品', '', 0, 'YP', NULL, NULL, NULL, NULL),
+  ('020004', '0101', '贵重药品', '01', 1, 'GZYP', NULL, NULL, NULL, NULL),
+  ('020004', '0102', '普通药品', '01', 1, 'PTYP', NULL, NULL, NULL, NULL),
+  ('020004', '02', '物资', '', 0, 'WZ', NULL, NULL, NULL, NULL),
+  ('020004', '0201', '贵重物资', '02', 1, 'GZWZ', NULL, NULL, NULL, NULL),
+  ('020004', '0202', '普通物资', '02', 1, 'PTWZ', NULL, NULL, NULL, NULL),
+  ('020005', '01', '普通', '', 1, 'PT', NULL, NULL, NULL, NULL),
+  ('020005', '02', '麻醉药品', '', 1, 'MZYP', NULL, NULL, NULL, NULL),
+  ('020006', '01', '片剂', '', 1, 'PJ', NULL, NULL, NULL, NULL),
+  ('020006', '02', '注射剂', '', 1, 'ZSJ', NULL, NULL, NULL, NULL),
+  ('020007', '01', '化学药', '', 1, 'HXY', NULL, NULL, NULL, NULL),
+  ('020007', '02', '生物制品', '', 1, 'SWZP', NULL, NULL, NULL, NULL),
+  ('020008', '01', '药品', '', 0, 'YP', NULL, NULL, NULL, NULL),
+  ('020008', '0101', '国产', '01', 1, 'GC', NULL, NULL, NULL, NULL),
+  ('020008', '0102', '进口', '01', 1, 'JK', NULL, NULL, NULL, NULL),
+  ('020008', '02', '物资', '', 0, 'WZ', NULL, NULL, NULL, NULL),
+  ('020008', '0201', '国产', '02', 1, 'GC', NULL, NULL, NULL, NULL),
+  ('020008', '0202', '进口', '02', 1, 'JK', NULL, NULL, NULL, NULL),
+  ('020009', '01', '处方药', '', 1, 'CFY', NULL, NULL, NULL, NULL),
+  ('020009', '02', '非处方药', '', 1, 'FCFY', NULL, NULL, NULL, NULL),
+  ('020010', '01', '抗感染药', '', 1, 'KGRY', NULL, NULL, NULL, NULL),
+  ('020010', '02', '心血管药', '', 1, 'XXGY', NULL, NULL, NULL, NULL),
+  ('020011', '0000', '零售包装', '', 1, 'LSBZ', NULL, NULL, NULL, NULL),
+  ('020011', '0001', '中包装', '', 1, 'ZBZ', NULL, NULL, NULL, NULL),
+  ('020011', '0002', '大包装', '', 1, 'DBZ', NULL, NULL, NULL, NULL),
+  ('020012', '01', '适应症', '', 1, 'SYZ', NULL, NULL, NULL, NULL),
+  ('020012', '02', '禁忌症', '', 1, 'JJZ', NULL, NULL, NULL, NULL),
+  ('020013', '01', '甲类', '', 1, 'JL', NULL, NULL, NULL, NULL),
+  ('020013', '02', '乙类', '', 1, 'YL', NULL, NULL, NULL, NULL),
+  ('020013', '03', '丙类', '', 1, 'BL', NULL, NULL, NULL, NULL),
+  ('020014', '01', '全院', '', 1, 'QY', NULL, NULL, NULL, NULL),
+  ('020014', '02', '本科室', '', 1, 'BKS', NULL, NULL, NULL, NULL),
+  ('070003', '01', '口服', '', 1, 'KF', 'po', NULL, NULL, NULL),
+  ('070003', '02', '静脉滴注', '', 1, 'JMDZ', 'ivgtt', NULL, NULL, NULL),
+  ('070008', '01', '检查申请单', '', 1, 'JCSQD', NULL, NULL, NULL, NULL),
+  ('070061', '01', '门诊', '', 1, 'MZ', NULL, NULL, NULL, NULL),
+  ('070061', '02', '住院', '', 1, 'ZY', NULL, NULL, NULL, NULL),
+  ('070061', '03', '全院', '', 1, 'QY', NULL, NULL, NULL, NULL)
+ON CONFLICT DO NOTHING;
+
+-- A pharmacy (drugs are linked to departments of type 04..), a maker, accounting subjects, insurers' item
+-- codes, diagnoses and a requisition form for the look-ups.
+INSERT INTO BHD03010 (OrgID, OrgName, UpID, Leaf, OrgTypeID, OnlineFlag, OrgReceiptFlag, InputStr) VALUES
+  ('0181', '西药房', '01', 1, '0401', 1, 1, 'XYF')
+ON CONFLICT DO NOTHING;
+INSERT INTO BHD09010 (EntID, EntName, EntTypeID, InputStr) VALUES ('E00001', '华北制药', '000100', 'HBZY') ON CONFLICT DO NOTHING;
+INSERT INTO BHD09050 (SummID, SummName, InputStr) VALUES
+  ('5001', '西药收入', 'XYSR'),
+  ('5002', '检查收入', 'JCSR');
+INSERT INTO PAYITEMCODE (PayTypeID, ItemID, ItemName, ItemUnit, DrugForm, RetRate, ItemType, PyCode) VALUES
+  ('0201', 'X001', '阿莫西林胶囊', '盒', '胶囊', 0.1, 0, 'AMXLJN'),
+  ('0201', 'Z001', '血常规', '次', '', 0.2, 1, 'XCG');
+INSERT INTO BHD07010 (ICD, ICDName, InputStr, WBInputStr) VALUES
+  ('J06.900', '急性上呼吸道感染', 'JXSHXDGR', 'QGHM'),
+  ('J18.900', '肺炎', 'FY', 'EO')
+ON CONFLICT DO NOTHING;
+INSERT INTO BHD08010 (AppID, AppName, AppTypeID, InputStr) VALUES ('A0001', '常规检查申请单', '01', 'CGJCSQD') ON CONFLICT DO NOTHING;
+
+-- The catalogue in the workstation: the whole of it (99) and each branch, as the system operator (role 1);
+-- the materials with both the drug and the payer tabs (PayDire 3).
+INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
+  ('0000000001', '08', '', '项目字典', 1, 8);
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '08', '0801', '项目字典维护', 'FrmItem', 'ShowForm', '99,1', '1', 1),
+  ('0000000001', '08', '0802', '药品字典维护', 'FrmItem', 'ShowForm', '01,1', '1', 2),
+  ('0000000001', '08', '0803', '诊疗项目维护', 'FrmItem', 'ShowForm', '02,1', '1', 3),
+  ('0000000001', '08', '0804', '物资字典维护', 'FrmItem', 'ShowForm', '03,1,3', '1', 4);

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using Bright.Library.BO.Pub;
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.HIS.TRAN.BHD.ENT;
-using Bright.HIS.TRAN.BIW.CTL;
 using Bright.Library.UI.InputHelp;
 using Bright.Windows.Forms;
 using FarPoint.Win.Spread;

@@ -7,8 +7,6 @@ using static BH.WinForm.BHGrid;
 using static Bright.HIS.Global;
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.HIS.TRAN.BHD.ENT;
-using Bright.HIS.TRAN.BIW.CTL;
-using Bright.HIS.TRAN.BIW.ENT;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;

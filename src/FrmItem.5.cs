@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using FarPoint.Win.Spread; 
 using static Bright.HIS.Global;
 using Bright.HIS.TRAN.BHD.CTL;
-using Bright.HIS.TRAN.BIW.CTL;
 using Bright.Library.BO.Pub;
 using Bright.Library.UI;
 using Bright.Library.UI.Controls;

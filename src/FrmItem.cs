@@ -11,7 +11,6 @@ using static Bright.HIS.Global;
 using Bright.HIS.TRAN.BHD.CTL;
 using Bright.HIS.TRAN.BHD.ENT;
 using Bright.HIS.TRAN.BHD.UI;
-using Bright.HIS.TRAN.BIW.CTL;
 
 
 namespace Bright.HIS.TRAN.BHD.UI {

@@ -133,5 +133,20 @@ namespace Bright.HIS
         public static bool SystemIsReady =>
             Convert.ToString(DBPub.DataObj.GetSingleValue(
                 "Select Value From BHD01020 Where SysConfigName = @p0", "SystemIsReady")) == "1";
+
+        // issue 8 (FrmItem): the operator roles of a screen's start, and a number without trailing zeros.
+
+        /// <summary>
+        /// The role a screen is started with (an int in the workstation function's parameters): only
+        /// SysOPer and grande may change FrmItem's saved items and prices; Frm06010 reads NoRoleMode,
+        /// EditMode and 详细模式.
+        /// </summary>
+        public enum EnumOperRoleMode
+        {
+            Usr = 0, SysOPer = 1, grande = 2, NoRoleMode = 3, EditMode = 4, 详细模式 = 5
+        }
+
+        /// <summary>The number without the zeros after its last significant decimal, e.g. 2.50 as "2.5", 10.00 as "10".</summary>
+        public static string RemoveTailZero(decimal value) => value.ToString("0.############################", System.Globalization.CultureInfo.InvariantCulture);
     }
 }
