@@ -33,7 +33,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             this.txtHelp.Text = string.Join(Environment.NewLine, new[]
             {
                 "F1  帮助",
-                "F2  保存项目（项目信息、别名、收费、包装、属性、机构、付款目录一起保存）",
+                "F2  保存项目（各页内容一起保存）",
                 "F3  按查询条件查询项目",
                 "F4  在所选末级分类下新增项目",
                 "F6  刷新分类树并清屏",

@@ -1090,6 +1090,8 @@ namespace Bright.HIS.TRAN.BHD.UI {
             // 
             this.bDataGridRelate_Org.AutoGenerateColumns = false;
             this.bDataGridPayType.AutoGenerateColumns = false;
+            this.Column5.FalseValue = 0;
+            this.Column5.TrueValue = 1;
             // 
             // btnRelateModify
             // 

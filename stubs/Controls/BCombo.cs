@@ -44,7 +44,7 @@ namespace Bright.Library.UI.Controls
         /// <summary>The items given in code, listed where there is no ListSQL.</summary>
         public List<eListItem> ListItems { get; } = new List<eListItem>();
 
-        /// <summary>The query of the items: key in the first column, text in the second.</summary>
+        /// <summary>The query of the items: key in column DataBindingsID (else the first), text in DataBindingsValue (else the second).</summary>
         public string ListSQL { get; set; } = "";
         public string ListOracleSQL { get; set; } = "";
         public string ListMSSQL { get; set; } = "";
@@ -88,8 +88,12 @@ namespace Bright.Library.UI.Controls
             }
             ResultDataSet rs = new ResultDataSet();
             if (!DBPub.DataObj.GetRs(sql, ref rs)) return;
+            // The columns named DataBindingsID and DataBindingsValue (a query may select more), else the first two.
+            int id = rs.Table.Columns.Contains(DataBindingsID) ? rs.Table.Columns.IndexOf(DataBindingsID) : 0;
+            int text = rs.Table.Columns.Contains(DataBindingsValue) ? rs.Table.Columns.IndexOf(DataBindingsValue)
+                : rs.Table.Columns.Count > 1 ? 1 : 0;
             for (int i = 0; i < rs.RowCount; i++)
-                input.Items.Add(new eListItem { ID = rs[i, 0] + "", Value = rs[i, rs.Table.Columns.Count > 1 ? 1 : 0] + "" });
+                input.Items.Add(new eListItem { ID = rs[i, id] + "", Value = rs[i, text] + "" });
         }
 
         /// <summary>The list, filled the first time it is used.</summary>

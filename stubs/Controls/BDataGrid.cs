@@ -109,6 +109,28 @@ namespace Bright.Library.UI.Controls
 
         public bool GetRowDeleteFlag(int i) => deleted.Contains(Rows[i]);
 
+        protected override DataGridViewRowCollection CreateRowsInstance() => new RowCollection(this);
+
+        /// <summary>The rows; a grid bound to a table takes Rows.Add() as a new row of that table.</summary>
+        private class RowCollection : DataGridViewRowCollection
+        {
+            private readonly BDataGrid grid;
+
+            public RowCollection(BDataGrid grid) : base(grid)
+            {
+                this.grid = grid;
+            }
+
+            public override int Add()
+            {
+                DataTable table = grid.DataSource as DataTable ??
+                                  (grid.DataSource is DataSet set && set.Tables.Contains(grid.DataMember) ? set.Tables[grid.DataMember] : null);
+                if (table == null) return base.Add();
+                table.Rows.Add(table.NewRow());
+                return table.Rows.Count - 1;
+            }
+        }
+
         protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
         {
             base.OnRowPostPaint(e);
