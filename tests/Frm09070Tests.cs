@@ -34,12 +34,12 @@ namespace Bright.HIS.Tests
                 dest.SetKey = "0103";
                 dest.Text = "住院药房";
                 Get<BCombo>("ComboType").SetKey = "1";
-                Tick("西药", "中草药");
+                Tick("西药", "检查");
                 Get<Button>("btnItemType").PerformClick();
                 Tick("发药");
                 Get<Button>("btnWorkMode").PerformClick();
                 Click("BtnSave");
-                Assert.Equal("0101|0103|1|01,03|02", Ui.Scalar("Select OrgID_Src || '|' || OrgID_Dest || '|' || TimeTypeID || '|' ||" +
+                Assert.Equal("0101|0103|1|0001,0101|02", Ui.Scalar("Select OrgID_Src || '|' || OrgID_Dest || '|' || TimeTypeID || '|' ||" +
                     " CateTypeID || '|' || ExecModeID From BHD09070 Where FlowName = 'T10内科住院摆药'"));
 
                 Click("BtnSearch");
@@ -47,7 +47,7 @@ namespace Bright.HIS.Tests
                 int row = grid.Rows.Cast<DataGridViewRow>().First(r => (r.Cells["FlowName"].Value as string) == "T10内科住院摆药").Index;
                 form.GetType().GetMethod("bDataGrid1_CellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form,
                     new object[] { grid, new DataGridViewCellMouseEventArgs(1, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
-                Assert.Equal("西药,中草药|发药|1|住院药房", Get<BText>("bTextCType").Text + "|" + Get<BText>("bTextEMode").Text + "|" +
+                Assert.Equal("西药,检查|发药|1|住院药房", Get<BText>("bTextCType").Text + "|" + Get<BText>("bTextEMode").Text + "|" +
                     Get<BCombo>("ComboType").ReturnKey + "|" + dest.Text);
                 Get<TabControl>("tabControl1").SelectedIndex = 1;
                 int ticked = -1;
@@ -58,7 +58,7 @@ namespace Bright.HIS.Tests
                 });
                 Get<Button>("btnItemType").PerformClick();
                 Assert.Equal(2, ticked);
-                Assert.Equal("西药,中草药", Get<BText>("bTextCType").Text);
+                Assert.Equal("西药,检查", Get<BText>("bTextCType").Text);
 
                 Ui.Scalar("Update BHD01020 Set Value = '1' Where SysConfigName = 'SystemIsReady'");
                 try { Click("BtnDel"); }
