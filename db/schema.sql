@@ -255,3 +255,190 @@ CREATE TABLE BHD09140 (
   TimePriority integer DEFAULT 0,
   PRIMARY KEY (OrgID, PatternID)
 );
+
+-- Issue 11: order groups and templates, small text templates, requisition templates, physiological
+-- indicators, and the in-patients' standing orders they renew.
+-- Order groups: a tree (UpID) per group type (070007), used by all (UsePrivilegeID 0), a department
+-- or an employee (1, 2: EmpOrgID; NULL for none).
+CREATE TABLE BHD06030 (
+  OrdGrID varchar PRIMARY KEY,
+  OrdGrName varchar,
+  OrdGrDes varchar,
+  OrdGroupTypeID varchar,
+  OrdRelateTypeID varchar,
+  UsePrivilegeID varchar,
+  EmpOrgID varchar,
+  UpID varchar DEFAULT '',
+  InputStr varchar,
+  IsLeaf integer DEFAULT 0
+);
+
+-- Order templates (order type 070001, frequency 000003, time type 070002, usage 070003).
+CREATE TABLE BHD06010 (
+  DictOrdID varchar PRIMARY KEY,
+  OrdTypeID varchar,
+  DictOrdName varchar,
+  InputStr varchar,
+  DictOrdDes varchar,
+  FreqID varchar,
+  TimeTypeID varchar,
+  UseTypeID varchar,
+  DictGroupID varchar,
+  TimesQuantity integer DEFAULT 1,
+  EditFlag integer DEFAULT 1,
+  StopFlag integer DEFAULT 0,
+  ApplyFlag integer DEFAULT 0
+);
+
+-- The item rows of a template.
+CREATE TABLE BHD06011 (
+  DictOrdID varchar NOT NULL,
+  RowNo integer NOT NULL,
+  ItemID varchar,
+  UnitName varchar,
+  UnitTypeID varchar,
+  UnitQuantity numeric DEFAULT 0,
+  Factor numeric DEFAULT 1,
+  BillFlag integer DEFAULT 1,
+  BillModeID varchar,
+  NoDispFlag integer DEFAULT 0,
+  OrdItemRoleID varchar,
+  UsageID varchar,
+  FixFlag integer DEFAULT 0,
+  DosageUnit varchar,
+  FreqID varchar,
+  PerDosageQuantity numeric DEFAULT 0,
+  PRIMARY KEY (DictOrdID, RowNo)
+);
+
+-- The templates of a group: its own (OrdRoleID 0) and those linked from other groups (1).
+CREATE TABLE BHD06020 (
+  OrdGrID varchar NOT NULL,
+  DictOrdID varchar NOT NULL,
+  OrdRoleID varchar DEFAULT '0',
+  RowIndex integer DEFAULT 0,
+  NoteDes varchar,
+  PRIMARY KEY (OrdGrID, DictOrdID)
+);
+
+-- Small text templates (type 1 medical history) of the hospital, a department or an employee.
+CREATE TABLE BHD09400 (
+  TempID varchar PRIMARY KEY,
+  TempTypeID varchar,
+  TempName varchar,
+  TempContent varchar,
+  UsePrivilegeID varchar,
+  OrgID varchar,
+  EmpID varchar,
+  SexID varchar,
+  DiagID varchar,
+  InputStr varchar
+);
+
+-- Requisition templates (type 070008, specimen 070009; FilePath relative to the program's folder).
+CREATE TABLE BHD08010 (
+  AppID varchar PRIMARY KEY,
+  AppTypeID varchar,
+  AppName varchar,
+  InputStr varchar,
+  Note varchar,
+  TemplateFileName varchar,
+  FilePath varchar,
+  ExecAddress varchar,
+  SpTypeID varchar,
+  InOrOutType integer DEFAULT 0
+);
+
+-- Physiological indicators (type 070010, data type 070011).
+CREATE TABLE BHD08020 (
+  IndexID varchar PRIMARY KEY,
+  IndexName varchar,
+  IndexTypeID varchar,
+  ValueTypeID varchar,
+  IndexUnit varchar,
+  InputStr varchar,
+  IMaxValue numeric DEFAULT 0,
+  IMinValue numeric DEFAULT 0,
+  StdValue numeric DEFAULT 0,
+  CompareID varchar,
+  StaticFlag integer DEFAULT 0,
+  ItemID varchar
+);
+
+-- The lab's charge groups that a lab order stands for.
+CREATE TABLE lis_charge_item (
+  LisID varchar PRIMARY KEY,
+  LisName varchar,
+  LisAmount numeric,
+  InputStr varchar
+);
+
+-- In-patients (InStatusID 00 admitted, 01 in the ward) with their department, their orders
+-- (OrdStatusID 1, 2 active, 6 stopped) and the orders' items.
+CREATE TABLE BIW01020 (
+  SerialNumber varchar PRIMARY KEY,
+  InStatusID varchar,
+  OrgID varchar
+);
+
+CREATE TABLE BIW02010 (
+  OrdID varchar PRIMARY KEY,
+  SerialNumber varchar,
+  DictOrdID varchar,
+  OrdName varchar,
+  OrdTypeID varchar,
+  FreqID varchar,
+  UsageID varchar,
+  OrdStatusID varchar,
+  StartDate varchar,
+  EmpID_Doct varchar,
+  StopCauseID varchar,
+  EndDate varchar,
+  EndEmpID_Doct varchar,
+  EndEmpID_Nurs varchar
+);
+
+CREATE TABLE BIW02011 (
+  OrdID varchar NOT NULL,
+  RowNo integer NOT NULL,
+  ItemID varchar,
+  UnitName varchar,
+  UnitQuantity numeric,
+  Factor numeric,
+  BillFlag integer,
+  BillTime varchar,
+  PRIMARY KEY (OrdID, RowNo)
+);
+
+-- The item tables of issue 8, with only the columns these screens read (made here if not there yet).
+CREATE TABLE IF NOT EXISTS BHD04010 (
+  ItemID varchar PRIMARY KEY,
+  ItemName varchar,
+  ItemSpec varchar,
+  CateTypeID varchar,
+  InputStr varchar
+);
+
+CREATE TABLE IF NOT EXISTS BHD04012 (
+  ItemID varchar PRIMARY KEY,
+  PackageUnit varchar,
+  PDFactor numeric,
+  SalesPrice numeric,
+  BillModeID varchar,
+  DosageUnit varchar
+);
+
+CREATE TABLE IF NOT EXISTS BHD04020 (
+  ItemID varchar PRIMARY KEY,
+  OrdPerDose numeric,
+  UsageID varchar,
+  FreqID varchar
+);
+
+CREATE TABLE IF NOT EXISTS BHD04040 (
+  ItemID varchar NOT NULL,
+  UnitTypeID varchar NOT NULL,
+  UnitName varchar,
+  Factor numeric DEFAULT 1,
+  PRIMARY KEY (ItemID, UnitTypeID)
+);

@@ -5,6 +5,7 @@ using Bright.Library.UI;
 using Bright.Library.UI.Controls;
 using Bright.Data;
 using Bright.HIS.TRAN.BHD.CTL;
+using Bright.HIS.TRAN.BHD.ENT;
 
 namespace Bright.HIS.TRAN.BHD.UI
 {

@@ -9,6 +9,7 @@ namespace Bright.HIS.TRAN.BHD.UI
 {
 	public partial class Frm06010 : BaseForm
 	{
+#if false // Frm06010.cs declares these fields; this copy stays out of the build.
 		private Global.EnumOrdGroupType EnumOrdGroupType;
 		private string pOrdGroupTypeID;
 		private string pEmpOrgID;
@@ -144,6 +145,7 @@ namespace Bright.HIS.TRAN.BHD.UI
 		private string SQLStrSelect;
 
 		private string ItemIDSelect;
+#endif
 
 	private static string EscapeSqlLiteral(string value)
 	{

@@ -144,5 +144,85 @@ namespace Bright.HIS
             bar.Items.Clear();
             bar.Items.Add(msg);
         }
+
+        // Issue 11: order sets, text templates (Frm06010, FrmMiniTemp).
+
+        /// <summary>The order-group types (code type 070007); 3 is the order sets (诊疗计划).</summary>
+        public enum EnumOrdGroupType
+        {
+            DictOrdGroup = 0, PERSONAlIAS = 1, DEPARTMENTALIAS = 2, LisOrd = 4, MedOrd = 5
+        }
+
+        /// <summary>Who may use an order group (code type 070004): 0 all, 1 a department, 2 one employee.</summary>
+        public enum EnumUsePrivilege
+        {
+            Personal = 2
+        }
+
+        /// <summary>What Frm06010 offers on its template list: the grid's menu, the menu with "move to a group", or none.</summary>
+        public enum EnumOperRoleMode
+        {
+            NoRoleMode = 0, EditMode = 1, 详细模式 = 2
+        }
+
+        /// <summary>A setting's value.</summary>
+        public class ConfigItem
+        {
+            public string CfgValue { get; set; } = "";
+        }
+
+        /// <summary>Settings by name; null for a setting that is not there.</summary>
+        public class Configs
+        {
+            private readonly Func<string, object> read;
+
+            public Configs(Func<string, object> read)
+            {
+                this.read = read;
+            }
+
+            public ConfigItem this[string name]
+            {
+                get
+                {
+                    object v = read(name);
+                    return v == null ? null : new ConfigItem { CfgValue = Convert.ToString(v) };
+                }
+            }
+
+            /// <summary>The workstation's department.</summary>
+            public string Org_Loc => this["Org_Loc"]?.CfgValue;
+        }
+
+        /// <summary>The system settings (BHD01020), by SysConfigName.</summary>
+        public static readonly Configs SysConfigs = new Configs(name =>
+            DBPub.DataObj.GetSingleValue("Select Value From BHD01020 Where SysConfigName = @p0", name));
+
+        /// <summary>The settings of the workstation the program runs as (BHD02050), by ConfigName.</summary>
+        public static readonly Configs BentchConfigs = new Configs(name =>
+            DBPub.DataObj.GetSingleValue("Select ConfigValue From BHD02050 Where WSID = @p0 And ConfigName = @p1", gConsoleID, name));
+
+        /// <summary>What a picker screen hands back to its caller.</summary>
+        public static string RetValue = "";
+
+        /// <summary>
+        /// The dose of one unitTypeId of an item: the unit's factor (BHD04040, 1 if none) times the dose of one
+        /// package unit (BHD04012.PDFactor, 1 if none).
+        /// </summary>
+        private static decimal DosePerUnit(string itemId, string unitTypeId) =>
+            Convert.ToDecimal(DBPub.DataObj.GetSingleValue(
+                "Select Coalesce((Select Factor From BHD04040 Where ItemID = @p0 And UnitTypeID = @p1), 1)" +
+                " * Coalesce((Select PDFactor From BHD04012 Where ItemID = @p0), 1)", itemId, unitTypeId) ?? 1m);
+
+        /// <summary>The dose that quantity units of unitTypeId of an item hold.</summary>
+        public static decimal GetDoseFromQuan(string itemId, string unitTypeId, decimal quantity) =>
+            quantity * DosePerUnit(itemId, unitTypeId);
+
+        /// <summary>How many units of unitTypeId of an item hold dose (0 when the unit holds none).</summary>
+        public static decimal GetQuanFromDose(string itemId, string unitTypeId, decimal dose)
+        {
+            decimal perUnit = DosePerUnit(itemId, unitTypeId);
+            return perUnit == 0 ? 0 : dose / perUnit;
+        }
     }
 }

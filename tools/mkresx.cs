@@ -1,7 +1,7 @@
 // Writes a .resx whose entries NAME.ImageStream hold COUNT blank 16x16 images each, and whose
 // entries KEY:=TEXT hold the string TEXT, and entries KEY=image (e.g. tsBtnNew.Image=image) one
-// blank 16x16 image.
-// usage: mono mkresx.exe out.resx NAME=COUNT|KEY=image|KEY:=TEXT ...
+// blank 16x16 image, KEY=icon (e.g. $this.Icon=icon) a blank icon.
+// usage: mono mkresx.exe out.resx NAME=COUNT|KEY=image|KEY=icon|KEY:=TEXT ...
 using System; using System.Drawing; using System.Reflection; using System.Resources; using System.Windows.Forms;
 class G {
   static void Main(string[] a) {
@@ -11,6 +11,7 @@ class G {
         if (colon > 0) { w.AddResource(a[k].Substring(0, colon), a[k].Substring(colon + 2)); continue; }
         var p = a[k].Split('=');
         if (p[1] == "image") { w.AddResource(p[0], new Bitmap(16, 16)); continue; }
+        if (p[1] == "icon") { w.AddResource(p[0], Icon.FromHandle(new Bitmap(16, 16).GetHicon())); continue; }
         var il = new ImageList();
         for (int i = 0; i < int.Parse(p[1]); i++) il.Images.Add(new Bitmap(16, 16));
         var s = il.ImageStream;

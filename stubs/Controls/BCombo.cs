@@ -9,7 +9,8 @@ namespace Bright.Library.UI.Controls
     /// <summary>Where a BCombo takes its items from.</summary>
     public enum EnumComboBoxListSource
     {
-        Manual, ListItems, FromList, StaticList, Static, Local, Enum, DefinedSource, DefinedChange, CBPrivate, E用户自定义
+        Manual, ListItems, FromList, StaticList, Static, Local, Enum, DefinedSource, DefinedChange, CBPrivate, E用户自定义,
+        SQLExecuteResult, UserDefine
     }
 
     public class BCombo : LabelledControl<ComboBox>, IRequiredInput
@@ -82,7 +83,8 @@ namespace Bright.Library.UI.Controls
             listed = true;
             input.Items.Clear();
             string sql = ListOracleSQL.Length > 0 ? ListOracleSQL : ListSQL;
-            if (sql.Length == 0 || ComboListSource == EnumComboBoxListSource.ListItems || ComboListSource == EnumComboBoxListSource.FromList)
+            if (sql.Length == 0 || ComboListSource == EnumComboBoxListSource.ListItems || ComboListSource == EnumComboBoxListSource.FromList
+                || ComboListSource == EnumComboBoxListSource.UserDefine || ComboListSource == EnumComboBoxListSource.DefinedChange)
             {
                 foreach (eListItem item in ListItems) input.Items.Add(item);
                 return;

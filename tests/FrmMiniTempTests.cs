@@ -1,0 +1,65 @@
+using System;
+using System.Windows.Forms;
+using Bright.HIS.TRAN.BHD.UI;
+using Bright.Library.UI.Controls;
+using Xunit;
+
+namespace Bright.HIS.Tests
+{
+    /// <summary>Small text templates (FrmMiniTemp): kept, and picked by a caller.</summary>
+    public class FrmMiniTempTests
+    {
+        /// <summary>Runs test with the seeded workstation's department (Org_Loc) set, which the screen needs.</summary>
+        private static void WithDepartment(Action test)
+        {
+            object added = Ui.Scalar("Insert Into BHD02050 (WSID, ConfigID, ConfigName, ConfigValue) Values ('0000000001', '0001', 'Org_Loc', '0101')" +
+                                     " On Conflict Do Nothing Returning 1");
+            try { test(); }
+            finally { if (added != null) Ui.Scalar("Delete From BHD02050 Where WSID = '0000000001' And ConfigID = '0001'"); }
+        }
+
+        [Fact]
+        public void APersonalTemplateIsWrittenEditedAndDeleted()
+        {
+            Ui.Run(() => WithDepartment(() =>
+            {
+                Form form = Ui.OpenFunction("小模板维护");
+                var tree = Ui.Get<BTreeView>(form, "bTreeView1");
+                var text = Ui.Get<RichTextBox>(form, "richTextBox1");
+                Ui.Click(Ui.Get<ToolStripButton>(form, "toolStripBtnNew"));
+                string id = Ui.Get<BText>(form, "bTextTempID").Text;
+                Ui.Get<RadioButton>(form, "radioBtnEmp").Checked = true;
+                Ui.Get<BText>(form, "bTextTempName").Text = "咳嗽主诉";
+                text.Text = "咳嗽一周。";
+                Ui.Click(Ui.Get<ToolStripButton>(form, "toolStripBtnSave"));
+                Assert.Equal("1 2 0001  KSZS 咳嗽一周。", Ui.Scalar("Select TempTypeID || ' ' || UsePrivilegeID || ' ' || EmpID || ' ' || Coalesce(OrgID, '')" +
+                                                                 " || ' ' || InputStr || ' ' || TempContent From BHD09400 Where TempID = @p0", id));
+                Ui.Pick(tree, id);
+                text.Text = "咳嗽两周。";
+                Ui.Click(Ui.Get<ToolStripButton>(form, "toolStripBtnSave"));
+                Assert.Equal("咳嗽两周。", Ui.Scalar("Select TempContent From BHD09400 Where TempID = @p0", id));
+                Ui.Pick(tree, id);
+                Ui.Click(Ui.Get<ToolStripButton>(form, "toolStripBtnDelete"));
+                Assert.Equal(0L, Ui.Scalar("Select Count(*) From BHD09400 Where TempID = @p0", id));
+                form.Close();
+            }), DialogResult.OK, DialogResult.OK, DialogResult.Yes);
+        }
+
+        [Fact]
+        public void APickedTemplateGoesBackToTheCaller()
+        {
+            Ui.Run(() => WithDepartment(() =>
+            {
+                Ui.OnDialog<FrmMiniTemp>(d =>
+                {
+                    Ui.Pick(Ui.Get<BTreeView>(d, "bTreeView1"), "1100000001");
+                    Ui.Click(Ui.Get<ToolStripButton>(d, "ToolStripBtnImport"));
+                });
+                var form = (FrmMiniTemp)Ui.OpenFunction("小模板选择");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal("发热3天，最高体温39℃。", form.TempContent);
+                Assert.Equal("发热3天，最高体温39℃。", Global.RetValue);
+            }));
+        }
+    }
+}
