@@ -321,11 +321,11 @@ namespace Bright.HIS.Tests
                 Get<BText>("bTxtItemPackageUnit").Text = "次";
                 Get<BText>("bTxtItemPrice").Text = "15";
                 Page("tabItemProp");
-                Look("bhTxtAppName", "CGJC");
-                Assert.Equal("检查申请单", Get<BText>("bTxtAppType").Text);
+                Look("bhTxtAppName", "XBXX");
+                Assert.Equal("放射检查", Get<BText>("bTxtAppType").Text);
                 Press("btnAddApp");
                 Save();
-                Assert.Equal("A0001", Ui.Scalar("Select AppID From BHD04090 Where ItemID = @p0", item));
+                Assert.Equal("0001", Ui.Scalar("Select AppID From BHD04090 Where ItemID = @p0", item));
                 form.Close();
                 Delete(item);
             });
