@@ -45,6 +45,21 @@ namespace Bright.HIS.Tests
             return Get<BText>("bTxtWSID").Text;
         }
 
+        /// <summary>Copies the seeded workstation as one that inherits it, with nothing else; its id.</summary>
+        private static string CopyInheriting()
+        {
+            Pick("0000000001");
+            Ui.OnDialog<Frm02010_CopyWS>(d =>
+            {
+                Ui.Get<RadioButton>(d, "rbInherit").Checked = true;
+                d.chkFun.Checked = d.chkConfig.Checked = false;
+                Ui.Get<Button>(d, "btnOK").PerformClick();
+            });
+            Get<TabControl>("tabControl1").SelectedIndex = 0;
+            Click("toolBtnCopyWS");
+            return (string)Ui.Scalar("Select WSID From BHD02010 Where PWSID = '0000000001'");
+        }
+
         private static void SelectIndex(string itemId)
         {
             var tree = Get<BTreeView>("bTreeIndex");
@@ -108,16 +123,7 @@ namespace Bright.HIS.Tests
             Ui.Run(() =>
             {
                 Open();
-                Pick("0000000001");
-                Ui.OnDialog<Frm02010_CopyWS>(d =>
-                {
-                    Ui.Get<RadioButton>(d, "rbInherit").Checked = true;
-                    d.chkFun.Checked = d.chkConfig.Checked = false;
-                    Ui.Get<Button>(d, "btnOK").PerformClick();
-                });
-                Get<TabControl>("tabControl1").SelectedIndex = 0;
-                Click("toolBtnCopyWS");
-                string copy = (string)Ui.Scalar("Select WSID From BHD02010 Where PWSID = '0000000001'");
+                string copy = CopyInheriting();
                 Assert.Equal("基础数据维护 继承1", Ui.Scalar("Select WSName From BHD02010 Where WSID = @p0", copy));
                 Pick(copy);
                 SelectIndex("0000000001,01");
@@ -224,16 +230,7 @@ namespace Bright.HIS.Tests
             {
                 object seeded = Ui.Scalar("Select ConfigValue From BHD02050 Where WSID = '0000000001' And ConfigID = '0001'");
                 Open();
-                Pick("0000000001");
-                Ui.OnDialog<Frm02010_CopyWS>(d =>
-                {
-                    Ui.Get<RadioButton>(d, "rbInherit").Checked = true;
-                    d.chkFun.Checked = d.chkConfig.Checked = false;
-                    Ui.Get<Button>(d, "btnOK").PerformClick();
-                });
-                Get<TabControl>("tabControl1").SelectedIndex = 0;
-                Click("toolBtnCopyWS");
-                string child = (string)Ui.Scalar("Select WSID From BHD02010 Where PWSID = '0000000001'");
+                string child = CopyInheriting();
                 Pick("0000000001");
                 Get<TabControl>("tabControl1").SelectedIndex = 2;
                 var config = Get<BHText>("bhTextWSConfigID");
