@@ -918,3 +918,17 @@ CREATE TABLE IF NOT EXISTS BHD04040 (
   Factor numeric DEFAULT 1,
   PRIMARY KEY (ItemID, UnitTypeID)
 );
+
+-- issue 9: payer rules per item category, control relations, custom item categories
+CREATE TABLE BHD04140 (
+  PatiPayTypeID varchar NOT NULL,
+  CateID varchar NOT NULL,
+  Value numeric DEFAULT 0,
+  Value_Ent numeric DEFAULT 0,
+  Value_PatiPayType numeric DEFAULT 0,
+  PatiPayTypeItemID varchar,
+  PayContiNote varchar,
+  PayCateTypeID varchar,
+  PolicyExpr varchar,
+  PRIMARY KEY (PatiPayTypeID, CateID)
+);

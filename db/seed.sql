@@ -557,3 +557,11 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '11', '1109', '小模板选择', 'FrmMiniTemp', 'ShowForm', '1,2', '1', 9),
   ('0000000001', '11', '1110', '申请单模板', 'FrmAppTemplate', '', '', '1', 10),
   ('0000000001', '11', '1111', '生理指标定义', 'FrmPhyIndicator', '', '', '1', 11);
+
+-- issue 9: menu index 09 of the seeded workstation: item prices, attributes, departments, payers,
+-- control relations and custom categories.
+INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
+  ('0000000001', '09', '', '项目属性与关系', 1, 9);
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '09', '0901', '付款类型项目分类', 'FrmPayTypeCate', '', '', '1', 1);
