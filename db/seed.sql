@@ -564,4 +564,5 @@ INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
   ('0000000001', '09', '', '项目属性与关系', 1, 9);
 
 INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
-  ('0000000001', '09', '0901', '付款类型项目分类', 'FrmPayTypeCate', '', '', '1', 1);
+  ('0000000001', '09', '0901', '付款类型项目分类', 'FrmPayTypeCate', '', '', '1', 1),
+  ('0000000001', '09', '0902', '项目付款类型', 'FrmItemPayType', '', '', '1', 2);
