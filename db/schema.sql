@@ -932,3 +932,21 @@ CREATE TABLE BHD04140 (
   PolicyExpr varchar,
   PRIMARY KEY (PatiPayTypeID, CateID)
 );
+
+CREATE TABLE BHD04050 (
+  RelateID varchar PRIMARY KEY,
+  RelateName varchar,
+  InputStr varchar,
+  NoteDes varchar,
+  ItemRelateTypeID varchar
+);
+
+CREATE TABLE BHD04051 (
+  ItemID varchar NOT NULL,
+  RelateID varchar NOT NULL,
+  ItemRelateRoleID varchar,
+  ItemCateTypeID varchar,
+  ValueStr varchar,
+  NoteDes varchar,
+  PRIMARY KEY (ItemID, RelateID)
+);

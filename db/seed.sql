@@ -565,4 +565,16 @@ INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
 
 INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
   ('0000000001', '09', '0901', '付款类型项目分类', 'FrmPayTypeCate', '', '', '1', 1),
-  ('0000000001', '09', '0902', '项目付款类型', 'FrmItemPayType', '', '', '1', 2);
+  ('0000000001', '09', '0902', '项目付款类型', 'FrmItemPayType', '', '', '1', 2),
+  ('0000000001', '09', '0903', '项目控制关系', 'FrmControlRelate', '', '', '1', 3);
+
+-- 000121 control-relation types, 000122 the role of an item in a relation, 000123 the item type in it.
+INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
+  ('000121', '01', '互斥项目', '', 1, 'HCXM'),
+  ('000121', '02', '成套项目', '', 0, 'CTXM'),
+  ('000121', '0202', '诊疗成套', '02', 1, 'ZLCT'),
+  ('000122', '01', '主项目', '', 1, 'ZXM'),
+  ('000122', '02', '从项目', '', 1, 'CXM'),
+  ('000123', '01', '收费项目', '', 1, 'SFXM'),
+  ('000123', '02', '药品', '', 1, 'YP')
+ON CONFLICT DO NOTHING;
