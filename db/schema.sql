@@ -950,3 +950,21 @@ CREATE TABLE BHD04051 (
   NoteDes varchar,
   PRIMARY KEY (ItemID, RelateID)
 );
+
+CREATE TABLE BHD09030 (
+  CateID varchar NOT NULL,
+  ItemNo integer NOT NULL,
+  ItemName varchar,
+  InputStr varchar,
+  Note varchar,
+  PRIMARY KEY (CateID, ItemNo)
+);
+
+CREATE TABLE BHD09031 (
+  CateID varchar NOT NULL,
+  ItemNo integer NOT NULL,
+  ItemID varchar NOT NULL,
+  ItemName varchar,
+  Factor numeric DEFAULT 1,
+  PRIMARY KEY (CateID, ItemNo, ItemID)
+);

@@ -566,7 +566,8 @@ INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
 INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
   ('0000000001', '09', '0901', '付款类型项目分类', 'FrmPayTypeCate', '', '', '1', 1),
   ('0000000001', '09', '0902', '项目付款类型', 'FrmItemPayType', '', '', '1', 2),
-  ('0000000001', '09', '0903', '项目控制关系', 'FrmControlRelate', '', '', '1', 3);
+  ('0000000001', '09', '0903', '项目控制关系', 'FrmControlRelate', '', '', '1', 3),
+  ('0000000001', '09', '0904', '项目自定义分类维护', 'FrmCustomItemCategory', '', '', '1', 4);
 
 -- 000121 control-relation types, 000122 the role of an item in a relation, 000123 the item type in it.
 INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
@@ -576,5 +577,7 @@ INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALU
   ('000122', '01', '主项目', '', 1, 'ZXM'),
   ('000122', '02', '从项目', '', 1, 'CXM'),
   ('000123', '01', '收费项目', '', 1, 'SFXM'),
-  ('000123', '02', '药品', '', 1, 'YP')
+  ('000123', '02', '药品', '', 1, 'YP'),
+  ('000002', '01', '统计分类', '', 0, 'TJFL'),
+  ('000002', '0101', '收费统计', '01', 1, 'SFTJ')
 ON CONFLICT DO NOTHING;

@@ -229,5 +229,10 @@ namespace Bright.HIS
             decimal perUnit = DosePerUnit(itemId, unitTypeId);
             return perUnit == 0 ? 0 : dose / perUnit;
         }
+
+        // issue 9
+        /// <summary>Shows the last error set on ErrHandle.</summary>
+        public static DialogResult MsgError() => MsgInfo(ErrHandle.ErrDes, EnumMsgType.Error);
     }
+
 }
