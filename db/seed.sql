@@ -567,7 +567,8 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '09', '0901', '付款类型项目分类', 'FrmPayTypeCate', '', '', '1', 1),
   ('0000000001', '09', '0902', '项目付款类型', 'FrmItemPayType', '', '', '1', 2),
   ('0000000001', '09', '0903', '项目控制关系', 'FrmControlRelate', '', '', '1', 3),
-  ('0000000001', '09', '0904', '项目自定义分类维护', 'FrmCustomItemCategory', '', '', '1', 4);
+  ('0000000001', '09', '0904', '项目自定义分类维护', 'FrmCustomItemCategory', '', '', '1', 4),
+  ('0000000001', '09', '0905', '修改价格', 'frmItemPriceChange', '', '', '1', 5);
 
 -- 000121 control-relation types, 000122 the role of an item in a relation, 000123 the item type in it.
 INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
@@ -580,4 +581,19 @@ INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALU
   ('000123', '02', '药品', '', 1, 'YP'),
   ('000002', '01', '统计分类', '', 0, 'TJFL'),
   ('000002', '0101', '收费统计', '01', 1, 'SFTJ')
+ON CONFLICT DO NOTHING;
+
+-- The items whose retail price the seeded workstation may change (frmItemPriceChange), and the items'
+-- own names as their first aliases (the look-ups search BHD04011).
+INSERT INTO BHD01030 (ConfigID, ConfigName, ConfigDes, InputStr, ScopeType, ScopeList) VALUES
+  ('9001', 'CanChangePriceItemID', '可修改价格的项目', 'KXGJGDXM', 0, '')
+ON CONFLICT DO NOTHING;
+INSERT INTO BHD02050 (WSID, ConfigID, ConfigName, ConfigDes, ConfigValue) VALUES
+  ('0000000001', '9001', 'CanChangePriceItemID', '可修改价格的项目', '1102001,1102002')
+ON CONFLICT DO NOTHING;
+INSERT INTO BHD04011 (ItemID, RowNo, ItemAlias, InputStr, WBInputStr) VALUES
+  ('1101001', 0, '阿莫西林胶囊', 'AMXLJN', ''),
+  ('1101002', 0, '维生素C片', 'WSSCP', ''),
+  ('1102001', 0, '床位费', 'CWF', ''),
+  ('1102002', 0, '一级护理', 'YJHL', '')
 ON CONFLICT DO NOTHING;
