@@ -568,7 +568,9 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '09', '0902', '项目付款类型', 'FrmItemPayType', '', '', '1', 2),
   ('0000000001', '09', '0903', '项目控制关系', 'FrmControlRelate', '', '', '1', 3),
   ('0000000001', '09', '0904', '项目自定义分类维护', 'FrmCustomItemCategory', '', '', '1', 4),
-  ('0000000001', '09', '0905', '修改价格', 'frmItemPriceChange', '', '', '1', 5);
+  ('0000000001', '09', '0905', '修改价格', 'frmItemPriceChange', '', '', '1', 5),
+  ('0000000001', '09', '0906', '本科室项目', 'FrmItemRelateOrgPart', 'ShowFrm', '1,', '1', 6),
+  ('0000000001', '09', '0907', '科室项目批量维护', 'FrmItemRelateOrgPart', 'ShowFrm', '0,', '1', 7);
 
 -- 000121 control-relation types, 000122 the role of an item in a relation, 000123 the item type in it.
 INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
@@ -596,4 +598,9 @@ INSERT INTO BHD04011 (ItemID, RowNo, ItemAlias, InputStr, WBInputStr) VALUES
   ('1101002', 0, '维生素C片', 'WSSCP', ''),
   ('1102001', 0, '床位费', 'CWF', ''),
   ('1102002', 0, '一级护理', 'YJHL', '')
+ON CONFLICT DO NOTHING;
+
+-- A department that keeps stock (receipts, type 04..), for the department item lists.
+INSERT INTO BHD03010 (OrgID, OrgName, UpID, Leaf, OrgTypeID, OrgReceiptFlag, OnlineFlag, InputStr) VALUES
+  ('0191', '药库', '01', 1, '0401', 1, 1, 'YK')
 ON CONFLICT DO NOTHING;

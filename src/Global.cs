@@ -233,6 +233,9 @@ namespace Bright.HIS
         // issue 9
         /// <summary>Shows the last error set on ErrHandle.</summary>
         public static DialogResult MsgError() => MsgInfo(ErrHandle.ErrDes, EnumMsgType.Error);
+
+        public static string GetItemNameByID(string itemId) =>
+            Convert.ToString(DBPub.DataObj.GetSingleValue("Select ItemName From BHD04010 Where ItemID = @p0", itemId));
     }
 
 }
