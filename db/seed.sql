@@ -570,7 +570,9 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '09', '0904', '项目自定义分类维护', 'FrmCustomItemCategory', '', '', '1', 4),
   ('0000000001', '09', '0905', '修改价格', 'frmItemPriceChange', '', '', '1', 5),
   ('0000000001', '09', '0906', '本科室项目', 'FrmItemRelateOrgPart', 'ShowFrm', '1,', '1', 6),
-  ('0000000001', '09', '0907', '科室项目批量维护', 'FrmItemRelateOrgPart', 'ShowFrm', '0,', '1', 7);
+  ('0000000001', '09', '0907', '科室项目批量维护', 'FrmItemRelateOrgPart', 'ShowFrm', '0,', '1', 7),
+  ('0000000001', '09', '0908', '项目与机构关系', 'FrmItemRelateOrg', '', '', '1', 8),
+  ('0000000001', '09', '0909', '项目与机构关系_新建', 'FrmItemRelateOrg_New', 'ShowForm', '02', '1', 9);
 
 -- 000121 control-relation types, 000122 the role of an item in a relation, 000123 the item type in it.
 INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
