@@ -572,7 +572,8 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '09', '0906', '本科室项目', 'FrmItemRelateOrgPart', 'ShowFrm', '1,', '1', 6),
   ('0000000001', '09', '0907', '科室项目批量维护', 'FrmItemRelateOrgPart', 'ShowFrm', '0,', '1', 7),
   ('0000000001', '09', '0908', '项目与机构关系', 'FrmItemRelateOrg', '', '', '1', 8),
-  ('0000000001', '09', '0909', '项目与机构关系_新建', 'FrmItemRelateOrg_New', 'ShowForm', '02', '1', 9);
+  ('0000000001', '09', '0909', '项目与机构关系_新建', 'FrmItemRelateOrg_New', 'ShowForm', '02', '1', 9),
+  ('0000000001', '09', '0910', '项目属性', 'FrmItemAttribute', '', '', '1', 10);
 
 -- 000121 control-relation types, 000122 the role of an item in a relation, 000123 the item type in it.
 INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
@@ -584,7 +585,9 @@ INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALU
   ('000123', '01', '收费项目', '', 1, 'SFXM'),
   ('000123', '02', '药品', '', 1, 'YP'),
   ('000002', '01', '统计分类', '', 0, 'TJFL'),
-  ('000002', '0101', '收费统计', '01', 1, 'SFTJ')
+  ('000002', '0101', '收费统计', '01', 1, 'SFTJ'),
+  ('020100', '01', '本科执行', '', 1, 'BKZX'),
+  ('020100', '02', '他科执行', '', 1, 'TKZX')
 ON CONFLICT DO NOTHING;
 
 -- The items whose retail price the seeded workstation may change (frmItemPriceChange), and the items'

@@ -928,7 +928,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                }
                else
                {
-                   bDataGridCtrl.FillDataSQL = OrgRelateObj.GetSelStr(ItemidPara, bhTxtFindCtrl.ReturnKey);
+                   bDataGridCtrl.FillDataSQL = CtrlRelateObj.GetSelStr(ItemidPara, bhTxtFindCtrl.ReturnKey);
                    bDataGridCtrl.FillDataFromSQL();
                }
            }

@@ -84,6 +84,12 @@ namespace Bright.HIS.TRAN.BHD.CTL
                    " Left Join BHD01010 CateType On CateType.CodeTypeID = '000123' And CateType.CodeID = BHD04051.ItemCateTypeID" +
                    " Where BHD04051.ItemID = '" + (itemId ?? "").Replace("'", "''") + "'";
         }
+
+        /// <summary>Item itemId in relation relateId.</summary>
+        public string GetSelStr(string itemId, string relateId)
+        {
+            return GetSelStr(itemId) + " and BHD04051.RelateID = '" + (relateId ?? "").Replace("'", "''") + "'";
+        }
     }
 
     /// <summary>The items of one relation (RELATEID), kept under "ItemID_RelateID".</summary>
