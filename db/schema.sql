@@ -918,3 +918,53 @@ CREATE TABLE IF NOT EXISTS BHD04040 (
   Factor numeric DEFAULT 1,
   PRIMARY KEY (ItemID, UnitTypeID)
 );
+
+-- issue 9: payer rules per item category, control relations, custom item categories
+CREATE TABLE BHD04140 (
+  PatiPayTypeID varchar NOT NULL,
+  CateID varchar NOT NULL,
+  Value numeric DEFAULT 0,
+  Value_Ent numeric DEFAULT 0,
+  Value_PatiPayType numeric DEFAULT 0,
+  PatiPayTypeItemID varchar,
+  PayContiNote varchar,
+  PayCateTypeID varchar,
+  PolicyExpr varchar,
+  PRIMARY KEY (PatiPayTypeID, CateID)
+);
+
+CREATE TABLE BHD04050 (
+  RelateID varchar PRIMARY KEY,
+  RelateName varchar,
+  InputStr varchar,
+  NoteDes varchar,
+  ItemRelateTypeID varchar
+);
+
+CREATE TABLE BHD04051 (
+  ItemID varchar NOT NULL,
+  RelateID varchar NOT NULL,
+  ItemRelateRoleID varchar,
+  ItemCateTypeID varchar,
+  ValueStr varchar,
+  NoteDes varchar,
+  PRIMARY KEY (ItemID, RelateID)
+);
+
+CREATE TABLE BHD09030 (
+  CateID varchar NOT NULL,
+  ItemNo integer NOT NULL,
+  ItemName varchar,
+  InputStr varchar,
+  Note varchar,
+  PRIMARY KEY (CateID, ItemNo)
+);
+
+CREATE TABLE BHD09031 (
+  CateID varchar NOT NULL,
+  ItemNo integer NOT NULL,
+  ItemID varchar NOT NULL,
+  ItemName varchar,
+  Factor numeric DEFAULT 1,
+  PRIMARY KEY (CateID, ItemNo, ItemID)
+);

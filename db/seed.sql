@@ -557,3 +557,55 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '11', '1109', '小模板选择', 'FrmMiniTemp', 'ShowForm', '1,2', '1', 9),
   ('0000000001', '11', '1110', '申请单模板', 'FrmAppTemplate', '', '', '1', 10),
   ('0000000001', '11', '1111', '生理指标定义', 'FrmPhyIndicator', '', '', '1', 11);
+
+-- issue 9: menu index 09 of the seeded workstation: item prices, attributes, departments, payers,
+-- control relations and custom categories.
+INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
+  ('0000000001', '09', '', '项目属性与关系', 1, 9);
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '09', '0901', '付款类型项目分类', 'FrmPayTypeCate', '', '', '1', 1),
+  ('0000000001', '09', '0902', '项目付款类型', 'FrmItemPayType', '', '', '1', 2),
+  ('0000000001', '09', '0903', '项目控制关系', 'FrmControlRelate', '', '', '1', 3),
+  ('0000000001', '09', '0904', '项目自定义分类维护', 'FrmCustomItemCategory', '', '', '1', 4),
+  ('0000000001', '09', '0905', '修改价格', 'frmItemPriceChange', '', '', '1', 5),
+  ('0000000001', '09', '0906', '本科室项目', 'FrmItemRelateOrgPart', 'ShowFrm', '1,', '1', 6),
+  ('0000000001', '09', '0907', '科室项目批量维护', 'FrmItemRelateOrgPart', 'ShowFrm', '0,', '1', 7),
+  ('0000000001', '09', '0908', '项目与机构关系', 'FrmItemRelateOrg', '', '', '1', 8),
+  ('0000000001', '09', '0909', '项目与机构关系_新建', 'FrmItemRelateOrg_New', 'ShowForm', '02', '1', 9),
+  ('0000000001', '09', '0910', '项目属性', 'FrmItemAttribute', '', '', '1', 10);
+
+-- 000121 control-relation types, 000122 the role of an item in a relation, 000123 the item type in it.
+INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
+  ('000121', '01', '互斥项目', '', 1, 'HCXM'),
+  ('000121', '02', '成套项目', '', 0, 'CTXM'),
+  ('000121', '0202', '诊疗成套', '02', 1, 'ZLCT'),
+  ('000122', '01', '主项目', '', 1, 'ZXM'),
+  ('000122', '02', '从项目', '', 1, 'CXM'),
+  ('000123', '01', '收费项目', '', 1, 'SFXM'),
+  ('000123', '02', '药品', '', 1, 'YP'),
+  ('000002', '01', '统计分类', '', 0, 'TJFL'),
+  ('000002', '0101', '收费统计', '01', 1, 'SFTJ'),
+  ('020100', '01', '本科执行', '', 1, 'BKZX'),
+  ('020100', '02', '他科执行', '', 1, 'TKZX')
+ON CONFLICT DO NOTHING;
+
+-- The items whose retail price the seeded workstation may change (frmItemPriceChange), and the items'
+-- own names as their first aliases (the look-ups search BHD04011).
+INSERT INTO BHD01030 (ConfigID, ConfigName, ConfigDes, InputStr, ScopeType, ScopeList) VALUES
+  ('9001', 'CanChangePriceItemID', '可修改价格的项目', 'KXGJGDXM', 0, '')
+ON CONFLICT DO NOTHING;
+INSERT INTO BHD02050 (WSID, ConfigID, ConfigName, ConfigDes, ConfigValue) VALUES
+  ('0000000001', '9001', 'CanChangePriceItemID', '可修改价格的项目', '1102001,1102002')
+ON CONFLICT DO NOTHING;
+INSERT INTO BHD04011 (ItemID, RowNo, ItemAlias, InputStr, WBInputStr) VALUES
+  ('1101001', 0, '阿莫西林胶囊', 'AMXLJN', ''),
+  ('1101002', 0, '维生素C片', 'WSSCP', ''),
+  ('1102001', 0, '床位费', 'CWF', ''),
+  ('1102002', 0, '一级护理', 'YJHL', '')
+ON CONFLICT DO NOTHING;
+
+-- A department that keeps stock (receipts, type 04..), for the department item lists.
+INSERT INTO BHD03010 (OrgID, OrgName, UpID, Leaf, OrgTypeID, OrgReceiptFlag, OnlineFlag, InputStr) VALUES
+  ('0191', '药库', '01', 1, '0401', 1, 1, 'YK')
+ON CONFLICT DO NOTHING;

@@ -229,5 +229,13 @@ namespace Bright.HIS
             decimal perUnit = DosePerUnit(itemId, unitTypeId);
             return perUnit == 0 ? 0 : dose / perUnit;
         }
+
+        // issue 9
+        /// <summary>Shows the last error set on ErrHandle.</summary>
+        public static DialogResult MsgError() => MsgInfo(ErrHandle.ErrDes, EnumMsgType.Error);
+
+        public static string GetItemNameByID(string itemId) =>
+            Convert.ToString(DBPub.DataObj.GetSingleValue("Select ItemName From BHD04010 Where ItemID = @p0", itemId));
     }
+
 }
