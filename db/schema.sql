@@ -918,3 +918,58 @@ CREATE TABLE IF NOT EXISTS BHD04040 (
   Factor numeric DEFAULT 1,
   PRIMARY KEY (ItemID, UnitTypeID)
 );
+
+-- issue 7: beds, operating places, lab and radiology devices, the price items of a resource, bookings.
+-- Beds of a leaf department (SexID = code type 000118); their status is the BHD03050 row ('020', '0').
+CREATE TABLE BHD03052 (
+  BedID varchar PRIMARY KEY,
+  BedDes varchar,
+  RoomNum varchar,
+  SexID varchar,
+  ShareBedID varchar,
+  OrgID_Belong varchar,
+  AddFlag integer DEFAULT 0,
+  OutFlag integer DEFAULT 0
+);
+
+-- Operating places of a theatre ('030'), lab devices ('050') and radiology devices ('040').
+CREATE TABLE BHD03051 (
+  PlaceID varchar PRIMARY KEY,
+  PlaceDes varchar,
+  OrgID_Belong varchar,
+  Notes varchar
+);
+
+CREATE TABLE BHD03053 (
+  LISEquipID varchar PRIMARY KEY,
+  LISEquipDes varchar,
+  OrgID_Belong varchar,
+  ResourceTypeID varchar
+);
+
+CREATE TABLE BHD03054 (
+  RISEquipID varchar PRIMARY KEY,
+  RISEquipDes varchar,
+  OrgID_Belong varchar,
+  ResourceTypeID varchar
+);
+
+-- The price items (BHD04010) charged for a resource of a type and date group.
+CREATE TABLE BHD03070 (
+  ResourceTypeID varchar NOT NULL,
+  ResourceID varchar NOT NULL,
+  DateTypeID varchar NOT NULL,
+  RowNo integer NOT NULL,
+  ItemID varchar,
+  Quantity numeric DEFAULT 1,
+  ChooseableFlag integer DEFAULT 0,
+  PRIMARY KEY (ResourceTypeID, ResourceID, DateTypeID, RowNo)
+);
+
+-- Bed bookings of the admission office: the booked bed (BedIDStr), booking status, planned admission time.
+CREATE TABLE biw01010 (
+  BookID varchar PRIMARY KEY,
+  BedIDStr varchar,
+  ResStatusID varchar,
+  AdmitDate2 timestamp
+);

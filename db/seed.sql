@@ -557,3 +557,13 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '11', '1109', '小模板选择', 'FrmMiniTemp', 'ShowForm', '1,2', '1', 9),
   ('0000000001', '11', '1110', '申请单模板', 'FrmAppTemplate', '', '', '1', 10),
   ('0000000001', '11', '1111', '生理指标定义', 'FrmPhyIndicator', '', '', '1', 11);
+
+-- issue 7: beds (sex 000118) and the resources of the bed, theatre and device screens.
+INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
+  ('000118', '0', '不限', '', 1, 'BX'),
+  ('000118', '1', '男', '', 1, 'N'),
+  ('000118', '2', '女', '', 1, 'NV')
+ON CONFLICT DO NOTHING;
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '07', '0702', '床位维护', 'FrmBed', '', '', '1', 2);

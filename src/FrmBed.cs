@@ -45,7 +45,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             btxtBedDes.Focus();
             // Prepares a fresh bed code and ties the price panel to it before anything is saved.
             btxtBedID.Text = Global.GetNewNumber(99);
-            resourcePrice1.ResourceID = btxtBedID.Text;
+            resourcePrice1.ResourceID = btxtBedID.Text; resourcePrice1.ResourceTypeID = "020";
         }
 
         private void tsbSave_Click(object sender, EventArgs e)

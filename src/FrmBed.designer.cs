@@ -38,7 +38,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             this.RoomNum = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ResourceStatusname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ResourceStatusID = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.imageList1 = new System.Windows.Forms.ImageList(this.components);
+            this.imageList1 = new System.Windows.Forms.ImageList(this.components = new System.ComponentModel.Container());
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.tsbNew = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
