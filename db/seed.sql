@@ -567,3 +567,6 @@ ON CONFLICT DO NOTHING;
 
 INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
   ('0000000001', '07', '0702', '床位维护', 'FrmBed', '', '', '1', 2);
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '07', '0703', '手术地点维护', 'FrmOperationPlace', '', '', '1', 3);
