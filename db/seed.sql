@@ -570,3 +570,7 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
 
 INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
   ('0000000001', '07', '0703', '手术地点维护', 'FrmOperationPlace', '', '', '1', 3);
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '07', '0704', '检验设备维护', 'FrmLisEquip', '', '', '1', 4),
+  ('0000000001', '07', '0705', '放射设备维护', 'FrmRISEquip', '', '', '1', 5);
