@@ -574,3 +574,24 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
 INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
   ('0000000001', '07', '0704', '检验设备维护', 'FrmLisEquip', '', '', '1', 4),
   ('0000000001', '07', '0705', '放射设备维护', 'FrmRISEquip', '', '', '1', 5);
+
+-- issue 7: the clinic schedule's half-day sessions ("001" + weekday + 1 morning / 2 afternoon).
+INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
+  ('000117', '00111', '周一上午', '', 1, 'Z1SW'),
+  ('000117', '00112', '周一下午', '', 1, 'Z1XW'),
+  ('000117', '00121', '周二上午', '', 1, 'Z2SW'),
+  ('000117', '00122', '周二下午', '', 1, 'Z2XW'),
+  ('000117', '00131', '周三上午', '', 1, 'Z3SW'),
+  ('000117', '00132', '周三下午', '', 1, 'Z3XW'),
+  ('000117', '00141', '周四上午', '', 1, 'Z4SW'),
+  ('000117', '00142', '周四下午', '', 1, 'Z4XW'),
+  ('000117', '00151', '周五上午', '', 1, 'Z5SW'),
+  ('000117', '00152', '周五下午', '', 1, 'Z5XW'),
+  ('000117', '00161', '周六上午', '', 1, 'Z6SW'),
+  ('000117', '00162', '周六下午', '', 1, 'Z6XW'),
+  ('000117', '00171', '周日上午', '', 1, 'Z7SW'),
+  ('000117', '00172', '周日下午', '', 1, 'Z7XW')
+ON CONFLICT DO NOTHING;
+
+INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
+  ('0000000001', '07', '0706', '科室排班', 'frmOutPatientResource_Org', '', '', '1', 6);

@@ -214,7 +214,7 @@ namespace Bright.HIS.TRAN.BHD.UI
         {
             string OrgID = "";
             string str = "SELECT CURDATE,DATETYPEID,RESOURCEID,LIMITAMOUNT_TEMP,PAUSEFLAG  FROM BHD03080  WHERE " +
-                "RESOURCETYPEID = '" + (this.cmbRegType.ReturnKey ?? "").Replace("'", "''") + "' AND CURDATE >= '" + this.dtCurrDate.Value + "' AND CURDATE <= '" + this.dtCurrDate.Value.AddDays(6) + "'";
+                "RESOURCETYPEID = '" + (this.cmbRegType.ReturnKey ?? "").Replace("'", "''") + "' AND CURDATE >= '" + this.dtCurrDate.Value.ToString("yyyy-MM-dd") + "' AND CURDATE <= '" + this.dtCurrDate.Value.AddDays(6).ToString("yyyy-MM-dd") + "'";
             ResultDataSet rs = new ResultDataSet();
             if (DBPub.DataObj.GetRs(str, ref rs))
             {

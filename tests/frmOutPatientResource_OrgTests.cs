@@ -1,0 +1,42 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BH.WinForm;
+using Bright.Library.UI.Controls;
+using Xunit;
+
+namespace Bright.HIS.Tests
+{
+    public class frmOutPatientResource_OrgTests
+    {
+        [Fact]
+        public void TheBatchScheduleFillsTheWeekWhichShowsAndASessionIsSuspended()
+        {
+            Ui.Run(() =>
+            {
+                Form form = Ui.OpenFunction("科室排班");
+                Ui.Get<BCombo>(form, "cmbRegType").SetCboListIndex("00101");
+                Ui.Get<BDate>(form, "dtCurrDate").Value = new DateTime(2030, 1, 9);
+                Ui.Click(Ui.Get<ToolStripButton>(form, "tsbRefurbish"));
+                Ui.Click(Ui.Get<ToolStripButton>(form, "tsbtnAll"));
+                Assert.Equal("批量排班成功！", Ui.Messages.Last());
+                Assert.Equal(14L, Convert.ToInt64(Ui.Scalar("Select Count(*) From BHD03080 Where ResourceTypeID = '00101' And ResourceID = '0101' And LimitAmount_Temp = 10000 And CurDate Between '2030-01-07' And '2030-01-13'")));
+                Assert.Equal("2030-01-13", Ui.Scalar("Select CurDate From BHD03080 Where ResourceTypeID = '00101' And ResourceID = '0101' And DateTypeID = '00172'"));
+
+                Ui.Click(Ui.Get<ToolStripButton>(form, "tsbRefurbish"));
+                var grid = Ui.Get<BHGrid>(form, "bhGridOrg");
+                var rows = (DataGridView)typeof(FarPoint.Win.Spread.FpSpread).GetField("Grid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grid);
+                int row = rows.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["OrgID"].Value) == "0101").Index;
+                Assert.Equal("10000", grid.Cell("00121", row).Text);
+                rows.CurrentCell = rows["00121", row];
+                Ui.Click(Ui.Get<ToolStripButton>(form, "tsbtnStop"));
+                Assert.Equal(1L, Convert.ToInt64(Ui.Scalar("Select PauseFlag From BHD03080 Where ResourceTypeID = '00101' And ResourceID = '0101' And DateTypeID = '00121'")));
+                Ui.Click(Ui.Get<ToolStripButton>(form, "tsbtnStar"));
+                Assert.Equal(0L, Convert.ToInt64(Ui.Scalar("Select PauseFlag From BHD03080 Where ResourceTypeID = '00101' And ResourceID = '0101' And DateTypeID = '00121'")));
+                form.Close();
+                Ui.Scalar("Delete From BHD03080 Where ResourceTypeID = '00101' And CurDate Between '2030-01-07' And '2030-01-13'");
+            });
+        }
+    }
+}
