@@ -10,6 +10,36 @@ namespace Bright.HIS.Tests
 {
     public class frmOutPatientResource_OrgTests
     {
+        private static void Invoke(Form form, string handler, params object[] args) =>
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+
+        [Fact]
+        public void AFeeItemIsAddedToASessionAndDeleted()
+        {
+            Ui.Run(() =>
+            {
+                Form form = Ui.OpenFunction("科室排班");
+                Ui.Get<BCombo>(form, "cmbRegType").SetCboListIndex("00101");
+                Ui.Click(Ui.Get<ToolStripButton>(form, "tsbRefurbish"));
+                var grid = Ui.Get<BHGrid>(form, "bhGridOrg");
+                int row = Enumerable.Range(0, grid.MaxRows).First(r => grid.Cell("OrgID", r).Text == "0101");
+                Invoke(form, "bhGridOrg_CellClick", grid, new FarPoint.Win.Spread.CellClickEventArgs(row, 2));
+                Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                var fees = Ui.Get<BHGrid>(form, "bhGridResPrice");
+                fees.Cell("ItemID", 0).Text = "1102001";
+                fees.Cell("Quantity", 0).Text = "2";
+                Invoke(form, "bhGridResPrice_BH_ChangeRow", fees, new CustEditAndChangeEventArgs(new CellAddr(0, 5, "Quantity"), new CellAddr(1, 5, "Quantity")));
+                Assert.Equal(2m, Ui.Scalar("Select Quantity From BHD03070 Where ResourceTypeID = '00101' And ResourceID = '0101' And DateTypeID = '00111' And ItemID = '1102001'"));
+
+                Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 0;
+                Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                Assert.Equal("床位费", fees.Cell("ItemName", 0).Text);
+                Invoke(form, "bhGridResPrice_BH_DeleteRow", fees, new DeleteRowEventArgs(0));
+                Assert.Equal(0L, Convert.ToInt64(Ui.Scalar("Select Count(*) From BHD03070 Where ResourceTypeID = '00101'")));
+                form.Close();
+            });
+        }
+
         [Fact]
         public void TheBatchScheduleFillsTheWeekWhichShowsAndASessionIsSuspended()
         {
@@ -29,6 +59,9 @@ namespace Bright.HIS.Tests
                 var rows = (DataGridView)typeof(FarPoint.Win.Spread.FpSpread).GetField("Grid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grid);
                 int row = rows.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["OrgID"].Value) == "0101").Index;
                 Assert.Equal("10000", grid.Cell("00121", row).Text);
+                grid.Cell("00111", row).Text = "30";
+                Invoke(form, "bhGridOrg_BH_AfterEditCell", grid, new CustEditAndChangeEventArgs(new CellAddr(row, 2, "00111"), new CellAddr(row, 2, "00111")));
+                Assert.Equal(30m, Ui.Scalar("Select LimitAmount_Temp From BHD03080 Where ResourceTypeID = '00101' And ResourceID = '0101' And DateTypeID = '00111'"));
                 rows.CurrentCell = rows["00121", row];
                 Ui.Click(Ui.Get<ToolStripButton>(form, "tsbtnStop"));
                 Assert.Equal(1L, Convert.ToInt64(Ui.Scalar("Select PauseFlag From BHD03080 Where ResourceTypeID = '00101' And ResourceID = '0101' And DateTypeID = '00121'")));
