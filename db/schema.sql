@@ -967,6 +967,8 @@ CREATE TABLE BHD09031 (
   ItemName varchar,
   Factor numeric DEFAULT 1,
   PRIMARY KEY (CateID, ItemNo, ItemID)
+);
+
 -- issue 7: beds, operating places, lab and radiology devices, the price items of a resource, bookings.
 -- Beds of a leaf department (SexID = code type 000118); their status is the BHD03050 row ('020', '0').
 CREATE TABLE BHD03052 (

@@ -609,6 +609,7 @@ ON CONFLICT DO NOTHING;
 INSERT INTO BHD03010 (OrgID, OrgName, UpID, Leaf, OrgTypeID, OrgReceiptFlag, OnlineFlag, InputStr) VALUES
   ('0191', '药库', '01', 1, '0401', 1, 1, 'YK')
 ON CONFLICT DO NOTHING;
+
 -- issue 7: beds (sex 000118) and the resources of the bed, theatre and device screens.
 INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
   ('000118', '0', '不限', '', 1, 'BX'),
