@@ -34,6 +34,15 @@ namespace Bright.HIS.Tests
                 Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 0;
                 Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
                 Assert.Equal("床位费", fees.Cell("ItemName", 0).Text);
+                // A row not saved yet (no RowNo) is kept: the screen cancels its delete.
+                var cells = Ui.Get<DataGridView>(fees, "Grid");
+                cells.CurrentCell = cells["Quantity", 1];
+                cells.BeginEdit(false);
+                cells.EditingControl.Text = "3";
+                cells.EndEdit();
+                cells.CurrentCell = cells["Quantity", 1];
+                fees.GetType().GetMethod("DeleteActiveRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fees, null);
+                Assert.Equal("3", fees.Cell("Quantity", 1).Text);
                 Invoke(form, "bhGridResPrice_BH_DeleteRow", fees, new DeleteRowEventArgs(0));
                 Assert.Equal(0L, Convert.ToInt64(Ui.Scalar("Select Count(*) From BHD03070 Where ResourceTypeID = '00101'")));
                 form.Close();
