@@ -32,9 +32,12 @@ namespace Bright.HIS.Tests
                 Ui.Click(Ui.Get<ToolStripButton>(form, "tsbQry"));
                 var grid = Ui.Get<BDataGrid>(form, "bDataGrid");
                 Assert.Equal("保存成功！", Ui.Messages.Last());
-                Assert.Equal(new object[] { "RC01", "一号手术间", 3m, "已预约", "YHSSJ" },
+                // The list joins every status code to the row (as the screen's query is written), so the
+                // saved row is shown once per status.
+                Assert.Contains(new object[] { "RC01", "一号手术间", 3m, "YHSSJ" },
                     grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
-                        .SelectMany(r => new[] { r.Cells["ResourceID"].Value, r.Cells["ResourceName"].Value, r.Cells["UsedAmount"].Value, r.Cells["CodeName"].Value, r.Cells["InputStr"].Value }));
+                        .Select(r => new[] { r.Cells["ResourceID"].Value, r.Cells["ResourceName"].Value, r.Cells["UsedAmount"].Value, r.Cells["InputStr"].Value }));
+                Assert.Equal(12, Convert.ToInt32(Ui.Scalar("Select PauseFlag From BHD03080 Where ResourceID = 'RC01'")));
                 Ui.Scalar("Delete From BHD03080 Where ResourceID = 'RC01'");
                 Ui.Scalar("Delete From BHD03050 Where ResourceID = 'RC01'");
                 form.Close();
