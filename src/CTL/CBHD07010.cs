@@ -67,6 +67,5 @@ namespace Bright.HIS.TRAN.BHD.CTL
     {
         public string ICD { get; set; } = "";
         protected override string OrderBy => "RowNo";
-        public new EnBHD07011 this[int i] => i < Count ? base[i] : null;
     }
 }

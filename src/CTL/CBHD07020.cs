@@ -60,6 +60,5 @@ namespace Bright.HIS.TRAN.BHD.CTL
         }
 
         protected override string OrderBy => "RowNo";
-        public new EnBHD07021 this[int i] => i < Count ? base[i] : null;
     }
 }

@@ -41,6 +41,5 @@ namespace Bright.HIS.TRAN.BHD.CTL
     {
         public string ICPM { get; set; } = "";
         protected override string OrderBy => "RowNo";
-        public new EnBHD07031 this[int i] => i < Count ? base[i] : null;
     }
 }

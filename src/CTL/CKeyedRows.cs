@@ -11,8 +11,6 @@ namespace Bright.HIS.TRAN.BHD.CTL
     /// </summary>
     public abstract class CKeyedRows<T> : CTableRows<T> where T : CTableRow, new()
     {
-        public new T this[int i] => i >= 0 && i < Count ? base[i] : null;
-
         public override bool SelectData()
         {
             base.SelectData();

@@ -23,7 +23,9 @@ namespace Bright.HIS.TRAN.BHD.CTL
         protected virtual string OrderBy => string.Join(",", new T().Keys);
 
         public int Count => items.Count;
-        public T this[int i] => items[i];
+
+        /// <summary>Row i; null past the end (the screens add a row there).</summary>
+        public T this[int i] => i >= 0 && i < items.Count ? items[i] : null;
 
         /// <summary>The row added under key; null when there is none.</summary>
         public T this[string key]
