@@ -718,20 +718,6 @@ CREATE TABLE PAYITEMCODE (
   PRIMARY KEY (PayTypeID, ItemID)
 );
 
-CREATE TABLE IF NOT EXISTS BHD07010 (
-  ICD varchar PRIMARY KEY,
-  ICDName varchar,
-  InputStr varchar,
-  WBInputStr varchar
-);
-
-CREATE TABLE IF NOT EXISTS BHD09010 (
-  EntID varchar PRIMARY KEY,
-  EntName varchar,
-  EntTypeID varchar,
-  InputStr varchar
-);
-
 -- Issue 11: order groups and templates, small text templates, requisition templates, physiological
 -- indicators, and the in-patients' standing orders they renew.
 -- Order groups: a tree (UpID) per group type (070007), used by all (UsePrivilegeID 0), a department
@@ -884,39 +870,6 @@ CREATE TABLE BIW02011 (
   BillFlag integer,
   BillTime varchar,
   PRIMARY KEY (OrdID, RowNo)
-);
-
--- The item tables of issue 8, with only the columns these screens read (made here if not there yet).
-CREATE TABLE IF NOT EXISTS BHD04010 (
-  ItemID varchar PRIMARY KEY,
-  ItemName varchar,
-  ItemSpec varchar,
-  CateTypeID varchar,
-  InputStr varchar
-);
-
-CREATE TABLE IF NOT EXISTS BHD04012 (
-  ItemID varchar PRIMARY KEY,
-  PackageUnit varchar,
-  PDFactor numeric,
-  SalesPrice numeric,
-  BillModeID varchar,
-  DosageUnit varchar
-);
-
-CREATE TABLE IF NOT EXISTS BHD04020 (
-  ItemID varchar PRIMARY KEY,
-  OrdPerDose numeric,
-  UsageID varchar,
-  FreqID varchar
-);
-
-CREATE TABLE IF NOT EXISTS BHD04040 (
-  ItemID varchar NOT NULL,
-  UnitTypeID varchar NOT NULL,
-  UnitName varchar,
-  Factor numeric DEFAULT 1,
-  PRIMARY KEY (ItemID, UnitTypeID)
 );
 
 -- issue 9: payer rules per item category, control relations, custom item categories
