@@ -15,7 +15,6 @@ namespace Bright.HIS.Tests
 
         private static T Get<T>(string name) => Ui.Get<T>(form, name);
         private static void Click(string button) => Ui.Click(Get<ToolStripButton>(button));
-        private static long Count(string sql, params object[] args) => Convert.ToInt64(Ui.Scalar(sql, args));
 
         private static void Invoke(string handler, params object[] args) =>
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
@@ -75,15 +74,15 @@ namespace Bright.HIS.Tests
                 string ws = NewWorkstation("门诊工作站");
                 Assert.Equal("保存成功！", Ui.Messages.Last());
                 Assert.Equal("MZGZZ", Ui.Scalar("Select InputStr From BHD02010 Where WSID = @p0", ws));
-                Assert.Equal(1L, Count("Select Count(*) From BHD02010 Where WSID = @p0 And WSName = '门诊工作站' And WSCateID = '01'", ws));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD02010 Where WSID = @p0 And WSName = '门诊工作站' And WSCateID = '01'", ws));
                 Get<TabControl>("tabControl1").SelectedIndex = 0;
                 Ui.Scalar("Update BHD01020 Set Value = '1' Where SysConfigName = 'SystemIsReady'");
                 Click("toolBtnDelWS");
                 Ui.Scalar("Update BHD01020 Set Value = '0' Where SysConfigName = 'SystemIsReady'");
                 Assert.Equal("系统已完备，不允许删除数据！", Ui.Messages.Last());
-                Assert.Equal(1L, Count("Select Count(*) From BHD02010 Where WSID = @p0", ws));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD02010 Where WSID = @p0", ws));
                 Click("toolBtnDelWS");
-                Assert.Equal(0L, Count("Select Count(*) From BHD02010 Where WSID = @p0", ws));
+                Assert.Equal(0L, Ui.Count("Select Count(*) From BHD02010 Where WSID = @p0", ws));
                 form.Close();
             }, DialogResult.OK, DialogResult.OK, DialogResult.Yes);
         }
@@ -108,7 +107,7 @@ namespace Bright.HIS.Tests
                 Get<BText>("bTxtWorkFuncName").Text = "任务定义二";
                 Get<BText>("bTxtComponentID").Text = "FrmTask";
                 Click("toolBtnSave");
-                Assert.Equal(1L, Count("Select Count(*) From BHD02030 Where WSID = '0000000001' And IndexID = @p0 And ComponentID = 'FrmTask'", index));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD02030 Where WSID = '0000000001' And IndexID = @p0 And ComponentID = 'FrmTask'", index));
                 using (var main = new FrmMain())
                     Assert.IsType<FrmTask>(main.Open(Ui.All(main.MenuTree.Nodes).First(n => n.Text == "任务定义二")));
                 Ui.Scalar("Delete From BHD02030 Where IndexID = @p0", index);
@@ -151,7 +150,7 @@ namespace Bright.HIS.Tests
                 emp.Text = "0001";
                 emp.ShowHelp();
                 Get<Button>("btnOK").PerformClick();
-                Assert.Equal(1L, Count("Select Count(*) From BHD02060 Where WSID = @p0 And EmpID = '0001'", ws));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD02060 Where WSID = @p0 And EmpID = '0001'", ws));
                 Get<TabControl>("tabControl1").SelectedIndex = 2;
                 var config = Get<BHText>("bhTextWSConfigID");
                 config.Text = "GZZ";
@@ -180,8 +179,8 @@ namespace Bright.HIS.Tests
                     Ui.Get<Button>(d, "btnOK").PerformClick();
                 });
                 Invoke("tsRightMenuItemChgLocNo_Click", form, EventArgs.Empty);
-                Assert.Equal(1L, Count("Select Count(*) From BHD02030 Where WSID = '0000000001' And FuncTypeFlag = '5'"));
-                Assert.Equal(0L, Count("Select LocNo From BHD02030 Where WSID = '0000000001' And WorkFuncID = '0101'"));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD02030 Where WSID = '0000000001' And FuncTypeFlag = '5'"));
+                Assert.Equal(0L, Ui.Count("Select LocNo From BHD02030 Where WSID = '0000000001' And WorkFuncID = '0101'"));
                 Ui.OnDialog<Frm02010_ChgFuncLocNo>(d =>
                 {
                     var grid = Ui.Get<BDataGrid>(d, "bGridFunc");
@@ -193,8 +192,8 @@ namespace Bright.HIS.Tests
                     Ui.Get<Button>(d, "btnOK").PerformClick();
                 });
                 Invoke("tsRightMenuItemChgLocNo_Click", form, EventArgs.Empty);
-                Assert.Equal(0L, Count("Select Count(*) From BHD02030 Where WSID = '0000000001' And FuncTypeFlag = '5'"));
-                Assert.Equal(1L, Count("Select LocNo From BHD02030 Where WSID = '0000000001' And WorkFuncID = '0101'"));
+                Assert.Equal(0L, Ui.Count("Select Count(*) From BHD02030 Where WSID = '0000000001' And FuncTypeFlag = '5'"));
+                Assert.Equal(1L, Ui.Count("Select LocNo From BHD02030 Where WSID = '0000000001' And WorkFuncID = '0101'"));
                 Ui.Scalar("Update BHD02030 Set LocNo = Cast(WorkFuncID As integer) - 100 Where WSID = '0000000001' And IndexID = '01'");
                 form.Close();
             });
@@ -216,7 +215,7 @@ namespace Bright.HIS.Tests
                 });
                 Get<TabControl>("tabControl1").SelectedIndex = 3;
                 Click("tsBtnOrgEmp");
-                Assert.Equal(1L, Count("Select Count(*) From BHD02060 Where WSID = @p0 And EmpID = '0001'", ws));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD02060 Where WSID = @p0 And EmpID = '0001'", ws));
                 Ui.Scalar("Delete From BHD02060 Where WSID = @p0", ws);
                 Ui.Scalar("Delete From BHD02010 Where WSID = @p0", ws);
                 form.Close();
@@ -238,7 +237,7 @@ namespace Bright.HIS.Tests
                 config.ShowHelp();
                 Get<BText>("bTextWSConfigValue").Text = "0101";
                 Get<Button>("btnWSConfigAddSaveAll").PerformClick();
-                Assert.Equal(2L, Count("Select Count(*) From BHD02050 Where ConfigValue = '0101' And WSID In ('0000000001', @p0)", child));
+                Assert.Equal(2L, Ui.Count("Select Count(*) From BHD02050 Where ConfigValue = '0101' And WSID In ('0000000001', @p0)", child));
                 Ui.Scalar("Delete From BHD02050 Where WSID = @p0", child);
                 Pick(child);
                 Get<TabControl>("tabControl1").SelectedIndex = 2;

@@ -15,7 +15,6 @@ namespace Bright.HIS.Tests
 
         private static T Get<T>(string name) => Ui.Get<T>(form, name);
         private static void Click(string button) => Ui.Click(Get<ToolStripButton>(button));
-        private static long Count(string sql, params object[] args) => Convert.ToInt64(Ui.Scalar(sql, args));
         private static BDataGrid Grid => Get<BDataGrid>("bdgDictOrd");
 
         private static void Invoke(string handler) =>
@@ -96,7 +95,7 @@ namespace Bright.HIS.Tests
                     Store(d);
                 });
                 Click("btnAdd");
-                Assert.Equal(1L, Count("Select Count(*) From BHD06030 Where OrdGrID = '001002' And UpID = '001' And OrdGroupTypeID = '3' And UsePrivilegeID = '0' And IsLeaf = 1 And OrdGrName = '外科诊疗计划'"));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD06030 Where OrdGrID = '001002' And UpID = '001' And OrdGroupTypeID = '3' And UsePrivilegeID = '0' And IsLeaf = 1 And OrdGrName = '外科诊疗计划'"));
                 Ui.Pick(Get<BTreeView>("btreeOffice"), "001002");
                 Ui.OnDialog<Frm06030>(d =>
                 {
@@ -106,7 +105,7 @@ namespace Bright.HIS.Tests
                 Click("btnEdit");
                 Assert.Equal("普外科诊疗计划", Ui.Scalar("Select OrdGrName From BHD06030 Where OrdGrID = '001002'"));
                 Click("btnGDelete");
-                Assert.Equal(0L, Count("Select Count(*) From BHD06030 Where OrdGrID = '001002'"));
+                Assert.Equal(0L, Ui.Count("Select Count(*) From BHD06030 Where OrdGrID = '001002'"));
                 form.Close();
             }, DialogResult.OK, DialogResult.OK, DialogResult.Yes);
         }
@@ -124,7 +123,7 @@ namespace Bright.HIS.Tests
                 Ui.Pick(Get<BTreeView>("btreeOffice"), "001001");
                 Click("btnGDelete");
                 Assert.Equal("该结点有元素，不能删除！", Ui.Messages.Last());
-                Assert.Equal(3L, Count("Select Count(*) From BHD06030 Where OrdGrID In ('001901', '001901001', '001001')"));
+                Assert.Equal(3L, Ui.Count("Select Count(*) From BHD06030 Where OrdGrID In ('001901', '001901001', '001001')"));
                 Ui.Scalar("Delete From BHD06030 Where OrdGrID Like '001901%'");
                 form.Close();
             });
@@ -141,9 +140,9 @@ namespace Bright.HIS.Tests
                 AddItem("AMXL");
                 Click("btnSave");
                 Assert.Equal("存盘成功！", Ui.Messages.Last());
-                Assert.Equal(1L, Count("Select Count(*) From BHD06010 Where DictOrdID = @p0 And DictOrdName = '补充维生素' And OrdTypeID = '01' And InputStr = 'BCWSS'", id));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD06010 Where DictOrdID = @p0 And DictOrdName = '补充维生素' And OrdTypeID = '01' And InputStr = 'BCWSS'", id));
                 Assert.Equal("1101002,1101001", Ui.Scalar("Select String_Agg(ItemID, ',' Order By RowNo) From BHD06011 Where DictOrdID = @p0", id));
-                Assert.Equal(1L, Count("Select Count(*) From BHD06020 Where OrdGrID = '001001' And DictOrdID = @p0 And OrdRoleID = '0' And RowIndex = 1", id));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD06020 Where OrdGrID = '001001' And DictOrdID = @p0 And OrdRoleID = '0' And RowIndex = 1", id));
                 Get<TabControl>("tbcDictOrd").SelectedIndex = 0;
                 int row = Grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["DictOrdID"].Value == id).Index;
                 Ui.ClickRow(Grid, row);
@@ -156,7 +155,7 @@ namespace Bright.HIS.Tests
                 Assert.Equal("1101002", Ui.Scalar("Select String_Agg(ItemID, ',') From BHD06011 Where DictOrdID = @p0", id));
                 Ui.ClickRow(Grid, row);
                 Click("btnDelete");
-                Assert.Equal(0L, Count("Select (Select Count(*) From BHD06010 Where DictOrdID = @p0) + (Select Count(*) From BHD06011 Where DictOrdID = @p0)" +
+                Assert.Equal(0L, Ui.Count("Select (Select Count(*) From BHD06010 Where DictOrdID = @p0) + (Select Count(*) From BHD06011 Where DictOrdID = @p0)" +
                                        " + (Select Count(*) From BHD06020 Where DictOrdID = @p0)", id));
                 form.Close();
             }, DialogResult.OK, DialogResult.OK, DialogResult.Yes);
@@ -198,9 +197,9 @@ namespace Bright.HIS.Tests
                 Assert.Equal("1", Ui.Scalar("Select OrdRoleID From BHD06020 Where OrdGrID = '001902' And DictOrdID = '11000000000000000001'"));
                 Ui.ClickRow(Grid, 0);
                 Click("toolBtnCancLink");
-                Assert.Equal(0L, Count("Select Count(*) From BHD06020 Where OrdGrID = '001902'"));
-                Assert.Equal(1L, Count("Select Count(*) From BHD06020 Where OrdGrID = '001001' And DictOrdID = '11000000000000000001'"));
-                Assert.Equal(1L, Count("Select Count(*) From BHD06011 Where DictOrdID = '11000000000000000001'"));
+                Assert.Equal(0L, Ui.Count("Select Count(*) From BHD06020 Where OrdGrID = '001902'"));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD06020 Where OrdGrID = '001001' And DictOrdID = '11000000000000000001'"));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD06011 Where DictOrdID = '11000000000000000001'"));
                 Ui.Scalar("Delete From BHD06030 Where OrdGrID = '001902'");
                 form.Close();
             });
@@ -249,7 +248,7 @@ namespace Bright.HIS.Tests
                 string renewed = (string)Ui.Scalar("Select OrdID From BIW02010 Where SerialNumber = 'ZY0001' And OrdStatusID = '1'" +
                                                    " And DictOrdID = '11000000000000000002' And OrdName = '住院床位护理'");
                 Assert.Equal("1102001,1102002", Ui.Scalar("Select String_Agg(ItemID, ',' Order By RowNo) From BIW02011 Where OrdID = @p0", renewed));
-                Assert.Equal(1L, Count("Select Count(*) From BIW02010 Where SerialNumber = 'ZY0002' And OrdStatusID = '1'"));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BIW02010 Where SerialNumber = 'ZY0002' And OrdStatusID = '1'"));
                 Ui.Scalar("Delete From BIW02011 Where OrdID = @p0; Delete From BIW02010 Where OrdID = @p0", renewed);
                 Ui.Scalar("Update BIW02010 Set OrdStatusID = '1', StopCauseID = Null, EndDate = Null, EndEmpID_Doct = Null, EndEmpID_Nurs = Null Where OrdID = 'BIW0000001'");
                 form.Close();

@@ -15,7 +15,6 @@ namespace Bright.HIS.Tests
 
         private static T Get<T>(string name) => Ui.Get<T>(form, name);
         private static void Click(string button) => Ui.Click(Get<ToolStripButton>(button));
-        private static long Count(string sql, params object[] args) => Convert.ToInt64(Ui.Scalar(sql, args));
 
         private static void Invoke(object target, string handler) =>
             target.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { target, EventArgs.Empty });
@@ -58,8 +57,8 @@ namespace Bright.HIS.Tests
                 Ui.ClickRow(Get<BDataGrid>("bDataGrid1"), 0);
                 Assert.Equal("二级手术", Get<BHText>("txtOperRank").Text);
                 Click("toolStripButton4");
-                Assert.Equal(0L, Count("Select Count(*) From BHD07010 Where ICD = 'A00002'"));
-                Assert.Equal(0L, Count("Select Count(*) From BHD07011 Where ICD = 'A00002'"));
+                Assert.Equal(0L, Ui.Count("Select Count(*) From BHD07010 Where ICD = 'A00002'"));
+                Assert.Equal(0L, Ui.Count("Select Count(*) From BHD07011 Where ICD = 'A00002'"));
                 form.Close();
             }, DialogResult.OK, DialogResult.Yes);
         }
@@ -107,7 +106,7 @@ namespace Bright.HIS.Tests
 
                 Ui.Pick(Get<BTreeView>("bTreeView1"), "A01");
                 Click("toolBtnDelType");
-                Assert.Equal(0L, Count("Select Count(*) From BHD07012 Where ICDTypeID = 'A01'"));
+                Assert.Equal(0L, Ui.Count("Select Count(*) From BHD07012 Where ICDTypeID = 'A01'"));
                 form.Close();
             }, DialogResult.OK, DialogResult.Yes);
         }
@@ -137,7 +136,7 @@ namespace Bright.HIS.Tests
                 Assert.Equal(new[] { true, false }, leaf);
                 Click("toolBtnDelType");
                 Assert.Equal(new[] { "节点下有内容，不能作为非叶节点！", "节点下有内容，不能作为叶节点！", "有子结点，不能删除，先要删除子节点！" }, Ui.Messages);
-                Assert.Equal(1L, Count("Select Leaf From BHD07012 Where ICDTypeID = 'A00'"));
+                Assert.Equal(1L, Ui.Count("Select Leaf From BHD07012 Where ICDTypeID = 'A00'"));
                 form.Close();
             });
         }

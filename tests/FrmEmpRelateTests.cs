@@ -13,7 +13,6 @@ namespace Bright.HIS.Tests
 
         private static T Get<T>(string name) => Ui.Get<T>(form, name);
         private static void Click(string button) => Ui.Click(Get<ToolStripButton>(button));
-        private static long Count(string sql, params object[] args) => Convert.ToInt64(Ui.Scalar(sql, args));
 
         /// <summary>Opens the screen on relation category 01.</summary>
         private static void Open()
@@ -39,7 +38,7 @@ namespace Bright.HIS.Tests
                 Get<BText>("btxtRelateName").Text = "心内一组";
                 Click("tsbSave");
                 Assert.Equal("保存成功！", Ui.Messages.Last());
-                Assert.Equal(1L, Count("Select Count(*) From BHD03040 Where RelateID = @p0 And RelateName = '心内一组' And EmpRelateTypeID = '01'", id));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD03040 Where RelateID = @p0 And RelateName = '心内一组' And EmpRelateTypeID = '01'", id));
                 Assert.Contains(id, Get<BDataGrid>("bGridRelate").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
                 Ui.Pick(Get<BTreeView>("btvEmp"), "root0");
                 Click("tsbNew");
@@ -66,14 +65,14 @@ namespace Bright.HIS.Tests
                 Get<BCombo>("bCmbRole").SetKey = "01";
                 Get<BText>("btxtExpression").Text = "1";
                 Click("tsbSave");
-                Assert.Equal(1L, Count("Select Count(*) From BHD03041 Where RelateID = 'R601' And EmpID = '0001' And EmpRelateRoleID = '01' And ValueStr = '1'"));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD03041 Where RelateID = 'R601' And EmpID = '0001' And EmpRelateRoleID = '01' And ValueStr = '1'"));
                 Assert.Equal("0001:系统管理员:组长", string.Join(",", Get<BDataGrid>("bGridRole").Rows.Cast<DataGridViewRow>()
                     .Select(r => r.Cells[0].Value + ":" + r.Cells[1].Value + ":" + r.Cells[3].Value)));
                 tabs.SelectedIndex = 0;
                 ClickRow("bGridRelate", "R601");
                 Click("tsbDelete");
                 Assert.Equal("该记录拥有子记录，不允许删除操作！", Ui.Messages.Last());
-                Assert.Equal(1L, Count("Select Count(*) From BHD03040 Where RelateID = 'R601'"));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD03040 Where RelateID = 'R601'"));
                 tabs.SelectedIndex = 1;
                 ClickRow("bGridRole", "0001");
                 Click("tsbDelete");
@@ -81,7 +80,7 @@ namespace Bright.HIS.Tests
                 ClickRow("bGridRelate", "R601");
                 Click("tsbDelete");
                 Assert.Equal("删除成功！", Ui.Messages.Last());
-                Assert.Equal(0L, Count("Select Count(*) From BHD03040 Where RelateID = 'R601'") + Count("Select Count(*) From BHD03041 Where RelateID = 'R601'"));
+                Assert.Equal(0L, Ui.Count("Select Count(*) From BHD03040 Where RelateID = 'R601'") + Ui.Count("Select Count(*) From BHD03041 Where RelateID = 'R601'"));
                 form.Close();
             }, DialogResult.OK, DialogResult.Yes, DialogResult.OK, DialogResult.Yes, DialogResult.OK, DialogResult.Yes);
         }

@@ -15,7 +15,6 @@ namespace Bright.HIS.Tests
 
         private static T Get<T>(string name) => Ui.Get<T>(form, name);
         private static void Click(string button) => Ui.Click(Get<ToolStripButton>(button));
-        private static long Count(string sql, params object[] args) => Convert.ToInt64(Ui.Scalar(sql, args));
 
         private static void Invoke(object target, string handler, params object[] args) =>
             target.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
@@ -65,7 +64,7 @@ namespace Bright.HIS.Tests
                 string emp = AddEmp("张三", "03");
                 Assert.Equal((last + 1).ToString("0000"), emp);
                 Click("tsbtnSave");
-                Assert.Equal(1L, Count("Select Count(*) From BHD03030 Where EmpID = @p0 And OrgID = '0101' And LoginName = @p0" +
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD03030 Where EmpID = @p0 And OrgID = '0101' And LoginName = @p0" +
                                        " And InputStr = 'ZS' And EmpTypeID = '03' And EmpPassword = '1C395A8DCE135849BD73C6DBA3B54809'", emp));
                 Get<BText>("bTextEmpID").Text = "0001";
                 Invoke(form, "bTextEmpID_Validated", form, EventArgs.Empty);
@@ -74,7 +73,7 @@ namespace Bright.HIS.Tests
                 Assert.Equal("张三", Get<BText>("bTextEmpName").Text);
                 Click("tsbtnDel");
                 Assert.Equal("删除成功！", Ui.Messages.Last());
-                Assert.Equal(0L, Count("Select Count(*) From BHD03030 Where EmpID = @p0", emp));
+                Assert.Equal(0L, Ui.Count("Select Count(*) From BHD03030 Where EmpID = @p0", emp));
                 form.Close();
             }, DialogResult.OK, DialogResult.Yes);
         }
@@ -89,14 +88,14 @@ namespace Bright.HIS.Tests
                 Get<BCombo>("bComboResourceTypeID").SetKey = "00201";
                 Get<CheckBox>("chkCanMedFlag").Checked = true;
                 Click("tsbtnSave");
-                Assert.Equal(1L, Count("Select Count(*) From BHD03031 Where EmpID = @p0 And ResourceTypeID = '00201' And CanMedFlag = 1", emp));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD03031 Where EmpID = @p0 And ResourceTypeID = '00201' And CanMedFlag = 1", emp));
                 PickEmp(emp);
                 Assert.True(Get<CheckBox>("chkCanMedFlag").Checked);
                 Get<BCombo>("bComboEmpTypeID").SetKey = "02";
                 Get<TextBox>("txtNurse").Text = "夜班";
                 Click("tsbtnSave");
                 Assert.Equal("保存成功", Ui.Messages.Last());
-                Assert.Equal(0L, Count("Select Count(*) From BHD03031 Where EmpID = @p0", emp));
+                Assert.Equal(0L, Ui.Count("Select Count(*) From BHD03031 Where EmpID = @p0", emp));
                 Assert.Equal("夜班", Ui.Scalar("Select Note From BHD03032 Where EmpID = @p0", emp));
                 Ui.Scalar("Delete From BHD03032 Where EmpID = @p0", emp);
                 Ui.Scalar("Delete From BHD03030 Where EmpID = @p0", emp);
@@ -116,14 +115,14 @@ namespace Bright.HIS.Tests
                 var grid = Get<BHGrid>("bhGridBenchEmp");
                 Type(grid, 0, "WSName", "0000000001");
                 Assert.Equal("0000000001", grid.Cell("WSID", 0).Text);
-                Assert.Equal(1L, Count("Select Count(*) From BHD02060 Where EmpID = '0000T1' And WSID = '0000000001'"));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD02060 Where EmpID = '0000T1' And WSID = '0000000001'"));
                 Type(grid, 1, "WSName", "JCSJWH");
                 Assert.Equal("该工作台已经存在！", Ui.Messages.Last());
                 Assert.Equal("", grid.Cell("WSID", 1).Text);
                 Assert.Equal(2, grid.MaxRows);
                 Ui.Get<DataGridView>(grid, "Grid").CurrentCell = Ui.Get<DataGridView>(grid, "Grid")["WSName", 0];
                 Invoke(grid, "DeleteActiveRow");
-                Assert.Equal(0L, Count("Select Count(*) From BHD02060 Where EmpID = '0000T1'"));
+                Assert.Equal(0L, Ui.Count("Select Count(*) From BHD02060 Where EmpID = '0000T1'"));
                 Ui.Scalar("Delete From BHD03030 Where EmpID = '0000T1'");
                 form.Close();
             });

@@ -16,7 +16,6 @@ namespace Bright.HIS.Tests
         private static T Get<T>(string name) => Ui.Get<T>(form, name);
         private static void Click(string button) => Ui.Click(Get<ToolStripButton>(button));
         private static void Press(string button) => Get<Button>(button).PerformClick();
-        private static long Count(string sql, params object[] args) => Convert.ToInt64(Ui.Scalar(sql, args));
 
         private static void Invoke(string handler, params object[] args) =>
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
@@ -126,7 +125,7 @@ namespace Bright.HIS.Tests
                 Ui.ClickRow(list, 0);
                 Click("toolBtnDeleteItem");
                 Assert.Equal("删除项目成功！", Ui.Messages.Last());
-                Assert.Equal(0L, Count("Select Count(*) From BHD04010 Where ItemID = @p0", id) + Count("Select Count(*) From BHD04040 Where ItemID = @p0", id));
+                Assert.Equal(0L, Ui.Count("Select Count(*) From BHD04010 Where ItemID = @p0", id) + Ui.Count("Select Count(*) From BHD04040 Where ItemID = @p0", id));
                 form.Close();
             }, DialogResult.OK, DialogResult.Yes);
         }
@@ -239,8 +238,8 @@ namespace Bright.HIS.Tests
                 Press("btnSaveFac");
                 Save();
                 Assert.Equal("1000|01", Ui.Scalar("Select Round(NetRemain) || '|' || DepreTypeID From BHD04160 Where ItemID = @p0", id));
-                Assert.Equal(1L, Count("Select Count(*) From BHD04170 Where FaciID_Main = @p0 And FaciID_Sub = 'T43SUB'", id));
-                Assert.Equal(1L, Count("Select Count(*) From BHD04030 Where ItemID = @p0", id));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD04170 Where FaciID_Main = @p0 And FaciID_Sub = 'T43SUB'", id));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD04030 Where ItemID = @p0", id));
                 form.Close();
                 Delete(id);
                 Delete("T43SUB");
@@ -405,7 +404,7 @@ namespace Bright.HIS.Tests
                 string id = FillDrug("0");
                 Click("toolBtnSaveItem");
                 Assert.Equal("包装单位与医疗单位换算系数必须大于零！", Ui.Messages.Last());
-                Assert.Equal(0L, Count("Select Count(*) From BHD04010 Where ItemID = @p0", id) + Count("Select Count(*) From BHD04011 Where ItemID = @p0", id));
+                Assert.Equal(0L, Ui.Count("Select Count(*) From BHD04010 Where ItemID = @p0", id) + Ui.Count("Select Count(*) From BHD04011 Where ItemID = @p0", id));
                 form.Close();
             });
         }

@@ -14,7 +14,6 @@ namespace Bright.HIS.Tests
 
         private static T Get<T>(string name) => Ui.Get<T>(form, name);
         private static void Click(string button) => Ui.Click(Get<ToolStripButton>(button));
-        private static long Count(string sql, params object[] args) => Convert.ToInt64(Ui.Scalar(sql, args));
 
         private static void Invoke(string handler, params object[] args) =>
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
@@ -42,7 +41,7 @@ namespace Bright.HIS.Tests
                 Assert.Equal("01", Get<BText>("bTextUpID").Text);
                 Get<CheckBox>("chkLeaf").Checked = true;
                 Click("tsbtnSave");
-                Assert.Equal(1L, Count("Select Count(*) From BHD03010 Where OrgID = @p0 And UpID = '01' And Leaf = 1 And OrgTypeID = '0100' And InputStr = 'WK'", code));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD03010 Where OrgID = @p0 And UpID = '01' And Leaf = 1 And OrgTypeID = '0100' And InputStr = 'WK'", code));
                 Ui.Pick(tree, code);
                 Click("tsbtnAdd");
                 Assert.Equal("叶子节点无法新建！", Ui.Messages.Last());
@@ -52,8 +51,8 @@ namespace Bright.HIS.Tests
                 Ui.Pick(tree, code);
                 Click("tsbtnDel");
                 Assert.Equal("删除成功！", Ui.Messages.Last());
-                Assert.Equal(0L, Count("Select Count(*) From BHD03010 Where OrgID = @p0", code));
-                Assert.Equal(1L, Count("Select Count(*) From BHD03010 Where OrgID = '01'"));
+                Assert.Equal(0L, Ui.Count("Select Count(*) From BHD03010 Where OrgID = @p0", code));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD03010 Where OrgID = '01'"));
                 form.Close();
             }, DialogResult.OK, DialogResult.OK, DialogResult.Yes);
         }
@@ -71,11 +70,11 @@ namespace Bright.HIS.Tests
                 Get<BCombo>("bComboHospClassID").SetKey = "31";
                 Get<BText>("txtInPatiIDs").Text = "100000-199999";
                 Click("tsbtnSave");
-                Assert.Equal(1L, Count("Select Count(*) From BHD03011 Where OrgID = '02' And OrgName = '分院' And HospClassID = '31' And InPatiIDs = '100000-199999'"));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD03011 Where OrgID = '02' And OrgName = '分院' And HospClassID = '31' And InPatiIDs = '100000-199999'"));
                 Ui.Pick(tree, "02");
                 Assert.Equal("三级甲等", Get<BCombo>("bComboHospClassID").Text);
                 Click("tsbtnDel");
-                Assert.Equal(0L, Count("Select Count(*) From BHD03010 Where OrgID = '02'") + Count("Select Count(*) From BHD03011 Where OrgID = '02'"));
+                Assert.Equal(0L, Ui.Count("Select Count(*) From BHD03010 Where OrgID = '02'") + Ui.Count("Select Count(*) From BHD03011 Where OrgID = '02'"));
                 form.Close();
             }, DialogResult.Yes);
         }

@@ -160,5 +160,8 @@ namespace Bright.HIS.Tests
         }
 
         public static object Scalar(string sql, params object[] args) => DBPub.DataObj.GetSingleValue(sql, args);
+
+        /// <summary>The number a counting query gives.</summary>
+        public static long Count(string sql, params object[] args) => Convert.ToInt64(Scalar(sql, args));
     }
 }
