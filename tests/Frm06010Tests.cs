@@ -206,14 +206,15 @@ namespace Bright.HIS.Tests
         }
 
         [Fact]
-        public void ATemplateIsCopiedLockedStoppedAndMovedFromItsMenu()
+        public void ATemplateIsCopiedPastedLockedStoppedAndMovedFromItsMenu()
         {
             Ui.Run(() =>
             {
                 const string id = "11009030000000000001";
                 Group("001903", "001", 1);
                 Ui.Scalar("Insert Into BHD06010 (DictOrdID, OrdTypeID, DictOrdName) Values (@p0, '01', '止咳');" +
-                          " Insert Into BHD06020 (OrdGrID, DictOrdID, OrdRoleID) Values ('001903', @p0, '0')", id);
+                          " Insert Into BHD06020 (OrdGrID, DictOrdID, OrdRoleID) Values ('001903', @p0, '0');" +
+                          " Insert Into BHD06011 (DictOrdID, RowNo, ItemID) Values (@p0, 1, '1102001')", id);
                 Open("诊疗计划维护", "001903");
                 foreach (string handler in new[] { "ToolStripCopy_Click", "ToolStripCanEdit_Click", "ToolStripStop_Click" })
                 {
@@ -221,6 +222,15 @@ namespace Bright.HIS.Tests
                     Invoke(handler);
                 }
                 Assert.Equal(id, Clipboard.GetText());
+                Ui.ClickRow(Grid, 0);
+                Invoke("ToolStripParst_Click");
+                Ui.ClickRow(Grid, Grid.Rows.Count - 1);
+                Invoke("ToolStripParst_Click");
+                Assert.Equal(new[] { "请选择空白处粘贴！" }, Ui.Messages);
+                string copy = (string)Ui.Scalar("Select DictOrdID From BHD06020 Where OrdGrID = '001903' And DictOrdID <> @p0", id);
+                Assert.Equal("止咳 0 1102001", Ui.Scalar("Select DictOrdName || ' ' || StopFlag || ' ' || ItemID From BHD06010 Join BHD06011 Using (DictOrdID) Where DictOrdID = @p0", copy));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD06011 Where DictOrdID = @p0", id));
+                Ui.Scalar("Delete From BHD06011 Where DictOrdID = @p0; Delete From BHD06020 Where DictOrdID = @p0; Delete From BHD06010 Where DictOrdID = @p0", copy);
                 Assert.Equal("0 1", Ui.Scalar("Select EditFlag || ' ' || StopFlag From BHD06010 Where DictOrdID = @p0", id));
                 foreach (string handler in new[] { "ToolStripEditFlag_Click", "ToolStripCanStop_Click" })
                 {
@@ -231,7 +241,7 @@ namespace Bright.HIS.Tests
                 Ui.ClickRow(Grid, 0);
                 Get<ToolStripMenuItem>("ToolStripOrdGrID").DropDownItems.Cast<ToolStripItem>().First(i => (string)i.Tag == "001001").PerformClick();
                 Assert.Equal("001001", Ui.Scalar("Select OrdGrID From BHD06020 Where DictOrdID = @p0", id));
-                Ui.Scalar("Delete From BHD06020 Where DictOrdID = @p0; Delete From BHD06010 Where DictOrdID = @p0", id);
+                Ui.Scalar("Delete From BHD06011 Where DictOrdID = @p0; Delete From BHD06020 Where DictOrdID = @p0; Delete From BHD06010 Where DictOrdID = @p0", id);
                 Ui.Scalar("Delete From BHD06030 Where OrdGrID = '001903'");
                 form.Close();
             });

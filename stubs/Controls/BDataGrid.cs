@@ -131,6 +131,28 @@ namespace Bright.Library.UI.Controls
             }
         }
 
+        /// <summary>The selected rows, the blank new row among them when it is selected (Mono leaves it out).</summary>
+        public new List<DataGridViewRow> SelectedRows
+        {
+            get
+            {
+                var rows = base.SelectedRows.Cast<DataGridViewRow>().ToList();
+                if (NewRowIndex >= 0 && Rows[NewRowIndex].Selected && !rows.Contains(Rows[NewRowIndex]))
+                    rows.Insert(0, Rows[NewRowIndex]);
+                return rows;
+            }
+        }
+
+        /// <summary>
+        /// Entering the blank new row of a bound grid that has no column to type into leaves it the new row,
+        /// as on .NET: Mono would add a row to the table for it at once.
+        /// </summary>
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (DataSource != null && Columns.Cast<DataGridViewColumn>().All(c => c.ReadOnly || !c.Visible)) return;
+            base.OnUserAddedRow(e);
+        }
+
         protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
         {
             base.OnRowPostPaint(e);
