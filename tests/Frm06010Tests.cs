@@ -231,6 +231,7 @@ namespace Bright.HIS.Tests
                 Assert.Equal("止咳 0 1102001", Ui.Scalar("Select DictOrdName || ' ' || StopFlag || ' ' || ItemID From BHD06010 Join BHD06011 Using (DictOrdID) Where DictOrdID = @p0", copy));
                 Assert.Equal(1L, Ui.Count("Select Count(*) From BHD06011 Where DictOrdID = @p0", id));
                 Ui.Scalar("Delete From BHD06011 Where DictOrdID = @p0; Delete From BHD06020 Where DictOrdID = @p0; Delete From BHD06010 Where DictOrdID = @p0", copy);
+                ((Frm06010)form).FillbdgDictOrd(); // both templates share row index 0: list the group without the copy again
                 Assert.Equal("0 1", Ui.Scalar("Select EditFlag || ' ' || StopFlag From BHD06010 Where DictOrdID = @p0", id));
                 foreach (string handler in new[] { "ToolStripEditFlag_Click", "ToolStripCanStop_Click" })
                 {
