@@ -155,9 +155,11 @@ namespace Bright.HIS.Tests
                 var config = Get<BHText>("bhTextWSConfigID");
                 config.Text = "GZZ";
                 config.ShowHelp();
-                Get<BText>("bTextWSConfigValue").Text = "0101";
+                var value = Get<BText>("bTextWSConfigValue");
+                value.Text = "0101";
+                Ui.Press(value, Keys.Enter);
                 Get<Button>("btnWSConfigAdd").PerformClick();
-                Assert.Equal("0101", Ui.Scalar("Select ConfigValue From BHD02050 Where WSID = @p0 And ConfigName = 'Org_Loc'", ws));
+                Assert.Equal("0101|内科", Ui.Scalar("Select ConfigValue || '|' || ConfigExp From BHD02050 Where WSID = @p0 And ConfigName = 'Org_Loc'", ws));
                 Ui.Scalar("Delete From BHD02050 Where WSID = @p0", ws);
                 Ui.Scalar("Delete From BHD02060 Where WSID = @p0", ws);
                 Ui.Scalar("Delete From BHD02010 Where WSID = @p0", ws);

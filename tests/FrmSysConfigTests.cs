@@ -75,7 +75,8 @@ namespace Bright.HIS.Tests
             Ui.Run(() =>
             {
                 Ui.Scalar("Insert Into BHD01020 (SysConfigID, SysConfigName, SysConfigTypeID, Value, ValueType, ScopeType, ScopeList) Values " +
-                          "('T1', '锁定项', '0102', 'A', 3, 1, ''), ('T3', '是否项', '0102', 'FALSE', 3, 3, '开/关')");
+                          "('T1', '锁定项', '0102', 'A', 3, 1, ''), ('T3', '是否项', '0102', 'FALSE', 3, 3, '开/关'), " +
+                          "('T5', '科室项', '0102', '', 3, 5, 'Select OrgID, OrgName From BHD03010 Where OrgID Like ''##%''')");
                 try
                 {
                     form = Ui.OpenFunction("系统配置设置");
@@ -92,11 +93,18 @@ namespace Bright.HIS.Tests
                     Assert.Equal(new[] { 2, 0 }, new[] { list.ItemCount, list.SelectedIndex });
                     list.SelectedIndex = 1;
                     Assert.Equal("1|是", Get<BText>("bTextValue").Text + "|" + Get<BText>("bTextValueDes").Text);
+                    Ui.Pick(tree, "0102");
+                    ClickRow("科室项");
+                    var value = Get<BText>("bTextValue");
+                    value.Text = "0101";
+                    Ui.Press(value, Keys.Enter);
+                    Click("tsBtnSave");
+                    Assert.Equal("0101|内科", Ui.Scalar("Select Value || '|' || ValueDes From BHD01020 Where SysConfigID = 'T5'"));
                     form.Close();
                 }
                 finally
                 {
-                    Ui.Scalar("Delete From BHD01020 Where SysConfigID In ('T1', 'T3')");
+                    Ui.Scalar("Delete From BHD01020 Where SysConfigID In ('T1', 'T3', 'T5')");
                 }
             });
         }

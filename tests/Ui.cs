@@ -159,6 +159,15 @@ namespace Bright.HIS.Tests
                 .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row) });
         }
 
+        /// <summary>Presses key in a box as the keyboard does: the key's message goes to the box's text box.</summary>
+        public static void Press(Control box, Keys key)
+        {
+            Control target = box as TextBoxBase ?? box.Controls.OfType<TextBoxBase>().First();
+            var m = Message.Create(target.Handle, 0x100, (IntPtr)(int)key, IntPtr.Zero);
+            if (!target.PreProcessMessage(ref m))
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { m });
+        }
+
         public static object Scalar(string sql, params object[] args) => DBPub.DataObj.GetSingleValue(sql, args);
 
         /// <summary>The number a counting query gives.</summary>

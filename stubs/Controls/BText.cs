@@ -73,6 +73,8 @@ namespace Bright.Library.UI.Controls
         public BText()
         {
             input.KeyPress += (s, e) => e.Handled = IsNumText && !NumberKey(e.KeyChar);
+            input.KeyDown += (s, e) => OnKeyDown(e);
+            input.KeyPress += (s, e) => OnKeyPress(e);
         }
 
         public string DataBindingsID { get; set; } = "";
