@@ -32,7 +32,7 @@ namespace Bright.HIS.Tests
                 cate.Text = "西药";
                 var item = Get<BHText>("bhTxtItemName");
                 item.Text = "T10CSP";
-                item.ShowHelp();
+                Ui.Press(item, Keys.Enter);
                 Get<BCombo>("bCboFlowType").SetKey = "03";
                 Get<BCombo>("bCboDateType").SetKey = "01";
                 Get<NumericUpDown>("Priority").Value = 2;
@@ -40,6 +40,17 @@ namespace Bright.HIS.Tests
                 Assert.Equal("保存成功", Ui.Messages.Last());
                 Assert.Equal("0101|0102|0101|T10ITEM1|03|01|2", Ui.Scalar("Select OrgID_Src || '|' || OrgID_Dest || '|' || CatiID || '|' ||" +
                     " ItemID || '|' || FlowTypeID || '|' || DateTypeID || '|' || Priority From BHD04070 Where FlowName = 'T10内科门诊取药'"));
+                // The next rule, saved with its item box left empty, has no item.
+                Get<BText>("bTextFlowToName").Text = "T11无项目";
+                dest.Text = "MZYF";
+                Ui.Press(dest, Keys.Enter);
+                cate.SetKey = "0101";
+                cate.Text = "西药";
+                Get<BCombo>("bCboFlowType").SetKey = "03";
+                Get<BCombo>("bCboDateType").SetKey = "01";
+                Click("toolStripBtnSave");
+                Assert.Equal("", Ui.Scalar("Select Coalesce(ItemID, '') From BHD04070 Where FlowName = 'T11无项目'"));
+                Ui.Scalar("Delete From BHD04070 Where FlowName = 'T11无项目'");
 
                 Get<BText>("bTxtFlowName").Text = "T10内科";
                 Click("toolStripBtnFind");

@@ -32,10 +32,20 @@ namespace Bright.HIS.Tests
                 Get<BText>("bTextStdValue").Text = "37";
                 var fee = Get<BHText>("bhTextItemIDFee");
                 fee.Text = "YJHL";
-                fee.ShowHelp();
+                Ui.Press(fee, Keys.Enter);
                 Ui.Click(Get<ToolStripButton>("tsbtnSave"));
                 Assert.Equal("口温 0101 1 KW 42 35 37 1102002", Ui.Scalar("Select IndexName || ' ' || IndexTypeID || ' ' || ValueTypeID || ' ' || InputStr" +
                     " || ' ' || IMaxValue || ' ' || IMinValue || ' ' || StdValue || ' ' || ItemID From BHD08020 Where IndexID = '0002'"));
+                // The next indicator, saved with no fee item, has none (the cleared box keeps no key).
+                Ui.Click(Get<ToolStripButton>("tsbtnAdd"));
+                Get<BText>("bTextIndexName").Text = "腋温";
+                Get<BText>("bTextMaxValue").Text = "42";
+                Get<BText>("bTextMinValue").Text = "35";
+                Get<BText>("bTextStdValue").Text = "37";
+                Get<BCombo>("bComboValueTypeID").SetCboListIndex("1");
+                Ui.Click(Get<ToolStripButton>("tsbtnSave"));
+                Assert.Equal("", Ui.Scalar("Select Coalesce(ItemID, '') From BHD08020 Where IndexID = '0003'"));
+                Ui.Scalar("Delete From BHD08020 Where IndexID = '0003'");
                 Pick("0002");
                 Assert.Equal("一级护理", Get<BHText>("bhTextItemIDFee").Text);
                 Get<BText>("bTextStdValue").Text = "36.8";
@@ -45,7 +55,7 @@ namespace Bright.HIS.Tests
                 Ui.Click(Get<ToolStripButton>("tsbtnDel"));
                 Assert.Equal(0L, Ui.Scalar("Select Count(*) From BHD08020 Where IndexID = '0002'"));
                 form.Close();
-            }, DialogResult.OK, DialogResult.OK, DialogResult.Yes);
+            }, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.Yes);
         }
     }
 }

@@ -99,6 +99,13 @@ namespace Bright.Library.UI.Controls
             typed = false;
         }
 
+        /// <summary>A box whose text is emptied has no key.</summary>
+        protected override void OnTextChanged(EventArgs e)
+        {
+            if (Text.Length == 0) key = "";
+            base.OnTextChanged(e);
+        }
+
         private void Typed()
         {
             typed = true;
