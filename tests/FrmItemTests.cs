@@ -123,6 +123,8 @@ namespace Bright.HIS.Tests
                 Get<TabControl>("tabControl1").SelectedIndex = 0;
                 var list = Get<BDataGrid>("bDataGridItemList");
                 Ui.ClickRow(list, 0);
+                Invoke("bDataGridItemList_CellDoubleClick", list, new DataGridViewCellEventArgs(0, 0));
+                Assert.Equal("阿莫西林胶囊", Get<BText>("bTxtItemName").Text);
                 Click("toolBtnDeleteItem");
                 Assert.Equal("删除项目成功！", Ui.Messages.Last());
                 Assert.Equal(0L, Ui.Count("Select Count(*) From BHD04010 Where ItemID = @p0", id) + Ui.Count("Select Count(*) From BHD04040 Where ItemID = @p0", id));

@@ -82,6 +82,7 @@ namespace Bright.Library.UI.Controls
             deleted.Clear();
             dataSet = new DataSet();
             dataSet.Tables.Add(table);
+            DataMember = "";   // the member of an earlier source, which .NET drops and Mono would look up in the table
             DataSource = table;
         }
 
@@ -90,6 +91,7 @@ namespace Bright.Library.UI.Controls
             deleted.Clear();
             if (DataSource != null) DataSource = null;
             else Rows.Clear();
+            DataMember = "";
         }
 
         /// <summary>Marks row i for deletion (shown struck through); the caller deletes it when it saves.</summary>
