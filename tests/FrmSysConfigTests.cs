@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Bright.Library.UI.Controls;
 using Xunit;
@@ -58,6 +59,10 @@ namespace Bright.HIS.Tests
                 Get<BText>("bTextValue").Text = "8";
                 Click("tsBtnSave");
                 Assert.Equal("8", Ui.Scalar("Select Value From BHD01020 Where SysConfigName = '住院天数上限'"));
+                Ui.Scalar("Insert Into BHD01020 (SysConfigID, SysConfigName, SysConfigTypeID, Value, ValueType, ScopeType) Values ('T2', '末项', '0102', '', 3, 2)");
+                Ui.Pick(tree, "01");
+                Ui.Pick(tree, "0102");
+                ClickRow("住院天数上限");
 
                 Ui.Scalar("Update BHD01020 Set Value = '1' Where SysConfigName = 'SystemIsReady'");
                 try { Click("tsBtnDel"); }
@@ -65,6 +70,9 @@ namespace Bright.HIS.Tests
                 Assert.Equal("系统已完备，不允许删除数据！", Ui.Messages[1]);
                 Click("tsBtnDel");
                 Assert.Null(Ui.Scalar("Select Value From BHD01020 Where SysConfigName = '住院天数上限'"));
+                var grid = Get<BDataGrid>("bDataGrid1");
+                Assert.Equal(new object[] { "末项" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["SysConfigName"].Value));
+                Ui.Scalar("Delete From BHD01020 Where SysConfigID = 'T2'");
                 form.Close();
             }, DialogResult.OK, DialogResult.OK, DialogResult.Yes);
         }

@@ -113,7 +113,7 @@ namespace Bright.Library.UI.Controls
 
         protected override DataGridViewRowCollection CreateRowsInstance() => new RowCollection(this);
 
-        /// <summary>The rows; a grid bound to a table takes Rows.Add() as a new row of that table.</summary>
+        /// <summary>The rows; a grid bound to a table takes Rows.Add() and RemoveAt on the rows of that table.</summary>
         private class RowCollection : DataGridViewRowCollection
         {
             private readonly BDataGrid grid;
@@ -130,6 +130,13 @@ namespace Bright.Library.UI.Controls
                 if (table == null) return base.Add();
                 table.Rows.Add(table.NewRow());
                 return table.Rows.Count - 1;
+            }
+
+            /// <summary>Removes row index; of a bound grid, its row of the table, as .NET does (Mono keeps that row).</summary>
+            public override void RemoveAt(int index)
+            {
+                if (this[index].DataBoundItem is DataRowView view) view.Row.Table.Rows.Remove(view.Row);
+                else base.RemoveAt(index);
             }
         }
 
