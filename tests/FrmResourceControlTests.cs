@@ -21,7 +21,7 @@ namespace Bright.HIS.Tests
                     help.Text = text;
                     help.ShowHelp();
                 }
-                Ui.Get<BDate>(form, "bdateCurDate").Value = new DateTime(2026, 3, 2);
+                Ui.Click(Ui.Get<ToolStripButton>(form, "tsbClear"));   // today's date
                 Look("bhtxtResourceType", "030");
                 Ui.OnHelpList("0");
                 Look("bhtxtDateType", "0");
@@ -38,6 +38,7 @@ namespace Bright.HIS.Tests
                     grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
                         .Select(r => new[] { r.Cells["ResourceID"].Value, r.Cells["ResourceName"].Value, r.Cells["UsedAmount"].Value, r.Cells["InputStr"].Value }));
                 Assert.Equal(12, Convert.ToInt32(Ui.Scalar("Select PauseFlag From BHD03080 Where ResourceID = 'RC01'")));
+                Assert.Equal(DateTime.Today.ToString(), Ui.Scalar("Select CurDate From BHD03080 Where ResourceID = 'RC01'"));
                 Ui.Scalar("Delete From BHD03080 Where ResourceID = 'RC01'");
                 Ui.Scalar("Delete From BHD03050 Where ResourceID = 'RC01'");
                 form.Close();

@@ -45,10 +45,10 @@ namespace Bright.Library.UI.Controls
             }
         }
 
-        /// <summary>Sets the date to now.</summary>
+        /// <summary>Sets the date to today, with no time of day.</summary>
         public void Clear()
         {
-            input.Value = DateTime.Now;
+            input.Value = DateTime.Today;
         }
     }
 }
