@@ -59,15 +59,15 @@ namespace Bright.HIS
         public static string AppTemplatePath = AppPath + "\\Template";
 
         /// <summary>
-        /// Shows a message; a question is asked with Yes and No (OK and Cancel for the OK/Cancel kinds)
-        /// and the answer returned.
+        /// Shows a message; a question is asked with Yes and No (OK and Cancel for OkCancel, whose caller
+        /// checks OK; ConfirmOKCancel's checks No) and the answer returned.
         /// </summary>
         public static DialogResult MsgInfo(string msg, EnumMsgType type = EnumMsgType.Info)
         {
             string t = type.ToString().ToLowerInvariant();
             MessageBoxButtons buttons = MessageBoxButtons.OK;
             MessageBoxIcon icon = MessageBoxIcon.Information;
-            if (t.Contains("okcancel"))
+            if (t == "okcancel")
             {
                 buttons = MessageBoxButtons.OKCancel;
                 icon = MessageBoxIcon.Question;

@@ -37,10 +37,12 @@ namespace Bright.HIS.Tests
                 Assert.Equal("CT室", Ui.Scalar("Select ExecAddress From BHD08010 Where AppID = '0002'"));
                 Get<TabControl>("tabControl1").SelectedIndex = 0;
                 Ui.ClickRow(grid, Row("0002"));
+                Ui.Click(Get<ToolStripButton>("tsbtnDel"));   // refused: the template stays
+                Assert.Equal(1L, Ui.Scalar("Select Count(*) From BHD08010 Where AppID = '0002'"));
                 Ui.Click(Get<ToolStripButton>("tsbtnDel"));
                 Assert.Equal(0L, Ui.Scalar("Select Count(*) From BHD08010 Where AppID = '0002'"));
                 form.Close();
-            });
+            }, DialogResult.Cancel);
         }
     }
 }

@@ -92,7 +92,11 @@ namespace Bright.HIS.Tests
             {
                 FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 Messages.Add(text != null ? (string)text.GetValue(box) : box.Text);
-                box.DialogResult = answers.Count > 0 ? answers.Dequeue() : DialogResult.OK;
+                // Answered as the user does, with one of its buttons: OK or Yes presses the default button,
+                // No or Cancel the one that refuses.
+                DialogResult answer = answers.Count > 0 ? answers.Dequeue() : DialogResult.OK;
+                bool accept = answer == DialogResult.OK || answer == DialogResult.Yes;
+                ((Button)(accept ? box.AcceptButton : box.CancelButton ?? box.AcceptButton)).PerformClick();
             }
         }
 
