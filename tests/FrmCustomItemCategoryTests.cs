@@ -48,6 +48,7 @@ namespace Bright.HIS.Tests
                 Ui.Click(Ui.Get<ToolStripButton>(form, "tsBtnDelCateItem"));
                 Assert.Equal("1102002", Ui.Scalar("Select String_Agg(ItemID, ',') From BHD09031 Where CateID = '0101'"));
                 Assert.Equal(new object[] { "1102002" }, items.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["ItemID"].Value));
+                Assert.DoesNotContain(items.Columns.Cast<DataGridViewColumn>(), c => c.Name == "IsNew");   // only table columns
 
                 tabs.SelectedIndex = 0;
                 Ui.Click(Ui.Get<ToolStripButton>(form, "tsBtnDelCate"));

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Data;
 using System.Reflection;
@@ -19,15 +20,20 @@ namespace Bright.HIS.TRAN.BHD.CTL
 
         protected internal virtual string TableName => Regex.Match(GetType().Name, @"BHD\d{5}").Value;
 
+        // The row's own state, not columns: grids bound to rows don't show it.
         /// <summary>The last error.</summary>
+        [Browsable(false)]
         public string ErrDes { get; set; } = "";
 
         /// <summary>True until the row is found in (or saved to) the table.</summary>
+        [Browsable(false)]
         public bool IsNew { get; set; } = true;
 
         /// <summary>Marked for deletion: Save deletes the row.</summary>
+        [Browsable(false)]
         public bool IsDeleted { get; set; }
 
+        [Browsable(false)]
         public bool IsChanged { get; set; }
 
         public void SetDeletedSign()

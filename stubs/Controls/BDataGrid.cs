@@ -2,6 +2,7 @@
 // from a query or from a list of objects, whose rows can be marked for deletion.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
@@ -56,12 +57,12 @@ namespace Bright.Library.UI.Controls
             return true;
         }
 
-        /// <summary>Shows one row for each object, its properties as the columns.</summary>
+        /// <summary>Shows one row for each object, its browsable properties as the columns.</summary>
         public void FillDataFromAryObjcet<T>(IEnumerable<T> items)
         {
             var table = new DataTable();
             PropertyInfo[] props = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                .Where(p => p.GetIndexParameters().Length == 0).ToArray();
+                .Where(p => p.GetIndexParameters().Length == 0 && p.GetCustomAttribute<BrowsableAttribute>()?.Browsable != false).ToArray();
             foreach (PropertyInfo p in props)
                 table.Columns.Add(p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
             foreach (T item in items)
