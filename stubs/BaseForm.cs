@@ -20,7 +20,8 @@ namespace Bright.Library.UI
 
         /// <summary>
         /// Checks the input controls under parent: a control marked required (AllowNull false) may not be
-        /// empty. The first empty one is named to the user and focused, and the check fails.
+        /// empty. The first empty one is named to the user (its label without padding and colon) and focused,
+        /// and the check fails.
         /// </summary>
         public bool CheckRule(Control parent)
         {
@@ -30,7 +31,7 @@ namespace Bright.Library.UI
                 {
                     if (!input.AllowNull && c.Text.Trim().Length == 0)
                     {
-                        MessageBox.Show(input.LabelText.TrimEnd('：', ':') + "不能为空！", "提示",
+                        MessageBox.Show(input.LabelText.Trim().TrimEnd('：', ':').Trim() + "不能为空！", "提示",
                             MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         c.Focus();
                         return false;

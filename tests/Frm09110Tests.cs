@@ -40,6 +40,10 @@ namespace Bright.HIS.Tests
             {
                 form = Ui.OpenFunction("医师职称控制规则");
                 Get<RadioButton>("rdBtnmzh").Checked = true;
+                Click("tSBtnNew");
+                Click("tSBtnSave");
+                Assert.Equal("医师名称不能为空！", Ui.Messages[0]);   // the label without its padding and colon
+                Ui.Messages.Clear();
                 NewRule("XZCFJE", "处方金额超限");
                 NewRule("XZKJ", "抗菌药物越级");
                 Assert.Equal(new[] { "保存成功", "保存成功" }, Ui.Messages);
@@ -63,7 +67,7 @@ namespace Bright.HIS.Tests
                 Assert.Equal("1:02:超过五百元", Rules());
                 Ui.Scalar("Delete From BHD09110 Where DoctorCateID = '2301'");
                 form.Close();
-            }, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.Yes);
+            }, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.Yes);
         }
     }
 }
