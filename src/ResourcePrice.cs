@@ -27,23 +27,31 @@ namespace Bright.HIS.TRAN.BHD.UI
             grid.Columns.Add(new DataGridViewCheckBoxColumn { Name = "Flag", HeaderText = "可选" });
             grid.Columns["ItemName"].ReadOnly = true;
             grid.Columns["ItemName"].Width = 200;
-            grid.CellEndEdit += grid_CellEndEdit;
+            grid.CellValueChanged += grid_CellValueChanged;
             Controls.Add(grid);
         }
 
-        /// <summary>An item typed by id or input code takes the item's id and name; quantity starts at 1.</summary>
-        private void grid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        /// <summary>
+        /// An item typed by id or input code takes the item's id and name; quantity starts at 1. On the blank row
+        /// Mono shows the typed value in the cell only after the edit ends, so while the editor is open it is read there.
+        /// </summary>
+        private void grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex != grid.Columns["ItemID"].Index) return;
             DataGridViewRow row = grid.Rows[e.RowIndex];
             ResultDataSet rs = new ResultDataSet();
-            string key = Convert.ToString(row.Cells["ItemID"].Value);
+            Control editor = grid.IsCurrentCellInEditMode ? grid.EditingControl : null;
+            string key = editor != null ? editor.Text : Convert.ToString(row.Cells["ItemID"].Value);
             if (key == "" || !DBPub.DataObj.GetRs("Select ItemID, ItemName From BHD04010 Where ItemID = @p0 Or Upper(InputStr) = Upper(@p0) Order By ItemID", ref rs, key) || rs.RowCount == 0)
             {
                 row.Cells["ItemName"].Value = "";
                 return;
             }
-            row.Cells["ItemID"].Value = rs[0, "ItemID"];
+            if (key != Convert.ToString(rs[0, "ItemID"]))
+            {
+                if (editor != null) editor.Text = Convert.ToString(rs[0, "ItemID"]);
+                row.Cells["ItemID"].Value = rs[0, "ItemID"];
+            }
             row.Cells["ItemName"].Value = rs[0, "ItemName"];
             if (Convert.ToString(row.Cells["Quantity"].Value) == "") row.Cells["Quantity"].Value = "1";
         }

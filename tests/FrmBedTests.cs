@@ -74,6 +74,31 @@ namespace Bright.HIS.Tests
         }
 
         [Fact]
+        public void AnItemCodeTypedIntoTheBlankPriceRowIsLookedUpAndSaved()
+        {
+            Ui.Run(() =>
+            {
+                DropBeds();
+                Form form = Open();
+                Ui.Click(Ui.Get<ToolStripButton>(form, "tsbNew"));
+                string id = Ui.Get<BText>(form, "btxtBedID").Text;
+                Ui.Get<BText>(form, "btxtBedDes").Text = "1床";
+                Ui.Get<BCombo>(form, "bcmbSexID").SetCboListIndex("1");
+                Ui.Get<BCombo>(form, "bcmbStatusID").SetCboListIndex("00");
+                DataGridView prices = Prices(form);
+                prices.CurrentCell = prices["ItemID", prices.NewRowIndex];
+                prices.BeginEdit(false);
+                prices.EditingControl.Text = "cwf";
+                prices.CurrentCell = prices["Quantity", 0];
+                Assert.Equal("床位费", prices["ItemName", 0].Value);
+                Ui.Click(Ui.Get<ToolStripButton>(form, "tsbSave"));
+                Assert.Equal("1102001|1", Ui.Scalar("Select ItemID || '|' || Round(Quantity) From BHD03070 Where ResourceTypeID = '020' And ResourceID = @p0", id));
+                form.Close();
+                DropBeds();
+            });
+        }
+
+        [Fact]
         public void AFailedPriceSaveRollsTheBedBack()
         {
             Ui.Run(() =>
