@@ -213,6 +213,28 @@ namespace Bright.HIS.Tests
         }
 
         [Fact]
+        public void AfterAnIndicationIsDeletedTwoSavesKeepTheContraindicationOnce()
+        {
+            Ui.Run(() =>
+            {
+                InsertDrug("T48002");
+                Ui.Scalar("Insert Into BHD04120 (ItemID, RowNo, DiagID, DiagName, ItemDiagRelateTypeID, Note) Values" +
+                          " ('T48002', 0, 'J06.900', '急性上呼吸道感染', '01', ''), ('T48002', 1, 'J18.900', '肺炎', '02', '')");
+                form = Ui.OpenFunction("药品字典维护");
+                PickItem("010101", "T48002");
+                Get<TabControl>("tabControl1").SelectedIndex = 1;
+                Page("tabDiag");
+                Ui.ClickRow(Get<BDataGrid>("bDataGridDiagList"), 0);
+                Press("btnDeleteDiag");
+                Save();
+                Save();
+                Assert.Equal("02 J18.900", Ui.Scalar("Select String_Agg(ItemDiagRelateTypeID || ' ' || DiagID, ',') From BHD04120 Where ItemID = 'T48002'"));
+                form.Close();
+                Delete("T48002");
+            });
+        }
+
+        [Fact]
         public void AnAssetKeepsItsFinanceAndAccessories()
         {
             Ui.Run(() =>
