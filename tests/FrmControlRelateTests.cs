@@ -57,5 +57,34 @@ namespace Bright.HIS.Tests
                 form.Close();
             });
         }
+
+        [Fact]
+        public void ARelationReopenedAfterASaveListsAllItsItems()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Scalar("Insert Into BHD04050 (RelateID, RelateName, InputStr, ItemRelateTypeID) Values ('T09R', '互斥测试', 'HCCS', '01')");
+                Ui.Scalar("Insert Into BHD04051 (ItemID, RelateID, ItemRelateRoleID, ItemCateTypeID, ValueStr, NoteDes)" +
+                          " Values ('1102001', 'T09R', '01', '01', '', ''), ('1102002', 'T09R', '02', '01', '', '')");
+                form = Ui.OpenFunction("项目控制关系");
+                Ui.Pick(Get<BTreeView>("bTreeViewRelate"), "01");
+                var items = Get<BDataGrid>("bDataGridItemRelate");
+                Action reopen = () =>
+                {
+                    Get<TabControl>("TabControl1").SelectedIndex = 0;
+                    var list = Get<BDataGrid>("bDataGridRelateList");
+                    Ui.ClickRow(list, list.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["RelateID"].Value) == "T09R").Index);
+                    Get<TabControl>("TabControl1").SelectedIndex = 1;
+                };
+                reopen();
+                Ui.ClickRow(items, 1);
+                Click("toolBtnSave");
+                reopen();
+                Assert.Equal("1102001,1102002", string.Join(",", items.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["ItemID"].Value)));
+                Ui.Scalar("Delete From BHD04051 Where RelateID = 'T09R'");
+                Ui.Scalar("Delete From BHD04050 Where RelateID = 'T09R'");
+                form.Close();
+            });
+        }
     }
 }

@@ -96,7 +96,9 @@ namespace Bright.HIS.TRAN.BHD.CTL
     public class CBHD04051s : CKeyedRows<CBHD04051>
     {
         public string RELATEID { get; set; } = "";
-        public string ItemID { get; set; } = "";
+
+        /// <summary>The item in the screen's editor; a field, so that it does not filter the relation's items as a property would.</summary>
+        public string ItemID = "";
 
         /// <summary>Adds a row under key; an item already kept under that key throws.</summary>
         public new CBHD04051 Add(string key)
