@@ -654,7 +654,7 @@ namespace Bright.HIS.TRAN.BHD.UI {
             // 
             // UnitName
             // 
-            this.UnitName.DataPropertyName = "UnitName";
+            this.UnitName.DataPropertyName = "PriceUnit";
             this.UnitName.HeaderText = "单位";
             this.UnitName.Name = "UnitName";
             this.UnitName.ReadOnly = true;
@@ -678,14 +678,14 @@ namespace Bright.HIS.TRAN.BHD.UI {
             // 
             // CateID
             // 
-            this.CateID.DataPropertyName = "CateID";
+            this.CateID.DataPropertyName = "CateName";
             this.CateID.HeaderText = "项目分类";
             this.CateID.Name = "CateID";
             this.CateID.ReadOnly = true;
             // 
             // CateTypeID
             // 
-            this.CateTypeID.DataPropertyName = "CateTypeID";
+            this.CateTypeID.DataPropertyName = "CateTypeName";
             this.CateTypeID.HeaderText = "项目类型";
             this.CateTypeID.Name = "CateTypeID";
             this.CateTypeID.ReadOnly = true;
@@ -693,7 +693,7 @@ namespace Bright.HIS.TRAN.BHD.UI {
             // 
             // StockCateID
             // 
-            this.StockCateID.DataPropertyName = "StockCateID";
+            this.StockCateID.DataPropertyName = "StockCateName";
             this.StockCateID.HeaderText = "库存属性";
             this.StockCateID.Name = "StockCateID";
             this.StockCateID.ReadOnly = true;

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Bright.Library.UI.Controls;
@@ -71,7 +72,9 @@ namespace Bright.HIS.Tests
 
                 Key("bhTxtFindCtrl", "测试关系", "T09");
                 Invoke("btnCtrlFind_Click_1", form, EventArgs.Empty);
-                Assert.Equal("T09", Convert.ToString(Get<BDataGrid>("bDataGridCtrl").Rows[0].Cells["RelateID"].Value));
+                var relations = Get<BDataGrid>("bDataGridCtrl");
+                Assert.Equal("T09|02|01", string.Join("|", new[] { "RelateID", "ItemRelateRoleID", "ItemCateTypeID" }.Select(c => relations.Rows[0].Cells[c].Value)));
+                Assert.Equal(6, relations.Columns.Count);
                 Ui.Scalar("Delete From BHD04051 Where RelateID = 'T09'");
                 Ui.Scalar("Delete From BHD04050 Where RelateID = 'T09'");
                 form.Close();

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Bright.Library.UI.Controls;
 using Xunit;
@@ -43,12 +44,14 @@ namespace Bright.HIS.Tests
         {
             Ui.Run(() =>
             {
-                Ui.Scalar("Insert Into BHD04010 (ItemID, ItemName, CateID, InputStr) Values ('T0902', '换药测试', '0202', 'HYCS')");
-                Ui.Scalar("Insert Into BHD04012 (ItemID, PackageUnit, PDFactor, SalesPrice) Values ('T0902', '次', 1, 8)");
+                Ui.Scalar("Insert Into BHD04010 (ItemID, ItemName, CateID, CateTypeID, InputStr) Values ('T0902', '换药测试', '0202', '0102', 'HYCS')");
+                Ui.Scalar("Insert Into BHD04012 (ItemID, PackageUnit, PDFactor, SalesPrice, PriceUnit, EntID_Factory) Values ('T0902', '次', 1, 8, '次', 'E00001')");
                 var form = Ui.OpenFunction("项目与机构关系_新建");
                 Ui.Get<BText>(form, "bTxtItemNameQuery").Text = "换药测试";
                 Ui.Click(Ui.Get<ToolStripButton>(form, "toolStripButtonQuery"));
-                Ui.ClickRow(Ui.Get<BDataGrid>(form, "bDataGridItemList"), 0);
+                var items = Ui.Get<BDataGrid>(form, "bDataGridItemList");
+                Assert.Equal("治疗|治疗|次|华北制药", string.Join("|", new[] { "CateID", "CateTypeID", "UnitName", "EntID_Name" }.Select(c => items.Rows[0].Cells[c].Value)));
+                Ui.ClickRow(items, 0);
                 Ui.Get<TabControl>(form, "tabControlOrgRelate").SelectedIndex = 1;
                 var org = Ui.Get<BHText>(form, "bhTxtOrgName");
                 org.Text = "药库";

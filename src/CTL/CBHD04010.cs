@@ -80,9 +80,10 @@ namespace Bright.HIS.TRAN.BHD.CTL
                 && Rule(CATEID.Length > 0, "项目分类不能为空！");
         }
 
+        /// <summary>The item list's columns, named as FrmItemRelateOrg_New's item grid reads them.</summary>
         private const string ListColumns =
-            " BHD04010.ItemID, BHD04010.ItemName, BHD04010.ItemSpec, C.PriceUnit UnitName, C.SalesPrice, BHD04010.StandardID," +
-            " Cate.CodeName CateID, CateType.CodeName CateTypeID, Stock.CodeName StockCateID, BHD04010.StopFlag = 1 StopFlag," +
+            " BHD04010.ItemID, BHD04010.ItemName, BHD04010.ItemSpec, C.PriceUnit, C.SalesPrice, BHD04010.StandardID," +
+            " Cate.CodeName CateName, CateType.CodeName CateTypeName, Stock.CodeName StockCateName, BHD04010.StopFlag = 1 StopFlag," +
             " Ent.EntName EntID_Name From BHD04010 Left Join BHD04012 C On C.ItemID = BHD04010.ItemID" +
             " Left Join BHD01010 Cate On Cate.CodeTypeID = '000001' And Cate.CodeID = BHD04010.CateID" +
             " Left Join BHD01010 CateType On CateType.CodeTypeID = '000119' And CateType.CodeID = BHD04010.CateTypeID" +

@@ -74,14 +74,11 @@ namespace Bright.HIS.TRAN.BHD.CTL
         public string ItemRelateRole => Global.GetDictCodeName("000122", ITEMRELATEROLEID);
         public string ItemCateType => Global.GetDictCodeName("000123", ITEMCATETYPEID);
 
-        /// <summary>The relations one item is in, with the names of the relation, role and item type.</summary>
+        /// <summary>The relations one item is in, with the relation's name, the item's role (CtrlCode) and item type (ItemCode), as FrmItemAttribute's grid reads them.</summary>
         public string GetSelStr(string itemId)
         {
-            return "Select BHD04051.RelateID, BHD04050.RelateName, BHD04051.ItemID, BHD04051.ItemRelateRoleID, Role.CodeName ItemRelateRole," +
-                   " BHD04051.ItemCateTypeID, CateType.CodeName ItemCateType, BHD04051.ValueStr, BHD04051.NoteDes From BHD04051" +
-                   " Inner Join BHD04050 On BHD04050.RelateID = BHD04051.RelateID" +
-                   " Left Join BHD01010 Role On Role.CodeTypeID = '000122' And Role.CodeID = BHD04051.ItemRelateRoleID" +
-                   " Left Join BHD01010 CateType On CateType.CodeTypeID = '000123' And CateType.CodeID = BHD04051.ItemCateTypeID" +
+            return "Select BHD04051.RelateID, BHD04050.RelateName, BHD04051.ItemRelateRoleID CtrlCode, BHD04051.ItemCateTypeID ItemCode," +
+                   " BHD04051.ValueStr, BHD04051.NoteDes From BHD04051 Inner Join BHD04050 On BHD04050.RelateID = BHD04051.RelateID" +
                    " Where BHD04051.ItemID = '" + (itemId ?? "").Replace("'", "''") + "'";
         }
 
