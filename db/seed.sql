@@ -68,10 +68,11 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '01', '0107', '功能更新介绍维护', 'FrmUpdateDes', 'ShowForm', '99,1', '1', 7),
   ('0000000001', '01', '0108', '功能更新介绍', 'FrmUpdateDes', 'ShowForm', '99,0', '1', 8);
 
--- Issue 7: a clinical department (0101) and a ward (0200) in use (UsedID 12), and the functions.
-INSERT INTO BHD03010 (OrgID, OrgName, UpID, Leaf, OrgTypeID, UsedID, OnlineFlag, InputStr) VALUES
-  ('0171', '心内科', '01', 1, '0101', '12', 1, 'XNK'),
-  ('0172', '心内病区', '01', 1, '0200', '12', 1, 'XNBQ');
+-- Issue 7: a clinical department (0101) and a ward (0200) in use (UsedID 12), and the functions. The
+-- ward receives items (OrgReceiptFlag): it is the seeded workstation's department (Org_Loc below).
+INSERT INTO BHD03010 (OrgID, OrgName, UpID, Leaf, OrgTypeID, UsedID, OnlineFlag, OrgReceiptFlag, InputStr) VALUES
+  ('0171', '心内科', '01', 1, '0101', '12', 1, 0, 'XNK'),
+  ('0172', '心内病区', '01', 1, '0200', '12', 1, 1, 'XNBQ');
 
 INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
   ('0000000001', '07', '', '床位与资源', 1, 7);
@@ -451,10 +452,11 @@ INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALU
   ('070011', '2', '文本', '', 1, 'WB')
 ON CONFLICT DO NOTHING;
 
--- The seeded workstation's department, and the settings (type 0103) of the order templates: at most
--- OrderItemNum items in a drug order; CtrItemOrdMerge 1 keeps lab and exam sets hospital-wide.
+-- The seeded workstation's department, the ward 0172, one that 本科室项目 lists (receiving, of type 04%
+-- or 0200), and the settings (type 0103) of the order templates: at most OrderItemNum items in a drug
+-- order; CtrItemOrdMerge 1 keeps lab and exam sets hospital-wide.
 INSERT INTO BHD02050 (WSID, ConfigID, ConfigName, ConfigDes, ConfigValue) VALUES
-  ('0000000001', '0001', 'Org_Loc', '工作站所在科室', '0101')
+  ('0000000001', '0001', 'Org_Loc', '工作站所在科室', '0172')
 ON CONFLICT DO NOTHING;
 
 INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
@@ -491,6 +493,11 @@ INSERT INTO BHD04040 (ItemID, UnitTypeID, UnitName, Factor) VALUES
   ('1101001', '0000', '粒', 1),
   ('1101001', '0001', '盒', 24),
   ('1101002', '0000', '片', 1)
+ON CONFLICT DO NOTHING;
+
+-- The item of the seeded workstation's department (本科室项目): the ward's nursing fee.
+INSERT INTO BHD04060 (ItemID, OrgID, UnitTypeID, UnitName, Factor, SalesPrice, WholesalesPrice) VALUES
+  ('1102002', '0172', '0000', '天', 1, 20, 20)
 ON CONFLICT DO NOTHING;
 
 INSERT INTO lis_charge_item (LisID, LisName, LisAmount, InputStr) VALUES

@@ -21,14 +21,10 @@ namespace Bright.HIS.Tests
         {
             Ui.Run(() =>
             {
-                AddRow();
-                Ui.Scalar("Update BHD02050 Set ConfigValue = '0191' Where WSID = '0000000001' And ConfigName = 'Org_Loc'");
                 var form = Ui.OpenFunction("本科室项目");
-                Ui.Scalar("Update BHD02050 Set ConfigValue = '0101' Where WSID = '0000000001' And ConfigName = 'Org_Loc'");
                 var grid = Ui.Get<BHGrid>(form, "bDataGridItemOfOrg");
-                Assert.Equal("1101001|阿莫西林胶囊", grid.Cell("ItemID", 0).Text + "|" + grid.Cell("ItemName", 0).Text);
+                Assert.Equal("1102002|一级护理", grid.Cell("ItemID", 0).Text + "|" + grid.Cell("ItemName", 0).Text);
                 Assert.False(Ui.Get<ToolStripButton>(form, "toolStripBtnSave").Visible);
-                RemoveRow();
                 form.Close();
             });
         }

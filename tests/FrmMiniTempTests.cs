@@ -9,19 +9,10 @@ namespace Bright.HIS.Tests
     /// <summary>Small text templates (FrmMiniTemp): kept, and picked by a caller.</summary>
     public class FrmMiniTempTests
     {
-        /// <summary>Runs test with the seeded workstation's department (Org_Loc) set, which the screen needs.</summary>
-        private static void WithDepartment(Action test)
-        {
-            object added = Ui.Scalar("Insert Into BHD02050 (WSID, ConfigID, ConfigName, ConfigValue) Values ('0000000001', '0001', 'Org_Loc', '0101')" +
-                                     " On Conflict Do Nothing Returning 1");
-            try { test(); }
-            finally { if (added != null) Ui.Scalar("Delete From BHD02050 Where WSID = '0000000001' And ConfigID = '0001'"); }
-        }
-
         [Fact]
         public void APersonalTemplateIsWrittenEditedAndDeleted()
         {
-            Ui.Run(() => WithDepartment(() =>
+            Ui.Run(() =>
             {
                 Form form = Ui.OpenFunction("小模板维护");
                 var tree = Ui.Get<BTreeView>(form, "bTreeView1");
@@ -42,13 +33,13 @@ namespace Bright.HIS.Tests
                 Ui.Click(Ui.Get<ToolStripButton>(form, "toolStripBtnDelete"));
                 Assert.Equal(0L, Ui.Scalar("Select Count(*) From BHD09400 Where TempID = @p0", id));
                 form.Close();
-            }), DialogResult.OK, DialogResult.OK, DialogResult.Yes);
+            }, DialogResult.OK, DialogResult.OK, DialogResult.Yes);
         }
 
         [Fact]
         public void APickedTemplateGoesBackToTheCaller()
         {
-            Ui.Run(() => WithDepartment(() =>
+            Ui.Run(() =>
             {
                 Ui.OnDialog<FrmMiniTemp>(d =>
                 {
@@ -59,7 +50,7 @@ namespace Bright.HIS.Tests
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal("发热3天，最高体温39℃。", form.TempContent);
                 Assert.Equal("发热3天，最高体温39℃。", Global.RetValue);
-            }));
+            });
         }
     }
 }
