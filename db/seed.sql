@@ -393,6 +393,13 @@ INSERT INTO BHD07010 (ICD, ICDName, InputStr, WBInputStr) VALUES
   ('J06.900', '急性上呼吸道感染', 'JXSHXDGR', 'QGHM'),
   ('J18.900', '肺炎', 'FY', 'EO')
 ON CONFLICT DO NOTHING;
+-- Their aliases as the disease screen writes them: the name with its pinyin code (row 1) and its wubi code (row 2).
+INSERT INTO BHD07011 (ICD, RowNo, ICDAlias, InputStr) VALUES
+  ('J06.900', 1, '急性上呼吸道感染', 'JXSHXDGR'),
+  ('J06.900', 2, '急性上呼吸道感染', 'QGHM'),
+  ('J18.900', 1, '肺炎', 'FY'),
+  ('J18.900', 2, '肺炎', 'EO')
+ON CONFLICT DO NOTHING;
 
 -- The catalogue in the workstation: the whole of it (99) and each branch, as the system operator (role 1);
 -- the materials with both the drug and the payer tabs (PayDire 3).

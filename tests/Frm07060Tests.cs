@@ -18,20 +18,18 @@ namespace Bright.HIS.Tests
                 Form form = Ui.OpenFunction("机构常用诊断维护");
                 Ui.Pick(Ui.Get<BTreeView>(form, "btreeOffice"), "0101");
                 Ui.Click(Ui.Get<ToolStripButton>(form, "btnRebuild"));
-                // The look-up lists one row per alias of the disease: choose the first.
-                Type list = typeof(BHText).Assembly.GetType("Bright.Library.UI.InputHelp.HelpList");
-                typeof(Ui).GetMethod("OnDialog").MakeGenericMethod(list)
-                    .Invoke(null, new object[] { (Action<Form>)(f => f.DialogResult = DialogResult.OK) });
+                // The look-up lists one row per alias of the disease; a seeded disease is found by its input code.
                 var icd = Ui.Get<BHText>(form, "bhtextICDName");
-                icd.Text = "A00001";
+                icd.Text = "FY";
+                Ui.OnHelpList("J18.900");
                 icd.ShowHelp();
-                Assert.Equal("A00", Ui.Get<BText>(form, "bTextCodeID").Text);
+                Assert.Equal("J18.900", Ui.Get<BText>(form, "bTextICDID").Text);
                 Ui.Get<Button>(form, "btnTempSave").PerformClick();
                 var grid = Ui.Get<BDataGrid>(form, "bdgDiag");
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal(0L, Convert.ToInt64(Ui.Scalar("Select Count(*) From BHD07060 Where OrgID = '0101'")));
                 Ui.Click(Ui.Get<ToolStripButton>(form, "btnSave"));
-                Assert.Equal("A00001|古典生物型霍乱|GDSWXHL|0", Ui.Scalar("Select ICDID || '|' || DiagName || '|' || InputStr || '|' || SortNo From BHD07060 Where OrgID = '0101'"));
+                Assert.Equal("J18.900|肺炎|FY|0", Ui.Scalar("Select ICDID || '|' || DiagName || '|' || InputStr || '|' || SortNo From BHD07060 Where OrgID = '0101'"));
 
                 form.GetType().GetMethod("bdgDiag_CellMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form,
                     new object[] { grid, new DataGridViewCellMouseEventArgs(0, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
