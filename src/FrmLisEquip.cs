@@ -93,10 +93,10 @@ namespace Bright.HIS.TRAN.BHD.UI
             FillBOToUI();
             try
             {
-                // Reads the status stored under resource type '030', while the price list above is
-                // loaded under '050'. Any failure here, such as no matching row making the scalar
+                // Reads the status stored under resource type '050', the type the price list above
+                // is loaded under. Any failure here, such as no matching row making the scalar
                 // null, is swallowed and leaves the status combo as FillBOToUI set it.
-                this.bcmbStatusID.SetCboListIndex(DBPub.DataObj.GetSingleValue("SELECT ResourceStatusID FROM BHD03050 where ResourceTypeID = '030' and DateTypeID = '0' and ResourceID = '" + (LISEquipObj.LISEQUIPID ?? "").Replace("'", "''") + "'").ToString(), true);
+                this.bcmbStatusID.SetCboListIndex(DBPub.DataObj.GetSingleValue("SELECT ResourceStatusID FROM BHD03050 where ResourceTypeID = '050' and DateTypeID = '0' and ResourceID = '" + (LISEquipObj.LISEQUIPID ?? "").Replace("'", "''") + "'").ToString(), true);
             }
             catch
             {}

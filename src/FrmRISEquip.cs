@@ -96,7 +96,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                 // The status is read back from BHD03050 in a separate query and any failure is
                 // swallowed, so a missing row leaves the status combo empty instead of aborting
                 // the row load.
-                this.bcmbStatusID.SetCboListIndex(Bright.Data.DBPub.DataObj.GetSingleValue("SELECT ResourceStatusID FROM BHD03050 where ResourceTypeID = '030' and DateTypeID = '0' and ResourceID = '" + this.RISEquipObj.RISEQUIPID.Replace("'", "''") + "'").ToString(), true);
+                this.bcmbStatusID.SetCboListIndex(Bright.Data.DBPub.DataObj.GetSingleValue("SELECT ResourceStatusID FROM BHD03050 where ResourceTypeID = '040' and DateTypeID = '0' and ResourceID = '" + this.RISEquipObj.RISEQUIPID.Replace("'", "''") + "'").ToString(), true);
             }
             catch
             {

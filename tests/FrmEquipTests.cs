@@ -44,6 +44,36 @@ namespace Bright.HIS.Tests
         }
 
         [Fact]
+        public void ADeviceShowsAndKeepsItsOwnStatusNotThatOfTheOperatingPlaceOfItsNumber()
+        {
+            foreach (var (function, orgType, prefix, table, key, type) in new[] { ("检验设备维护", "0302", "Lis", "BHD03053", "LISEquipID", "050"), ("放射设备维护", "0301", "RIS", "BHD03054", "RISEquipID", "040") })
+                Ui.Run(() =>
+                {
+                    Ui.Scalar("Insert Into BHD03010 (OrgID, OrgName, UpID, Leaf, OrgTypeID) Values ('T7EQ', '设备科', '01', 1, @p0)", orgType);
+                    Form form = Ui.OpenFunction(function);
+                    Ui.Pick(Ui.Get<BTreeView>(form, "bTreeView1"), "T7EQ");
+                    Ui.Click(Ui.Get<ToolStripButton>(form, "tsbAdd"));
+                    string id = Ui.Get<BText>(form, "bTxt" + prefix + "EquipID").Text;
+                    Ui.Get<BText>(form, "bTxt" + prefix + "EquipDes").Text = "一号机";
+                    Ui.Get<BCombo>(form, "bcmbStatusID").SetCboListIndex("00");
+                    Ui.Click(Ui.Get<ToolStripButton>(form, "tsbSave"));
+                    Ui.Scalar("Insert Into BHD03050 (ResourceTypeID, ResourceID, DateTypeID, ResourceStatusID) Values ('030', @p0, '0', '11')", id);
+                    var grid = Ui.Get<BDataGrid>(form, "bDataGrid1");
+                    form.GetType().GetMethod("bDataGrid1_CellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[]
+                        { grid, new DataGridViewCellMouseEventArgs(0, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                    string shown = Ui.Get<BCombo>(form, "bcmbStatusID").ReturnKey;
+                    Ui.Get<BText>(form, "bTxt" + prefix + "EquipDes").Text = "二号机";
+                    Ui.Click(Ui.Get<ToolStripButton>(form, "tsbSave"));
+                    object kept = Ui.Scalar("Select ResourceStatusID From BHD03050 Where ResourceTypeID = @p1 And ResourceID = @p0", id, type);
+                    form.Close();
+                    Ui.Scalar("Delete From BHD03050 Where ResourceID = @p0 And ResourceTypeID In ('030', @p1)", id, type);
+                    Ui.Scalar("Delete From " + table + " Where " + key + " = @p0", id);
+                    Ui.Scalar("Delete From BHD03010 Where OrgID = 'T7EQ'");
+                    Assert.Equal("00|00", shown + "|" + kept);
+                });
+        }
+
+        [Fact]
         public void ALabDeviceIsSavedWithItsPricesAndDeleted() =>
             AddSaveDelete("检验设备维护", "0302", "Lis", "BHD03053", "LISEquipID", "050");
 
