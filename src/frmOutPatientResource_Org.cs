@@ -430,8 +430,10 @@ namespace Bright.HIS.TRAN.BHD.UI
             obj.RESOURCETYPEID = this.txtRegType.ReturnKey;
             obj.RESOURCEID = this.txtOrgName.ReturnKey;
             obj.DATETYPEID = this.txtDayType.ReturnKey;
-            // The row index in the grid is used as ROWNO.
-            obj.ROWNO = e.CurrentAddr.Row;
+            // A saved row keeps its RowNo; a row not saved yet (no RowNo) takes its row index in
+            // the grid.
+            string rowno = this.bhGridResPrice.Cell("RowNo", e.CurrentAddr.Row).Text;
+            obj.ROWNO = rowno.Equals("") ? e.CurrentAddr.Row : int.Parse(rowno);
             obj.SelectData();
 
             obj.ITEMID = this.bhGridResPrice.Cell("ItemID", e.CurrentAddr.Row).Text;

@@ -50,6 +50,32 @@ namespace Bright.HIS.Tests
         }
 
         [Fact]
+        public void AFeeRowLeftAfterTheRowAboveIsDeletedKeepsItsNumber()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Scalar("Insert Into BHD03070 (ResourceTypeID, ResourceID, DateTypeID, RowNo, ItemID) Values ('00101', '0101', '00111', 0, '1102001'), ('00101', '0101', '00111', 1, '1102002')");
+                Form form = Ui.OpenFunction("科室排班");
+                Ui.Get<BCombo>(form, "cmbRegType").SetCboListIndex("00101");
+                Ui.Click(Ui.Get<ToolStripButton>(form, "tsbRefurbish"));
+                var grid = Ui.Get<BHGrid>(form, "bhGridOrg");
+                int row = Enumerable.Range(0, grid.MaxRows).First(r => grid.Cell("OrgID", r).Text == "0101");
+                Invoke(form, "bhGridOrg_CellClick", grid, new FarPoint.Win.Spread.CellClickEventArgs(row, 2));
+                Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                var fees = Ui.Get<BHGrid>(form, "bhGridResPrice");
+                var cells = Ui.Get<DataGridView>(fees, "Grid");
+                cells.CurrentCell = cells["Quantity", 0];
+                Ui.Get<ToolStripMenuItem>(fees, "deleteItem").PerformClick();
+                cells.CurrentCell = cells["Quantity", 0];
+                cells.CurrentCell = cells["Quantity", 1];
+                object rows = Ui.Scalar("Select String_Agg(RowNo || ' ' || ItemID, ',') From BHD03070 Where ResourceTypeID = '00101'");
+                form.Close();
+                Ui.Scalar("Delete From BHD03070 Where ResourceTypeID = '00101'");
+                Assert.Equal("1 1102002", rows);
+            });
+        }
+
+        [Fact]
         public void TheBatchScheduleFillsTheWeekWhichShowsAndASessionIsSuspended()
         {
             Ui.Run(() =>
