@@ -174,7 +174,6 @@ namespace Bright.HIS.TRAN.BHD.UI
             }
             TransItemObj.UnitObj[strKey].ITEMID = bTxtItemID.Text;
             TransItemObj.UnitObj[strKey].UNITTYPEID = bCboUnitTypeID.ReturnKey;
-            TransItemObj.UnitObj[strKey].SelectData();
             TransItemObj.UnitObj[strKey].UnitTypeName = bCboUnitTypeID.Text;
             TransItemObj.UnitObj[strKey].UNITNAME = bTxtUnitName.Text;
             FillUnitBOToUI();

@@ -378,6 +378,27 @@ namespace Bright.HIS.Tests
         }
 
         [Fact]
+        public void ASavedPackagesNewFactorIsSaved()
+        {
+            Ui.Run(() =>
+            {
+                InsertDrug("T41001");
+                form = Ui.OpenFunction("药品字典维护");
+                PickItem("010101", "T41001");
+                Get<TabControl>("tabControl1").SelectedIndex = 1;
+                Page("tabCharges");
+                Ui.ClickRow(Get<BDataGrid>("bDataGridUnitList"), 1);
+                Get<BText>("bTxtFactor").Text = "24";
+                Press("btnUnitUpdate");
+                Click("toolBtnSaveItem");
+                object factor = Ui.Scalar("Select Round(Factor) From BHD04040 Where ItemID = 'T41001' And UnitTypeID = '0001'");
+                form.Close();
+                Delete("T41001");
+                Assert.Equal(24m, factor);
+            });
+        }
+
+        [Fact]
         public void ItemsAreAddedOnlyUnderALeafCategory()
         {
             Ui.Run(() =>
