@@ -35,7 +35,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             TransPropertyObj.USEGUIDE = bTxtUseGuide.Text;
             TransPropertyObj.EFFECT = bTxtEffect.Text;
             TransPropertyObj.KICKBACK = bTxtKickBack.Text;
-            TransPropertyObj.NOTE = bTxtNote.Text;
+            TransPropertyObj.NOTE = bTxtNotes.Text;
             TransPropertyObj.COMPONENT = bTxtComponent.Text;
             TransPropertyObj.USAGEID = bhTxtUsageID.ReturnKey;
             TransPropertyObj.FREQID = bhTxtFreqID.ReturnKey;

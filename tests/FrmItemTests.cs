@@ -399,6 +399,25 @@ namespace Bright.HIS.Tests
         }
 
         [Fact]
+        public void ADrugsPrecautionsAreSaved()
+        {
+            Ui.Run(() =>
+            {
+                InsertDrug("T42001");
+                form = Ui.OpenFunction("药品字典维护");
+                PickItem("010101", "T42001");
+                Get<TabControl>("tabControl1").SelectedIndex = 1;
+                Page("tabDrug");
+                Get<BText>("bTxtNotes").Text = "饭后服用";
+                Click("toolBtnSaveItem");
+                object note = Ui.Scalar("Select Note From BHD04020 Where ItemID = 'T42001'");
+                form.Close();
+                Delete("T42001");
+                Assert.Equal("饭后服用", note);
+            });
+        }
+
+        [Fact]
         public void ItemsAreAddedOnlyUnderALeafCategory()
         {
             Ui.Run(() =>
