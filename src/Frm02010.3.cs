@@ -902,9 +902,9 @@ namespace Bright.HIS.TRAN.BHD.UI
                         for (int idx = 0; idx < wsemps_All.Count; idx++)
                         {
                             //避免重复-同工作站多个团队都包含一个人员
-                            if (wsemps[wsemps_All[idx].EMPID] == null)
+                            if (wsemps[ws.WSID + wsemps_All[idx].EMPID] == null)
                             {
-                                EnBHD02060 wsemp1 = wsemps.Add(wsemps_All[idx].EMPID);
+                                EnBHD02060 wsemp1 = wsemps.Add(ws.WSID + wsemps_All[idx].EMPID);
                                 wsemp1.WSID = ws.WSID;
                                 wsemp1.EMPID = wsemps_All[idx].EMPID;
                                 wsemp1.WSORDER = wsemps_All[idx].WSORDER;
@@ -928,9 +928,9 @@ namespace Bright.HIS.TRAN.BHD.UI
                                 string empid = Convert.ToString(rsEmp[idx, "EmpID"]);
 
                                 //避免重复-同工作站多个团队都包含一个人员
-                                if (wsemps[empid] == null)
+                                if (wsemps[ws.WSID + empid] == null)
                                 {
-                                    EnBHD02060 wsemp2 = wsemps.Add(empid);
+                                    EnBHD02060 wsemp2 = wsemps.Add(ws.WSID + empid);
                                     wsemp2.WSID = ws.WSID;
                                     wsemp2.EMPID = empid;
                                 }

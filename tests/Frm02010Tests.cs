@@ -223,6 +223,31 @@ namespace Bright.HIS.Tests
         }
 
         [Fact]
+        public void EachOfTwoCopiesGetsTheOperators()
+        {
+            Ui.Run(() =>
+            {
+                Open();
+                Pick("0000000001");
+                Ui.OnDialog<Frm02010_CopyWS>(d =>
+                {
+                    d.bTxtNum.Text = "2";
+                    d.chkFun.Checked = d.chkConfig.Checked = false;
+                    d.chkEmp.Checked = true;
+                    Ui.Get<Button>(d, "btnOK").PerformClick();
+                });
+                Get<TabControl>("tabControl1").SelectedIndex = 0;
+                Click("toolBtnCopyWS");
+                const string copies = "Select WSID From BHD02010 Where WSName Like '基础数据维护 复制%'";
+                long operators = Ui.Count("Select Count(*) From BHD02060 Where EmpID = '0001' And WSID In (" + copies + ")");
+                Ui.Scalar("Delete From BHD02060 Where WSID In (" + copies + ")");
+                Ui.Scalar("Delete From BHD02010 Where WSID In (" + copies + ")");
+                form.Close();
+                Assert.Equal(2L, operators);
+            });
+        }
+
+        [Fact]
         public void ASettingIsPushedToTheChildWorkstationsAndTakenFromTheParent()
         {
             Ui.Run(() =>
