@@ -877,8 +877,8 @@ namespace Bright.HIS.TRAN.BHD.UI {
         public void FillUIToBO() {
             TranObj.PATTERNID = btxtPatternID.Text;
             TranObj.PATTERNNAME = this.btxtPatternName.Text;
-            TranObj.BILLTIME = bCboBillTime.ReturnKey;
             TranObj.SelectData();
+            TranObj.BILLTIME = bCboBillTime.ReturnKey;
             TranObj.ORDTIMETYPE = bCboOrdTimeType.ReturnKey;
             TranObj.EXECMODEID = btxtExecModeID.Text;
             TranObj.ITEMFLAG = int.Parse(bCboItemFlag.ReturnKey);

@@ -50,5 +50,26 @@ namespace Bright.HIS.Tests
                 form.Close();
             });
         }
+
+        [Fact]
+        public void ASavedPatternsChangedBillTimeIsSaved()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Scalar("Insert Into BHD09130 (PatternID, PatternName, BillTime, OrdTimeType) Values ('T97001', '临时口服', '(1,12:00)', '0')");
+                form = Ui.OpenFunction("执行模式定义");
+                Get<BText>("txtPatternID").Text = "T97";
+                Click("tSBtnSelect");
+                var grid = Get<BDataGrid>("bDGrid");
+                Ui.ClickRow(grid, 0);
+                Get<TabControl>("tbCtrl").SelectedIndex = 1;
+                Get<BCombo>("bCboBillTime").SetKey = "(0,12:00)";
+                Click("tSBtnSave");
+                object billTime = Ui.Scalar("Select BillTime From BHD09130 Where PatternID = 'T97001'");
+                Ui.Scalar("Delete From BHD09130 Where PatternID = 'T97001'");
+                form.Close();
+                Assert.Equal("(0,12:00)", billTime);
+            });
+        }
     }
 }
