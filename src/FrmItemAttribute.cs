@@ -278,13 +278,12 @@ namespace Bright.HIS.TRAN.BHD.UI
                 {
                     tabCtrlAttr.SelectTab(tabPageOrg);
                 }
-                // The organization and control grids get a new query built for this item.
+                // The organization, control and pay grids get a new query built for this item.
                 bDataGridOrgInfo.FillDataSQL = OrgRelateObj.GetSelStr(ItemidPara);
                 bDataGridOrgInfo.FillDataFromSQL();
                 bDataGridCtrl.FillDataSQL = CtrlRelateObj.GetSelStr(ItemidPara);
                 bDataGridCtrl.FillDataFromSQL();
-                // The pay grid is refilled with the FillDataSQL it already holds; nothing here
-                // rebuilds it for the new item.
+                bDataGridPay.FillDataSQL = PayRelateObj.GetSelStr(ItemidPara);
                 bDataGridPay.FillDataFromSQL();
             }
             catch 
@@ -1057,7 +1056,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                    return;
                }
                ((CBHD04130)PayRelateObj).ITEMID = bTxtItemOfPay.ReturnKey ;
-               ((CBHD04130)PayRelateObj).PATIPAYTYPEID = ((MyArrayList)e.RetRow)["PatiPayTypeID"].ToString();
+               ((CBHD04130)PayRelateObj).PATIPAYTYPEID = ((MyArrayList)e.RetRow)["CodeID"].ToString();
                //判断是否已经存在
                if (((CBHD04130)PayRelateObj).SelectData())
                {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Bright.Library.UI.Controls;
@@ -96,6 +97,31 @@ namespace Bright.HIS.Tests
                 Assert.Equal("0201", Convert.ToString(Get<BDataGrid>("bDataGridPay").Rows[0].Cells["PatiPayTypeID"].Value));
                 Ui.Scalar("Delete From BHD04130 Where ItemID = '1102001' And PatiPayTypeID = '0201'");
                 form.Close();
+            });
+        }
+
+        [Fact]
+        public void APickedItemShowsItsPayerRulesAndAPayerItHasIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Scalar("Insert Into BHD04130 (ItemID, PatiPayTypeID, PayCateTypeID) Values ('1102001', '01', '02')");
+                try
+                {
+                    OpenOnBedFee(3);
+                    var payers = Get<BDataGrid>("bDataGridPay");
+                    Assert.Equal("01", Convert.ToString(payers.Rows.Count > 0 ? payers.Rows[0].Cells["PatiPayTypeID"].Value : null));
+                    var payer = Get<BHText>("bhTxtPayType");
+                    payer.Text = "01";
+                    Ui.OnHelpList("01");
+                    payer.ShowHelp();
+                    Assert.Equal("该病人类型已经存在！", Ui.Messages.Last());
+                    form.Close();
+                }
+                finally
+                {
+                    Ui.Scalar("Delete From BHD04130 Where ItemID = '1102001' And PatiPayTypeID = '01'");
+                }
             });
         }
     }

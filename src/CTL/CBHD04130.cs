@@ -15,11 +15,16 @@ namespace Bright.HIS.TRAN.BHD.CTL
                    " Left Join BHD01010 PayCate On PayCate.CodeTypeID = '020013' And PayCate.CodeID = BHD04130.PayCateTypeID Where 1=1";
         }
 
+        /// <summary>The payer catalogues item itemId is in.</summary>
+        public string GetSelStr(string itemId)
+        {
+            return GetSelStr() + " and BHD04130.ItemID = '" + (itemId ?? "").Replace("'", "''") + "'";
+        }
+
         /// <summary>Item itemId in the catalogue of payment type patiPayTypeId.</summary>
         public string GetSelStr(string itemId, string patiPayTypeId)
         {
-            return GetSelStr() + " and BHD04130.ItemID = '" + (itemId ?? "").Replace("'", "''") +
-                   "' and BHD04130.PatiPayTypeID = '" + (patiPayTypeId ?? "").Replace("'", "''") + "'";
+            return GetSelStr(itemId) + " and BHD04130.PatiPayTypeID = '" + (patiPayTypeId ?? "").Replace("'", "''") + "'";
         }
     }
 
