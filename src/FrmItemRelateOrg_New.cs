@@ -73,7 +73,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                 // Doubling single quotes keeps the category ID inside the SQL literal. Every value
                 // joined into SQL on this form is escaped the same way.
                 strSearch = "Where 1=1  And BHD04010.CateID Like '" + LocalCateID.Replace("'", "''") + "%' ";  
-                strSearch2 = "Where 1=1 And BHD04010.CateID Like '" + LocalCateID.Replace("'", "''") + "%' ";  
+                strSearch2 = "Where 1=1  And BHD04010.CateID Like '" + LocalCateID.Replace("'", "''") + "%' ";  
             }
 
             if (bTxtItemIDQuery.Text.Length != 0)

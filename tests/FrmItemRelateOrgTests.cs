@@ -65,5 +65,18 @@ namespace Bright.HIS.Tests
                 form.Close();
             }, DialogResult.Yes);
         }
+
+        [Fact]
+        public void AnItemSearchWithoutConditionsIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                var form = Ui.OpenFunction("项目与机构关系_新建");
+                Ui.Click(Ui.Get<ToolStripButton>(form, "toolStripButtonQuery"));
+                Assert.Equal(new[] { "请选择查询条件！" }, Ui.Messages);
+                Assert.Equal(0, Ui.Get<BDataGrid>(form, "bDataGridItemList").Rows.Count);
+                form.Close();
+            });
+        }
     }
 }
