@@ -101,5 +101,30 @@ namespace Bright.HIS.Tests
                 form.Close();
             });
         }
+
+        [Fact]
+        public void APickedItemShowsItsPayerRulesAndAPayerItHasIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Scalar("Insert Into BHD04130 (ItemID, PatiPayTypeID, PayCateTypeID) Values ('1102001', '01', '02')");
+                try
+                {
+                    OpenOnBedFee(3);
+                    var payers = Get<BDataGrid>("bDataGridPay");
+                    Assert.Equal("01", Convert.ToString(payers.Rows.Count > 0 ? payers.Rows[0].Cells["PatiPayTypeID"].Value : null));
+                    var payer = Get<BHText>("bhTxtPayType");
+                    payer.Text = "01";
+                    Ui.OnHelpList("01");
+                    payer.ShowHelp();
+                    Assert.Equal("该病人类型已经存在！", Ui.Messages.Last());
+                    form.Close();
+                }
+                finally
+                {
+                    Ui.Scalar("Delete From BHD04130 Where ItemID = '1102001' And PatiPayTypeID = '01'");
+                }
+            });
+        }
     }
 }
