@@ -73,8 +73,8 @@ namespace Bright.HIS.TRAN.BHD.UI
         {
             int RowCnt;
             RowCnt = bDataGridItemRelate.Rows.Count;
-            // Clear, then setting ItemID before SelectData, loads the BO rows for the item in the
-            // editor before the grid rows are merged in by index.
+            // Clear, then SelectData, loads the relation's BO rows (ItemID does not filter them)
+            // before the grid rows are merged in by index.
             this.TransObj.RelateObj.Clear();
             this.TransObj.RelateObj.ItemID = this.bhTxtItemName.ReturnKey;
             this.TransObj.RelateObj.SelectData();
