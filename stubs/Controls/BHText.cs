@@ -21,11 +21,9 @@ namespace Bright.Library.UI.Controls
 
         private string key = "";
         private bool typed;             // the user typed since the last pick, SetKey or Clear
-        private KeyEventArgs lastKey;   // the key event already passed to OnKeyDown
 
         public BHText()
         {
-            input.KeyDown += (s, e) => { if (!ReferenceEquals(e, lastKey)) OnKeyDown(e); };
             input.KeyPress += (s, e) => { if (e.KeyChar != '\r' && e.KeyChar != '\x1b') Typed(); };
             input.Leave += (s, e) =>
             {
@@ -114,7 +112,6 @@ namespace Bright.Library.UI.Controls
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            lastKey = e;
             base.OnKeyDown(e);
             if (e.Handled) return;
             if (e.KeyCode == Keys.Delete) Typed();

@@ -15,7 +15,7 @@ namespace Bright.Library.UI.Controls
         string LabelText { get; }
     }
 
-    /// <summary>A caption on the left and an input on the right, filling the control.</summary>
+    /// <summary>A caption on the left and an input on the right, filling the control; the input's text and keys are the control's.</summary>
     public class LabelledControl<T> : UserControl where T : Control, new()
     {
         protected readonly Label label = new Label { AutoSize = true, TextAlign = ContentAlignment.MiddleLeft };
@@ -27,6 +27,8 @@ namespace Bright.Library.UI.Controls
             Controls.Add(input);
             Controls.Add(label);
             input.TextChanged += (s, e) => OnTextChanged(e);
+            input.KeyDown += (s, e) => OnKeyDown(e);
+            input.KeyPress += (s, e) => OnKeyPress(e);
         }
 
         public string LabelText
@@ -72,9 +74,7 @@ namespace Bright.Library.UI.Controls
 
         public BText()
         {
-            input.KeyPress += (s, e) => e.Handled = IsNumText && !NumberKey(e.KeyChar);
-            input.KeyDown += (s, e) => OnKeyDown(e);
-            input.KeyPress += (s, e) => OnKeyPress(e);
+            input.KeyPress += (s, e) => e.Handled |= IsNumText && !NumberKey(e.KeyChar);
         }
 
         public string DataBindingsID { get; set; } = "";
