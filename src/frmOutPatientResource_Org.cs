@@ -430,10 +430,10 @@ namespace Bright.HIS.TRAN.BHD.UI
             obj.RESOURCETYPEID = this.txtRegType.ReturnKey;
             obj.RESOURCEID = this.txtOrgName.ReturnKey;
             obj.DATETYPEID = this.txtDayType.ReturnKey;
-            // A saved row keeps its RowNo; a row not saved yet (no RowNo) takes its row index in
-            // the grid.
+            // A saved row keeps its RowNo; a row not saved yet (no RowNo) takes one more than the
+            // session's highest RowNo.
             string rowno = this.bhGridResPrice.Cell("RowNo", e.CurrentAddr.Row).Text;
-            obj.ROWNO = rowno.Equals("") ? e.CurrentAddr.Row : int.Parse(rowno);
+            obj.ROWNO = rowno.Equals("") ? Convert.ToInt32(DBPub.DataObj.GetSingleValue("SELECT COALESCE(MAX(ROWNO) + 1, 0) FROM BHD03070 WHERE RESOURCETYPEID = @p0 AND RESOURCEID = @p1 AND DATETYPEID = @p2", obj.RESOURCETYPEID, obj.RESOURCEID, obj.DATETYPEID)) : int.Parse(rowno);
             obj.SelectData();
 
             obj.ITEMID = this.bhGridResPrice.Cell("ItemID", e.CurrentAddr.Row).Text;
@@ -450,6 +450,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                 return;
             }
             DBPub.DataObj.CommitTrans("bhGridResPrice_BH_ChangeRow");
+            this.bhGridResPrice.Cell("RowNo", e.CurrentAddr.Row).Text = obj.ROWNO.ToString();
         }
 
         #region Dispose方法

@@ -76,6 +76,40 @@ namespace Bright.HIS.Tests
         }
 
         [Fact]
+        public void ANewFeeRowTakesANumberNoSavedRowHoldsAndIsDeletedAtOnce()
+        {
+            Ui.Run(() =>
+            {
+                Form form = Ui.OpenFunction("科室排班");
+                Ui.Get<BCombo>(form, "cmbRegType").SetCboListIndex("00101");
+                Ui.Click(Ui.Get<ToolStripButton>(form, "tsbRefurbish"));
+                var grid = Ui.Get<BHGrid>(form, "bhGridOrg");
+                int row = Enumerable.Range(0, grid.MaxRows).First(r => grid.Cell("OrgID", r).Text == "0101");
+                Invoke(form, "bhGridOrg_CellClick", grid, new FarPoint.Win.Spread.CellClickEventArgs(row, 2));
+                Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                var cells = Ui.Get<DataGridView>(Ui.Get<BHGrid>(form, "bhGridResPrice"), "Grid");
+                void Add(string inputCode)
+                {
+                    int blank = cells.RowCount - 1;
+                    cells.CurrentCell = cells["ItemName", blank];
+                    cells.BeginEdit(false);
+                    cells.EditingControl.Text = inputCode;
+                    cells.CurrentCell = cells["Quantity", blank];
+                    cells.CurrentCell = cells["ItemName", cells.RowCount - 1];
+                }
+                Add("CWF");
+                Add("YJHL");
+                cells.CurrentCell = cells["ItemName", 0];
+                Ui.Get<ToolStripMenuItem>(Ui.Get<BHGrid>(form, "bhGridResPrice"), "deleteItem").PerformClick();
+                Add("CWF");
+                object rows = Ui.Scalar("Select String_Agg(RowNo || ' ' || ItemID, ',' Order By RowNo) From BHD03070 Where ResourceTypeID = '00101'");
+                form.Close();
+                Ui.Scalar("Delete From BHD03070 Where ResourceTypeID = '00101'");
+                Assert.Equal("1 1102002,2 1102001", rows);
+            });
+        }
+
+        [Fact]
         public void TheBatchScheduleFillsTheWeekWhichShowsAndASessionIsSuspended()
         {
             Ui.Run(() =>
