@@ -13,18 +13,25 @@ namespace Bright.HIS.Tests
         private static void Invoke(Form form, string handler, params object[] args) =>
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
 
+        /// <summary>Opens 科室排班 on 普通号, clicks 内科's 周二上午 session and shows its fee tab.</summary>
+        private static Form OpenSession()
+        {
+            Form form = Ui.OpenFunction("科室排班");
+            Ui.Get<BCombo>(form, "cmbRegType").SetCboListIndex("00101");
+            Ui.Click(Ui.Get<ToolStripButton>(form, "tsbRefurbish"));
+            var grid = Ui.Get<BHGrid>(form, "bhGridOrg");
+            int row = Enumerable.Range(0, grid.MaxRows).First(r => grid.Cell("OrgID", r).Text == "0101");
+            Invoke(form, "bhGridOrg_CellClick", grid, new FarPoint.Win.Spread.CellClickEventArgs(row, 2));
+            Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
+            return form;
+        }
+
         [Fact]
         public void AFeeItemIsAddedToASessionAndDeleted()
         {
             Ui.Run(() =>
             {
-                Form form = Ui.OpenFunction("科室排班");
-                Ui.Get<BCombo>(form, "cmbRegType").SetCboListIndex("00101");
-                Ui.Click(Ui.Get<ToolStripButton>(form, "tsbRefurbish"));
-                var grid = Ui.Get<BHGrid>(form, "bhGridOrg");
-                int row = Enumerable.Range(0, grid.MaxRows).First(r => grid.Cell("OrgID", r).Text == "0101");
-                Invoke(form, "bhGridOrg_CellClick", grid, new FarPoint.Win.Spread.CellClickEventArgs(row, 2));
-                Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                Form form = OpenSession();
                 var fees = Ui.Get<BHGrid>(form, "bhGridResPrice");
                 fees.Cell("ItemID", 0).Text = "1102001";
                 fees.Cell("Quantity", 0).Text = "2";
@@ -55,13 +62,7 @@ namespace Bright.HIS.Tests
             Ui.Run(() =>
             {
                 Ui.Scalar("Insert Into BHD03070 (ResourceTypeID, ResourceID, DateTypeID, RowNo, ItemID) Values ('00101', '0101', '00111', 0, '1102001'), ('00101', '0101', '00111', 1, '1102002')");
-                Form form = Ui.OpenFunction("科室排班");
-                Ui.Get<BCombo>(form, "cmbRegType").SetCboListIndex("00101");
-                Ui.Click(Ui.Get<ToolStripButton>(form, "tsbRefurbish"));
-                var grid = Ui.Get<BHGrid>(form, "bhGridOrg");
-                int row = Enumerable.Range(0, grid.MaxRows).First(r => grid.Cell("OrgID", r).Text == "0101");
-                Invoke(form, "bhGridOrg_CellClick", grid, new FarPoint.Win.Spread.CellClickEventArgs(row, 2));
-                Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                Form form = OpenSession();
                 var fees = Ui.Get<BHGrid>(form, "bhGridResPrice");
                 var cells = Ui.Get<DataGridView>(fees, "Grid");
                 cells.CurrentCell = cells["Quantity", 0];
@@ -80,14 +81,9 @@ namespace Bright.HIS.Tests
         {
             Ui.Run(() =>
             {
-                Form form = Ui.OpenFunction("科室排班");
-                Ui.Get<BCombo>(form, "cmbRegType").SetCboListIndex("00101");
-                Ui.Click(Ui.Get<ToolStripButton>(form, "tsbRefurbish"));
-                var grid = Ui.Get<BHGrid>(form, "bhGridOrg");
-                int row = Enumerable.Range(0, grid.MaxRows).First(r => grid.Cell("OrgID", r).Text == "0101");
-                Invoke(form, "bhGridOrg_CellClick", grid, new FarPoint.Win.Spread.CellClickEventArgs(row, 2));
-                Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
-                var cells = Ui.Get<DataGridView>(Ui.Get<BHGrid>(form, "bhGridResPrice"), "Grid");
+                Form form = OpenSession();
+                var fees = Ui.Get<BHGrid>(form, "bhGridResPrice");
+                var cells = Ui.Get<DataGridView>(fees, "Grid");
                 void Add(string inputCode)
                 {
                     int blank = cells.RowCount - 1;
@@ -100,7 +96,7 @@ namespace Bright.HIS.Tests
                 Add("CWF");
                 Add("YJHL");
                 cells.CurrentCell = cells["ItemName", 0];
-                Ui.Get<ToolStripMenuItem>(Ui.Get<BHGrid>(form, "bhGridResPrice"), "deleteItem").PerformClick();
+                Ui.Get<ToolStripMenuItem>(fees, "deleteItem").PerformClick();
                 Add("CWF");
                 object rows = Ui.Scalar("Select String_Agg(RowNo || ' ' || ItemID, ',' Order By RowNo) From BHD03070 Where ResourceTypeID = '00101'");
                 form.Close();
