@@ -154,7 +154,9 @@ namespace Bright.HIS.TRAN.BHD.UI
             // Init runs first and the steps below override it, turning the form into a
             // single-workstation view of Global.gConsoleID.
             Init();
-            string sUpWS = Convert.ToString("Select PWSID From BHD02010 Where WSID = '" + Global.gConsoleID + "'");
+            WSobj.Clear();
+            WSobj.WSID = Global.gConsoleID;
+            string sUpWS = WSobj.SelectData() ? WSobj.PWSID : "";
             string sParentWSs = "";
             if (!string.IsNullOrEmpty(sUpWS))
             {
