@@ -410,7 +410,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             {
                 string tmpStr = "";
                 tSQL = t_SQL.Replace("##", tCondArr[i].Replace("'", "''"));
-                if (DBPub.DataObj.GetRs(tSQL, ref tResultDataSet) || tResultDataSet.RowCount > 0)
+                if (DBPub.DataObj.GetRs(tSQL, ref tResultDataSet) && tResultDataSet.RowCount > 0)
                 {
                     // The description is the second column of the first row.
                     tmpStr = Convert.ToString(tResultDataSet[0, 1]);
