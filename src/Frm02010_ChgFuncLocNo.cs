@@ -418,7 +418,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                         // A separator added and then deleted in this session is never written.
                         if (this.bGridFunc.GetRowDeleteFlag(i))
                         {
-                            funcs.Remove(i);
+                            funcs.Remove(funcs.Count - 1);
                             continue;
                         }
                         typeFlag = this.bGridFunc.Rows[i].Cells["FuncTypeFlag"].Value.ToString();
