@@ -108,10 +108,13 @@ namespace Bright.HIS.TRAN.BHD.UI
             // before the grid switches.
             if (cs02030.Count > 0 && Global.MsgInfo("是否保存？", Global.EnumMsgType.Confirm) == DialogResult.Yes)
             {
-                save();
+                if (!save())
+                {
+                    return;
+                }
             }
-            // The queue is dropped whatever the answer, so answering No discards the unsaved
-            // copies.
+            // Answering No drops the queue and discards the unsaved copies; a failed save keeps
+            // the queue and the grid for another try with Save.
             cs02030.Clear();
             bGridFunc2.Rows.Clear();
             string WSID = bhTextWSName2.ReturnKey;
