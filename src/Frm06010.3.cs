@@ -34,7 +34,6 @@ namespace Bright.HIS.TRAN.BHD.UI
             ClearBHD06011();
             txtPerQuantity.Text = "1";
 
-            this.txtPerUnit.Text = TranObj.En04012.PACKAGEUNIT;
             this.bTextUnitQuantity.Text = "1";
             this.bTextFactor.Text = "1";
             this.bTextPerDosageQuantity.Text = "0";
@@ -42,6 +41,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             this.bComboOrdItemRoleID.SetCboListIndex("1");
             TranObj.En04012.ITEMID = this.bhTextItemID.ReturnKey;
             TranObj.En04012.SelectData();
+            this.txtPerUnit.Text = TranObj.En04012.PACKAGEUNIT;
 
             TranObj.En04020.ITEMID = this.bhTextItemID.ReturnKey;
             TranObj.En04020.SelectData();
@@ -421,7 +421,7 @@ namespace Bright.HIS.TRAN.BHD.UI
         //刪除某行
         private void btnDelete3_Click(object sender, EventArgs e)
         {
-            if (this.RowIndex < 0 || RowIndex > bDataGrid1.Rows.Count - 1)
+            if (this.RowIndex < 0 || RowIndex > bDataGrid1.Rows.Count - 1 || RowIndex > TranObj.C06011s.Count - 1)
             {
                 Global.MsgInfo("请选择所要删除项！", Global.EnumMsgType.PleaseRight);
                 return;
