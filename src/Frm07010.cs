@@ -401,7 +401,10 @@ namespace Bright.HIS.TRAN.BHD.UI
                 return;
             }
             // Keeps generated row 0 in step when the pinyin code is edited by hand.
-            bDataGridAthName.Rows[0].Cells["InputStr"].Value = bTextInputStr.Text;
+            if (bDataGridAthName.RowCount > 0)
+            {
+                bDataGridAthName.Rows[0].Cells["InputStr"].Value = bTextInputStr.Text;
+            }
         }
 
         private void bTextWBInputStr_Leave(object sender, EventArgs e)
@@ -501,6 +504,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             // diseases.
             NewICD();
             bDataGrid1.Clear();
+            RowNo = -1;
             SelectNodeitemid = bTreeView1.SelectedNode.ItemID;
             bDataGrid1.FillDataFromSQL(TranObj.GetSqlStr(SelectNodeitemid));
         }
@@ -669,6 +673,7 @@ namespace Bright.HIS.TRAN.BHD.UI
         private void tsBtnQry_Click(object sender, EventArgs e)
         {
             bDataGrid1.Clear();
+            RowNo = -1;
             bDataGrid1.FillDataFromSQL(TranObj.GetQrySqlStr(bTextICD_Qry.Text, bTextICDName_Qry.Text, bTextInputStr_Qry.Text));
         }
 
