@@ -303,6 +303,13 @@ namespace Bright.HIS.TRAN.BHD.UI
 
         private void tBtnSave_Click(object sender, EventArgs e)
         {
+            if (bTreeView1.SelectedNode == null)
+            {
+                Global.MsgInfo("请先选择节点。");
+                bTreeView1.Focus();
+                return;
+            }
+
             // A code that already has children cannot become a leaf; new codes skip this check.
             if (!TranObj.MainObj.IsNew && bTreeView1.SelectedNode.HasChildren && chkLeaf.Checked)
             {
