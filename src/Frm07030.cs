@@ -168,10 +168,12 @@ namespace Bright.HIS.TRAN.BHD.UI
         {
             if (bTextName.Text.Length == 0 || bTextInput.Text.Length == 0 || bTextInput5.Text.Length == 0)
                 return;
-            // An empty grid gets both default rows at once, so the writes to rows 0 and 1 below
-            // have targets.
+            // An empty grid gets both default rows at once; a lone alias added before the name
+            // is moved below them, so the writes to rows 0 and 1 below have targets.
             if (bDataGrid1.RowCount == 0)
                 bDataGrid1.Rows.Add(2);
+            else if (bDataGrid1.RowCount == 1)
+                bDataGrid1.Rows.Insert(0, 2);
             bDataGrid1.Rows[0].Cells["Alias"].Value=bTextName .Text;
             bDataGrid1.Rows[0].Cells["Input"].Value = bTextInput.Text;
             bDataGrid1.Rows[1].Cells["Alias"].Value = bTextName.Text;
@@ -351,12 +353,12 @@ namespace Bright.HIS.TRAN.BHD.UI
         
         /// <summary>
         /// Loads the selected code into the form. Nodes whose ID starts with "root" are grouping
-        /// nodes and load nothing. Aliases are read only when the loaded record is a leaf, so
-        /// branch codes always show an empty alias grid.
+        /// nodes and load nothing. Aliases are read for every loaded record.
         /// </summary>
         private void bTreeView1_AfterSelect(object sender, TreeViewEventArgs e)
         {
             Clear();
+            bTextNo.ReadOnly = true;
             TranObj.AliasesObj.Clear(); 
             if (bTreeView1.SelectedNode.ItemID.StartsWith("root") == false)
             {
@@ -366,11 +368,8 @@ namespace Bright.HIS.TRAN.BHD.UI
                     FillBOToUI();
                     this.bDataGrid1.Rows.Clear();
                     TranObj.AliasesObj.ICPM = bTreeView1.SelectedNode.ItemID;
-                    if (this.chkLeaf.Checked)
-                    {
-                        TranObj.AliasesObj.SelectData();
-                        this.FillTOData();
-                    }
+                    TranObj.AliasesObj.SelectData();
+                    this.FillTOData();
                 }
             }
         }
