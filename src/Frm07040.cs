@@ -355,12 +355,16 @@ namespace Bright.HIS.TRAN.BHD.UI
 
                 for (int i = 0; i < 2; i++)
                 {
-                    // The two default alias rows are created only when the grid is empty.
-                    // Otherwise rows 0 and 1 are overwritten, so they are always treated as the
-                    // pinyin and wubi defaults for the term name.
+                    // The two default alias rows are created when the grid is empty; a lone alias
+                    // added before the name is moved below them. Rows 0 and 1 are then overwritten,
+                    // so they are always treated as the pinyin and wubi defaults for the term name.
                     if (this.bDataGridTermA.Rows.Count == 0)
                     {
                         this.bDataGridTermA.Rows.Add(2);
+                    }
+                    else if (this.bDataGridTermA.Rows.Count == 1)
+                    {
+                        this.bDataGridTermA.Rows.Insert(0, 2);
                     }
                     bDataGridTermA.Rows[i].Cells["TermID"].Value = this.bTxtTermID.Text;
                     bDataGridTermA.Rows[i].Cells["TermAlias"].Value = this.bTxtTermName.Text;
@@ -389,12 +393,15 @@ namespace Bright.HIS.TRAN.BHD.UI
                 Global.MsgInfo("请输入查询条件!", Global.EnumMsgType.Info);    
                 return;
             }
-                // Looks up by the key chosen in the help list, not by the typed text. Only the
-                // term fields are refreshed here, and the alias grid keeps its previous contents.
+                // Looks up by the key chosen in the help list, not by the typed text. The term
+                // fields and the alias grid are both refreshed here.
                 this.MainObj.TERMID = this.bhTextFind.ReturnKey;           
                 if (this.MainObj.SelectData())
                 {
                     this.FillBOToUI();
+                    this.AliasesObj.TermID = this.MainObj.TERMID;
+                    this.AliasesObj.SelectData();
+                    this.FillBOToDataGrid();
                 }
                 else
                 {
@@ -459,19 +466,17 @@ namespace Bright.HIS.TRAN.BHD.UI
                 return;
             }
 
+            bTxtTermID.ReadOnly = true;
             string TermIDC = this.bTreeViewTerm.SelectedNode.ItemID;
             this.MainObj.TERMID = TermIDC;
-            // If the lookup fails, the UI keeps the previous term's values. The same applies to
-            // the alias grid when SelectData returns false.
+            // If the lookup fails, the UI keeps the previous term's values.
             if (this.MainObj.SelectData())
             {
                 this.FillBOToUI();
             }            
             this.AliasesObj.TermID = TermIDC;
-            if (this.AliasesObj.SelectData())
-            {
-                this.FillBOToDataGrid();
-            }
+            this.AliasesObj.SelectData();
+            this.FillBOToDataGrid();
             bTxtTermID.Focus();
         }
 
