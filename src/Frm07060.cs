@@ -801,7 +801,7 @@ namespace Bright.HIS.TRAN.BHD.UI
         /// </summary>
         private void ToolStripDelete_Click(object sender, EventArgs e)
         {
-            if (RowNum == -1 || bdgDiag.Rows[RowNum].IsNewRow)
+            if (RowNum < 0 || RowNum >= bdgDiag.Rows.Count || bdgDiag.Rows[RowNum].IsNewRow)
             {
                 return;
             }
@@ -825,7 +825,7 @@ namespace Bright.HIS.TRAN.BHD.UI
         /// </summary>
         private void ToolStripCancleDelete_Click(object sender, EventArgs e)
         {
-            if (RowNum == -1 || bdgDiag.Rows[RowNum].IsNewRow)
+            if (RowNum < 0 || RowNum >= bdgDiag.Rows.Count || bdgDiag.Rows[RowNum].IsNewRow)
             {
                 return;
             }
