@@ -91,7 +91,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             BtnSave.Enabled = true;
             BtnDel.Enabled = false;
             flag = 102;
-            if (bDataGrid2.RowCount < 2)
+            if (bDataGrid2.RowCount < 2 || this.Row >= bDataGrid2.RowCount - 1)
             {
                 bTextEid.ReadOnly = false;
                 return ;
@@ -145,7 +145,8 @@ namespace Bright.HIS.TRAN.BHD.UI
             BtnSave.Enabled = false;
             BtnDel.Enabled = false;
             bDataGrid2.FillDataFromSQL(TranObj.ESelect(bhTextEid.Text ,bTextEnt.Text ,bComboEtype.ReturnKey ,bComboPtype.ReturnKey ));
-            bDataGrid1.FillDataFromSQL(TranObj.SqlSelect(bDataGrid2.Rows[this.Row].Cells["EntID1"].Value.ToString()));
+            if (this.Row < bDataGrid2.Rows.Count && bDataGrid2.Rows[this.Row].Cells["EntID1"].Value != null)
+                bDataGrid1.FillDataFromSQL(TranObj.SqlSelect(bDataGrid2.Rows[this.Row].Cells["EntID1"].Value.ToString()));
         }
 
         private void BtnSearch_Click(object sender, EventArgs e)
