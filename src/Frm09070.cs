@@ -36,7 +36,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             {
                 TranObj = new CBHD09070();
             }
-            if (bTreeView1.SelectedNode.IsRoot)
+            if (bTreeView1.SelectedNode != null && bTreeView1.SelectedNode.IsRoot)
             {
                 bTreeView1.SelectedNode.ItemID = "";//不指定具体科室
             }
@@ -154,7 +154,7 @@ namespace Bright.HIS.TRAN.BHD.UI
         private void BtnSave_Click(object sender, EventArgs e)
         {
 
-            string OldPath = bTreeView1.SelectedNode.FullIndexPath;
+            string OldPath = bTreeView1.SelectedNode == null ? null : bTreeView1.SelectedNode.FullIndexPath;
             if (!CheckRule(this))
             {
                 return;
