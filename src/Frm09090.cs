@@ -296,11 +296,11 @@ namespace Bright.HIS.TRAN.BHD.UI
                 return;
             if (this.tbCtrl.SelectedIndex == 0)
             {
-                if (string.IsNullOrEmpty(this.txtPatiPayTypeID.ReturnKey))
+                if (string.IsNullOrEmpty(this.btxtPatiPayTypeID.ReturnKey))
                     return;
                 if (string.IsNullOrEmpty(this.bCboClinicTypeID.ReturnKey))
                     return;
-                TranObj.MailTranObj.PATIPAYTYPEID = this.txtPatiPayTypeID.ReturnKey;
+                TranObj.MailTranObj.PATIPAYTYPEID = this.btxtPatiPayTypeID.ReturnKey;
                 TranObj.MailTranObj.CLINICTYPEID = this.bCboClinicTypeID.ReturnKey;
                 if (!TranObj.MailTranObj.Delete())
                 {
