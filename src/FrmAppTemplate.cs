@@ -180,6 +180,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             if (!AppTemplateObj.Save())
             {
                 Global.MsgInfo(AppTemplateObj.ErrDes, Global.EnumMsgType.Error);
+                return;
             }
 
             ClearUI();
