@@ -356,12 +356,12 @@ namespace Bright.HIS.TRAN.BHD.UI
                     {
                         for (int j = 0; j < rsTemp.RowCount; j++)
                         {
-                            // DateTime.Parse throws on an empty or unparsable AdmitDate2, and
-                            // nothing here catches it. That would end the run partway through.
-                            DateTime dtAdmitDate2 = DateTime.Parse(rsTemp[j, "AdmitDate2"] + "");
+                            // An empty or unparsable AdmitDate2 keeps the whole bed reserved,
+                            // and the run goes on with the next bed.
+                            DateTime dtAdmitDate2;
                             // Any single admission still in the future keeps the whole bed
                             // reserved.
-                            if (DateTime.Compare(dtNow, dtAdmitDate2) < 0)//第一个小于第二个
+                            if (!DateTime.TryParse(rsTemp[j, "AdmitDate2"] + "", out dtAdmitDate2) || DateTime.Compare(dtNow, dtAdmitDate2) < 0)//第一个小于第二个
                             {
                                 isCanReliese = false;
                                 break;
