@@ -39,6 +39,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             bTextItemName.Clear();
             bTextInputStr.Clear();
             dgCateItem.Clear();
+            ItemIndex = -1;
             btxtNote.Clear();
 
         }
@@ -68,6 +69,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                     bTextInputStr.Text = TranObj.INPUTSTR;
                     btxtNote.Text = TranObj.NOTE;
                     dgCateItem.FillDataFromAryObjcet(TranObj.ItemsObj);
+                    ItemIndex = -1;
                     
                 }
 
@@ -253,6 +255,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                 // index; reversing the order would shift the list first.
                 dgCateItem.Rows.RemoveAt(ItemIndex);
                 TranObj.ItemsObj.Remove(ItemIndex);
+                ItemIndex = -1;
             }
         }
 
