@@ -342,7 +342,10 @@ namespace Bright.HIS.TRAN.BHD.UI
                 }
             }
             Global.MsgInfo(Bright.Data.DBPub.DataObj.ErrDes, Global.EnumMsgType.Error);
-            this.tsbtnAdd_Click(this, new EventArgs());
+            if (isnew)
+            {
+                this.tsbtnAdd_Click(this, new EventArgs());
+            }
         }
 
         public bool SaveBench()
@@ -509,6 +512,12 @@ namespace Bright.HIS.TRAN.BHD.UI
             {
                 return;
             }
+            TranObj.EMPID = this.bTextEmpID.Text;
+            if (!TranObj.SelectData())
+            {
+                Global.MsgInfo(TranObj.ErrDes, Global.EnumMsgType.Error);
+                return;
+            }
             TranObj.EMPPASSWORD = Bright.Library.BO.Encrypt.MD5(this.pwd);
             if (TranObj.Save())
             {
@@ -552,7 +561,10 @@ namespace Bright.HIS.TRAN.BHD.UI
 
         private void bTextEmpID_Validated(object sender, EventArgs e)
         {
-            TranObj = new CBHD03030();
+            if (!bTextEmpID.ReadOnly)
+            {
+                TranObj = new CBHD03030();
+            }
             if (TranObj.IsNew && !bTextEmpID.ReadOnly)
             {
                 TranObj.EMPID = this.bTextEmpID.Text;
