@@ -148,6 +148,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             ClearRole();
             this.tabCtr.SelectedIndex = 0;
             EMPRELATETYPEID = this.btvEmp.SelectedNode.ItemID.ToString();
+            RELATEID = "";
             RelateObj.EMPRELATETYPEID = EMPRELATETYPEID;
             bGridRelate.FillDataFromSQL(RelateObj.SelectDataRs());
             bGridRole.Clear();
