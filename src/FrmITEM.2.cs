@@ -378,8 +378,8 @@ namespace Bright.HIS.TRAN.BHD.UI
                 bDataGridUnitList.Rows[i].Cells["ItemUnitName"].Value = TransItemObj.UnitObj[i].UNITNAME;
                 bDataGridUnitList.Rows[i].Cells["FACTOR"].Value = TransItemObj.UnitObj[i].FACTOR;
                 // The price column is the sales price times the unit factor. For example, 12.5 ×
-                // 10 gives 125. An empty or non-numeric sales price throws here.
-                bDataGridUnitList.Rows[i].Cells["Price"].Value = System.Convert.ToDecimal(this.bTxtSalesPrice.Text) * TransItemObj.UnitObj[i].FACTOR;
+                // 10 gives 125. An empty sales price counts as 0; non-numeric text throws here.
+                bDataGridUnitList.Rows[i].Cells["Price"].Value = System.Convert.ToDecimal((this.bTxtSalesPrice.Text.Length == 0) ? "0" : this.bTxtSalesPrice.Text) * TransItemObj.UnitObj[i].FACTOR;
             }
         }
 
