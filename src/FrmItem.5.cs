@@ -81,12 +81,10 @@ namespace Bright.HIS.TRAN.BHD.UI
                     bTxtPriceUnit.Focus();
                     return false;
                 }
-                // Decimal.Parse throws on an empty or non-numeric price, and nothing in this
-                // method catches it. The price box must therefore hold a number before this runs.
-                decimal bT = Decimal.Parse(bTxtSalesPrice.Text);
-                // Equals(0) boxes an int, so for a decimal it is false even when the value is 0m.
-                // A zero price therefore gets past this check.
-                if (bT.Equals(0))
+                // An empty or non-numeric price fails TryParse and is reported like a zero price.
+                decimal bT;
+                bool bParsed = Decimal.TryParse(bTxtSalesPrice.Text, out bT);
+                if (!bParsed || bT.Equals(0))
                 {
                     Global.MsgInfo("零售价不能为零！", Global.EnumMsgType.MsgInfoBad);
                     tabControl2.SelectedIndex = 1;
@@ -103,8 +101,9 @@ namespace Bright.HIS.TRAN.BHD.UI
                     bTxtItemPackageUnit.Focus();
                     return false;
                 }
-                decimal bT = Decimal.Parse(bTxtItemPrice.Text);
-                if (bT.Equals(0))
+                decimal bT;
+                bool bParsed = Decimal.TryParse(bTxtItemPrice.Text, out bT);
+                if (!bParsed || bT.Equals(0))
                 {
                     Global.MsgInfo("项目单价不能为零！", Global.EnumMsgType.MsgInfoBad);
                     tabControl2.SelectedIndex = 0;
