@@ -122,7 +122,7 @@ namespace Bright.HIS.TRAN.BHD.UI
 
             // Convert.ToDecimal throws on text that is not a number. An empty sales price converts
             // to 0.
-            TransItemObj.UnitObj[strKey].Price = Convert.ToDecimal(bTxtSalesPrice.Text) * TransItemObj.UnitObj[strKey].FACTOR;
+            TransItemObj.UnitObj[strKey].Price = (string.IsNullOrEmpty(bTxtSalesPrice.Text) ? 0 : Convert.ToDecimal(bTxtSalesPrice.Text)) * TransItemObj.UnitObj[strKey].FACTOR;
             FillUnitBOToUI();
         }
 
@@ -210,7 +210,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             TransItemObj.UnitObj[strKey].FACTOR = 1;
 
 
-            TransItemObj.UnitObj[strKey].Price = Convert.ToDecimal(bTxtSalesPrice.Text) * TransItemObj.UnitObj[strKey].FACTOR;
+            TransItemObj.UnitObj[strKey].Price = (string.IsNullOrEmpty(bTxtSalesPrice.Text) ? 0 : Convert.ToDecimal(bTxtSalesPrice.Text)) * TransItemObj.UnitObj[strKey].FACTOR;
             
             FillUnitBOToUI();
         }
@@ -412,8 +412,12 @@ namespace Bright.HIS.TRAN.BHD.UI
                 return;
             }
 
-            // The row written is the last one clicked. If no row has been clicked since load,
-            // DiagSelectRowIndex holds whatever value it started with.
+            // The row written is the last one clicked. Before any row click, or after a header
+            // click, the index is -1 and nothing is written.
+            if (DiagSelectRowIndex == -1)
+            {
+                return;
+            }
             bDataGridDiagList.Rows[DiagSelectRowIndex].Cells["DiagID"].Value = bhTxtDiagID.ReturnKey;
 
 
@@ -439,6 +443,10 @@ namespace Bright.HIS.TRAN.BHD.UI
                 return;
             }
 
+            if (Diag1SelectRowIndex == -1)
+            {
+                return;
+            }
             bDataGridDiagList1.Rows[Diag1SelectRowIndex].Cells["DiagID1"].Value = bhTxtDiagID1.ReturnKey;
 
 
