@@ -297,17 +297,18 @@ namespace Bright.HIS.TRAN.BHD.UI
             }
             // The grid's selected row supplies the id. The try skips the case where no row is
             // selected.
+            string flowID = bTextFlowToID.Text;
             if (this.SetCboListIndex.SelectedIndex == 0 && bDataGridFlow.Rows.Count > 0)
             {
                 try
                 {
-                    TranFlowObj.FLOWID = this.bDataGridFlow.SelectedRows[0].Cells["FlowID"].Value.ToString();
+                    flowID = this.bDataGridFlow.SelectedRows[0].Cells["FlowID"].Value.ToString();
                 }
                 catch{}
             }
 
             if (this.SetCboListIndex.SelectedIndex == 0 &&
-                bTextFlowToID.Text.Length == 0 && bTextFlowToID.Text.Length == 0)
+                flowID.Length == 0)
             {
                 Global.MsgInfo("请选择所要删除的项目流向！", Global.EnumMsgType.INFO);
                 return;
@@ -316,7 +317,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             if (Global.MsgInfo("确定要删除所选项吗?",Global.EnumMsgType.CONFIRM) == DialogResult.No)
                 return;
 
-            TranFlowObj.FLOWID = bTextFlowToID.Text;
+            TranFlowObj.FLOWID = flowID;
             // Only a rule that already exists in the store can be deleted.
             if (TranFlowObj.SelectData() == false)
             {
