@@ -191,7 +191,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                     TranPayObj.ITEMID = bDataGridPayType.SelectedRows[0].Cells["ItemID"].Value.ToString();
                     TranPayObj.PATIPAYTYPEID = bDataGridPayType.SelectedRows[0].Cells["PatiPayTypeID"].Value.ToString();
                 }
-                catch { }
+                catch { return; }
             }
             if (tabCtrlPayType.SelectedIndex == 1)
             {
@@ -228,7 +228,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             bTxtItemNa.Text = "";
             bTxtInputStr.Text = "";
             // payType holds the last tree selection; while it is "", LIKE '%' matches every row.
-            bDataGridPayType.FillDataSQL = TranPayObj.GetSelStr() + " and PatiPayTypeID LIKE '" + payType + "%'";
+            bDataGridPayType.FillDataSQL = TranPayObj.GetSelStr() + " and PatiPayTypeID LIKE '" + (string.Equals(payType, "root0") ? "" : payType) + "%'";
             bDataGridPayType.FillDataFromSQL();
         }
         //退出
