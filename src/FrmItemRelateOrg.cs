@@ -287,7 +287,12 @@ namespace Bright.HIS.TRAN.BHD.UI
             {
                 return;
             }
-            // Reads the selected grid row. This throws if no row is selected.
+            // Reads the selected grid row.
+            if (bDataGridItemOfOrg.SelectedRows.Count == 0)
+            {
+                Global.MsgInfo("请选择需要删除的项目", Global.EnumMsgType.Error);
+                return;
+            }
             string itemId = bDataGridItemOfOrg.SelectedRows[0].Cells["ItemID"].Value.ToString();
             string orgId = bDataGridItemOfOrg.SelectedRows[0].Cells["OrgID"].Value.ToString();
             string key = itemId + "_" + orgId;
@@ -304,6 +309,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             // Saves only this one entity in its own transaction, not the whole staged collection.
             if (!MainObj[key].Save())
             {
+                MainObj[key].IsDeleted = false;
                 DBPub.DataObj.RollBack("delete");
                 Global.MsgInfo("删除失败！", Global.EnumMsgType.Error);
                 return;
@@ -316,6 +322,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                 Global.MsgInfo("删除成功！", Global.EnumMsgType.Info);
                 return;
             }
+            MainObj[key].IsDeleted = false;
             DBPub.DataObj.RollBack("delete");
             Global.MsgInfo("删除失败！", Global.EnumMsgType.Error);
         }
