@@ -323,7 +323,17 @@ namespace Bright.HIS.TRAN.BHD.UI
             // back, and ErrDes explains the failure. A failed commit also reaches the ErrDes
             // message below.
             DBPub.DataObj.BeginTrans("tsbtnSave_Click");
-            if (!save())
+            bool saved;
+            try
+            {
+                saved = save();
+            }
+            catch (FormatException)
+            {
+                DBPub.DataObj.ErrDes = "数值不能为空，不能保存！";
+                saved = false;
+            }
+            if (!saved)
             {
                 DBPub.DataObj.RollBack("tsbtnSave_Click");
             }
@@ -371,8 +381,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                 // shown in the combo.
                 Entity.UNITNAME = bDataGridItemOfOrg.Cell("unitName", i).Text.ToString();
                 // The numeric cells must hold text that decimal.Parse accepts. Any other text
-                // throws out of save(), and the transaction opened by the caller is left without a
-                // commit or a rollback.
+                // throws out of save(), and the caller then rolls back the transaction it opened.
                 Entity.IMAXVALUE = decimal.Parse(bDataGridItemOfOrg.Cell("IMaxValue", i).Value.ToString());
                 Entity.IMINVALUE = decimal.Parse(bDataGridItemOfOrg.Cell("IMinValue", i).Value.ToString());
                 Entity.STDAMOUNT = decimal.Parse(bDataGridItemOfOrg.Cell("StdAmount", i).Value.ToString());
