@@ -427,7 +427,8 @@ namespace Bright.HIS.TRAN.BHD.UI
             switch (e.KeyCode)
             {
                 case Keys.F2:
-                    this.toolStripBtnSave_Click(sender, e);
+                    if (this.toolStripBtnSave.Available)
+                        this.toolStripBtnSave_Click(sender, e);
                     break;
 
                 // Escape is handled but does nothing.
