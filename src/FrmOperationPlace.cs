@@ -121,6 +121,12 @@ namespace Bright.HIS.TRAN.BHD.UI
             {
                 Global.MsgInfo("存盘成功");
             }
+            else
+            {
+                Global.MsgInfo("存盘失败！", Global.EnumMsgType.Error);
+                DBPub.DataObj.RollBack("save");
+                return;
+            }
              ClearUI();
             FillBDateGrid();
         }
