@@ -57,7 +57,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             this.txtCurrInPatiIDs.Clear();
             this.bhTextEmpIDDean.Clear();
             this.bTextNote.Clear();
-            this.bTextOrgAddr.Clear();
+            this.bTextAddr.Clear();
             this.txtCheck.Clear();
             this.bComboOrg_Class.SelectedIndex = -1;
         }
@@ -562,8 +562,9 @@ namespace Bright.HIS.TRAN.BHD.UI
                 {
                     return;
                 }
-                // For a hospital whose extension row is missing, SelectData fails and neither
-                // group of fields is filled, so the screen stays blank.
+                FillBOToUIGroupBox1();
+                // For a hospital whose extension row is missing, SelectData fails and the
+                // hospital fields stay empty.
                 if (bComboOrgTypeID.Text.Equals("医院"))
                 {
                     //机构属性表
