@@ -233,8 +233,11 @@ namespace Bright.HIS.TRAN.BHD.UI
                 ClearUI();
                 // The payment type is put back after clearing, so several categories can be added
                 // in a row.
-                this.bTxtPayType.Text = this.bTreeViewPayType.SelectedNode.Text;
-                this.bTxtPayType.SetKey = this.bTreeViewPayType.SelectedNode.ItemID;
+                if (this.bTreeViewPayType.SelectedNode != null)
+                {
+                    this.bTxtPayType.Text = this.bTreeViewPayType.SelectedNode.Text;
+                    this.bTxtPayType.SetKey = this.bTreeViewPayType.SelectedNode.ItemID;
+                }
             }
             else
             {
@@ -277,6 +280,10 @@ namespace Bright.HIS.TRAN.BHD.UI
                 }
                 this.TranPayObj.PATIPAYTYPEID = this.bTxtPayType.ReturnKey;
                 this.TranPayObj.CATEID = this.bhTxtCateName.ReturnKey;
+            }
+            else if (!(tabCtrlPayType.SelectedIndex == 0 && bDataGridPayType.Rows.Count > 0))
+            {
+                return;
             }
 
             // The grid is reloaded only when CommitTrans reports success. The edit fields are
