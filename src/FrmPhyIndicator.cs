@@ -341,6 +341,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                 if (TranObj.SelectData())
                 {
                     bDataGrid1.FillDataSQL = TranObj.GetDataGridFillDataSQL_ID(TranObj.INDEXID);
+                    bDataGrid1.FillDataFromSQL();
                     FillBOToUI();
                 }
                 else
