@@ -280,6 +280,14 @@ namespace Bright.HIS.TRAN.BHD.UI
                 return false;
             }
 
+            decimal limitAmout;
+            int planSpendTime;
+            if (!decimal.TryParse(btxtLimitAmout.Text, out limitAmout) || !int.TryParse(btxtPlanSpendTime.Text, out planSpendTime))
+            {
+                Global.MsgInfo("限制数量和资源期限必须为数字！", Global.EnumMsgType.MsgError);
+                return false;
+            }
+
             return true;
         }
 
