@@ -36,7 +36,20 @@ namespace Bright.HIS.TRAN.BHD.UI
                 Global.MsgInfo("请输入必添项目！", Global.EnumMsgType.Error);
                 return;
             }
-            FillToClass();
+            try
+            {
+                FillToClass();
+            }
+            catch (FormatException)
+            {
+                Global.MsgInfo("请输入有效的数字！", Global.EnumMsgType.Error);
+                return;
+            }
+            catch (OverflowException)
+            {
+                Global.MsgInfo("请输入有效的数字！", Global.EnumMsgType.Error);
+                return;
+            }
 
             // On failure the message comes from the shared data object's last error, not from
             // TranObj.
