@@ -816,9 +816,9 @@ namespace Bright.HIS.TRAN.BHD.UI
             // Save is disabled for the whole call so that pressing F2 again or clicking twice
             // cannot start a second save; every exit path turns it back on.
             tsBtnSave.Enabled = false;
-            this.FillUIToBO();
             if (base.CheckRule(this))
             {
+                this.FillUIToBO();
                 if (!TranObj.CheckRule())
                 {
                     Global.MsgInfo(Global.ErrHandle.ErrDes, Global.EnumMsgType.Error);
@@ -835,9 +835,9 @@ namespace Bright.HIS.TRAN.BHD.UI
                     tsBtnSave.Enabled = true;
                     return;
                 }
-                // The reload uses the selected tree node's prefix, so a node must be selected when
-                // saving.
-                string SQL = "Select A.*,B.CodeName SysConfigTypeName From BHD01020 A Inner Join BHD01010 B On A.SysConfigTypeID=B.CodeID And B.CodeTypeID='000101' Where A.SysConfigTypeID Like '" + SqlText(treeView1.SelectedNode.ItemID) + "%' Order By A.SysConfigTypeID ";
+                // The reload uses the selected tree node's prefix, or lists all entries when no
+                // node is selected.
+                string SQL = "Select A.*,B.CodeName SysConfigTypeName From BHD01020 A Inner Join BHD01010 B On A.SysConfigTypeID=B.CodeID And B.CodeTypeID='000101' Where A.SysConfigTypeID Like '" + SqlText(treeView1.SelectedNode != null ? treeView1.SelectedNode.ItemID : "") + "%' Order By A.SysConfigTypeID ";
                 bDataGrid1.FillDataFromSQL(SQL);
                 if (IsNew)
                 {
@@ -873,9 +873,16 @@ namespace Bright.HIS.TRAN.BHD.UI
                     return;
                 }
                 this.InitForm();
-                // The row is removed by the index recorded in the last cell click. That index is
-                // -1 until a row has been clicked.
-                bDataGrid1.Rows.RemoveAt(CurrentRowIndex);
+                // The row whose config code matches the deleted entry is removed from the grid.
+                for (int i = 0; i < bDataGrid1.Rows.Count; i++)
+                {
+                    if (!bDataGrid1.Rows[i].IsNewRow && bDataGrid1["SysConfigID", i].Value != null && bDataGrid1["SysConfigID", i].Value.ToString() == TranObj.SYSCONFIGID)
+                    {
+                        bDataGrid1.Rows.RemoveAt(i);
+                        break;
+                    }
+                }
+                CurrentRowIndex = -1;
             }
         }
 
@@ -1050,6 +1057,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             bTextEditEmployee.Clear();
             bTextEditTime.Clear();
             bComboValueType.Enabled = true;
+            bTextValue.ReadOnly = false;
             bComboScopeType.Enabled = true;
             bTextValue.Clear();
             bComboValue.ClearAll();
@@ -1086,6 +1094,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             this.bTextEditEmployee.Clear();
             this.bTextEditTime.Clear();
             bComboValueType.Enabled = true;
+            bTextValue.ReadOnly = false;
             bComboScopeType.Enabled = true;
             bTextValue.Clear();
             bComboValue.ClearAll();
