@@ -127,7 +127,11 @@ namespace Bright.HIS.TRAN.BHD.UI
                 {
                     TranTaskObj.TASKID = bDataGridTask.SelectedRows[0].Cells["TaskID"].Value.ToString();
                 }
-                catch { }
+                catch
+                {
+                    Global.MsgInfo("请选择正确行！", Global.EnumMsgType.Record);
+                    return;
+                }
             }
             if ((tabCtrlTask.SelectedIndex == 1) && (bTxtTaskID.Text.Length != 0))
             {
