@@ -180,7 +180,7 @@ CREATE TABLE SYSNEWNUMBER (
   CurNumber bigint NOT NULL
 );
 
--- Issue 7: beds, places, devices, clinic schedule, statistics names.
+-- Beds, places, devices, clinic schedule, statistics names.
 -- The name, order and bed count under which a clinical department and ward are counted.
 CREATE TABLE BHD09160 (
   Diag_OrgID varchar NOT NULL,
@@ -191,7 +191,7 @@ CREATE TABLE BHD09160 (
   PRIMARY KEY (Diag_OrgID, Loc_OrgID)
 );
 
--- issue 13: control rules and execution patterns.
+-- Control rules and execution patterns.
 -- An executing department's working hours ("HH:mm:ss"), its backup department and print option.
 CREATE TABLE BHD09080 (
   OrgID varchar PRIMARY KEY,
@@ -256,7 +256,7 @@ CREATE TABLE BHD09140 (
   PRIMARY KEY (OrgID, PatternID)
 );
 
--- issue 10: drug flow and enterprises.
+-- Drug flow and enterprises.
 -- Outpatient drug-flow rules (FrmItemFlowMode).
 CREATE TABLE BHD04070 (
   FlowID varchar PRIMARY KEY,
@@ -338,7 +338,7 @@ CREATE TABLE BHD09020 (
   PRIMARY KEY (EntID, ItemID)
 );
 
--- issue 6: organisations, staff and resources (FrmOrg, FrmEmp, FrmEmpRelate, FrmResource, FrmResourceControl).
+-- Organisations, staff and resources (FrmOrg, FrmEmp, FrmEmpRelate, FrmResource, FrmResourceControl).
 -- An organisation's accounting unit (code type 060008).
 ALTER TABLE BHD03010 ADD COLUMN Org_Check varchar;
 
@@ -424,7 +424,7 @@ CREATE TABLE BHD03080 (
   PRIMARY KEY (ResourceTypeID, ResourceID, DateTypeID, CurDate)
 );
 
--- issue 12: clinical dictionaries (Frm07010/Frm07012, Frm07020, Frm07030, Frm07040, Frm07060).
+-- Clinical dictionaries (Frm07010/Frm07012, Frm07020, Frm07030, Frm07040, Frm07060).
 -- ICD diseases (ICDType = a category of BHD07012; OperRank = code type 070069) and their aliases.
 CREATE TABLE BHD07010 (
   ICD varchar PRIMARY KEY,
@@ -543,7 +543,7 @@ CREATE TABLE BHD07060 (
   SortNo integer DEFAULT 0
 );
 
--- issue 8: the item and drug catalogue (FrmItem).
+-- The item and drug catalogue (FrmItem).
 -- Items, their aliases (row 0 = the item's name), charge, drug and material properties, package units.
 CREATE TABLE BHD04010 (
   ItemID varchar PRIMARY KEY,
@@ -718,7 +718,7 @@ CREATE TABLE PAYITEMCODE (
   PRIMARY KEY (PayTypeID, ItemID)
 );
 
--- Issue 11: order groups and templates, small text templates, requisition templates, physiological
+-- Order groups and templates, small text templates, requisition templates, physiological
 -- indicators, and the in-patients' standing orders they renew.
 -- Order groups: a tree (UpID) per group type (070007), used by all (UsePrivilegeID 0), a department
 -- or an employee (1, 2: EmpOrgID; NULL for none).
@@ -872,7 +872,7 @@ CREATE TABLE BIW02011 (
   PRIMARY KEY (OrdID, RowNo)
 );
 
--- issue 9: payer rules per item category, control relations, custom item categories
+-- Payer rules per item category, control relations, custom item categories
 CREATE TABLE BHD04140 (
   PatiPayTypeID varchar NOT NULL,
   CateID varchar NOT NULL,
@@ -922,7 +922,7 @@ CREATE TABLE BHD09031 (
   PRIMARY KEY (CateID, ItemNo, ItemID)
 );
 
--- issue 7: beds, operating places, lab and radiology devices, the price items of a resource, bookings.
+-- Beds, operating places, lab and radiology devices, the price items of a resource, bookings.
 -- Beds of a leaf department (SexID = code type 000118); their status is the BHD03050 row ('020', '0').
 CREATE TABLE BHD03052 (
   BedID varchar PRIMARY KEY,

@@ -68,7 +68,7 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '01', '0107', '功能更新介绍维护', 'FrmUpdateDes', 'ShowForm', '99,1', '1', 7),
   ('0000000001', '01', '0108', '功能更新介绍', 'FrmUpdateDes', 'ShowForm', '99,0', '1', 8);
 
--- Issue 7: a clinical department (0101) and a ward (0200) in use (UsedID 12), and the functions. The
+-- A clinical department (0101) and a ward (0200) in use (UsedID 12), and the functions. The
 -- ward receives items (OrgReceiptFlag): it is the seeded workstation's department (Org_Loc below).
 INSERT INTO BHD03010 (OrgID, OrgName, UpID, Leaf, OrgTypeID, UsedID, OnlineFlag, OrgReceiptFlag, InputStr) VALUES
   ('0171', '心内科', '01', 1, '0101', '12', 1, 0, 'XNK'),
@@ -80,7 +80,7 @@ INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
 INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, MethodID, ParameterStr, FuncTypeFlag, LocNo) VALUES
   ('0000000001', '07', '0701', '病案统计科室名称维护', 'frmStatiRela', '', '', '1', 1);
 
--- issue 13: control rules and execution patterns.
+-- Control rules and execution patterns.
 -- 000004 payment-type control functions, 000005 doctor-category control functions (Ctr0 prototype,
 -- Ctr1 argument count), 000112 job titles (doctor categories '23%'), 000132 clinic types, 010001
 -- payment types (a tree), 070000 order classes.
@@ -117,7 +117,7 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '13', '1304', '执行模式定义', 'Frm09130', '', '', '1', 4),
   ('0000000001', '13', '1305', '执行科室执行模式', 'Frm09140', '', '', '1', 5);
 
--- issue 10: drug flow and enterprises. 000001 item categories, 000117 date groups, 000119 item
+-- Drug flow and enterprises. 000001 item categories, 000117 date groups, 000119 item
 -- category types, 000124 drug flow types (03 outpatient), 000125 flow extra conditions, 000126
 -- product types, 000127 enterprise types (000100 manufacturers), 000137 business models, 020001 work
 -- modes, 020011 package types, 020014 flow scopes.
@@ -168,7 +168,7 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '10', '1003', '企业定义', 'Frm09010', 'ShowForm', '0001', '1', 3),
   ('0000000001', '10', '1004', '企业与项目关系', 'Frm09020', '', '', '1', 4);
 
--- issue 6: organisations, staff and resources, under menu index 06 of the seeded workstation.
+-- Organisations, staff and resources, under menu index 06 of the seeded workstation.
 -- 000104 org types (医院 gets the hospital's extension), 000105 org roles, 000106 billing modes, 000107
 -- usage modes, 000108 hospital grades, 000136 org classes, 060008 accounting units.
 INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
@@ -250,7 +250,7 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '06', '0604', '资源管理定义', 'FrmResource', '', '', '1', 4),
   ('0000000001', '06', '0605', '资源管理控制', 'FrmResourceControl', '', '', '1', 5);
 
--- issue 12: clinical dictionaries. 070069 operation grades; a disease category tree with one
+-- Clinical dictionaries. 070069 operation grades; a disease category tree with one
 -- disease (and its two generated aliases); the roots of the SNOMED, ICPM and term trees; the menu.
 INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf) VALUES
   ('070069', '1', '一级手术', '', 1),
@@ -289,7 +289,7 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '12', '1204', '术语维护', 'Frm07040', '', '', '1', 4),
   ('0000000001', '12', '1205', '机构常用诊断维护', 'Frm07060', '', '', '1', 5);
 
--- issue 8: the item and drug catalogue (FrmItem).
+-- The item and drug catalogue (FrmItem).
 -- 000001 the category tree: drugs (01), charge items (02), materials (03); a leaf's Ctr0 is its category
 -- type (000119: 00.. drugs, 01.. items, 14 assets, 15 supplies, 1600 accessories), Ctr1 its costing
 -- method (000120), Ctr2 its usage (000107). The branches have no UpCode (NULL), so that the tree of one
@@ -412,7 +412,7 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '08', '0803', '诊疗项目维护', 'FrmItem', 'ShowForm', '02,1', '1', 3),
   ('0000000001', '08', '0804', '物资字典维护', 'FrmItem', 'ShowForm', '03,1,3', '1', 4);
 
--- Issue 11: order sets and templates, small text templates, requisition templates, indicators.
+-- Order sets and templates, small text templates, requisition templates, indicators.
 -- 000003 frequencies, 020003 billing modes, 070001 order types, 070002 order time types, 070003
 -- usages, 070004 use privileges, 070005 item roles, 070006 group relation types, 070007 order-group
 -- types (Global.EnumOrdGroupType), 070008 requisition types, 070009 specimens, 070010 indicator
@@ -572,7 +572,7 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '11', '1110', '申请单模板', 'FrmAppTemplate', '', '', '1', 10),
   ('0000000001', '11', '1111', '生理指标定义', 'FrmPhyIndicator', '', '', '1', 11);
 
--- issue 9: menu index 09 of the seeded workstation: item prices, attributes, departments, payers,
+-- Menu index 09 of the seeded workstation: item prices, attributes, departments, payers,
 -- control relations and custom categories.
 INSERT INTO BHD02020 (WSID, IndexID, UpID, IndexName, Leaf, LocNo) VALUES
   ('0000000001', '09', '', '项目属性与关系', 1, 9);
@@ -624,7 +624,7 @@ INSERT INTO BHD03010 (OrgID, OrgName, UpID, Leaf, OrgTypeID, OrgReceiptFlag, Onl
   ('0191', '药库', '01', 1, '0401', 1, 1, 'YK')
 ON CONFLICT DO NOTHING;
 
--- issue 7: beds (sex 000118) and the resources of the bed, theatre and device screens.
+-- Beds (sex 000118) and the resources of the bed, theatre and device screens.
 INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
   ('000118', '0', '不限', '', 1, 'BX'),
   ('000118', '1', '男', '', 1, 'N'),
@@ -641,7 +641,7 @@ INSERT INTO BHD02030 (WSID, IndexID, WorkFuncID, WorkFuncName, ComponentID, Meth
   ('0000000001', '07', '0704', '检验设备维护', 'FrmLisEquip', '', '', '1', 4),
   ('0000000001', '07', '0705', '放射设备维护', 'FrmRISEquip', '', '', '1', 5);
 
--- issue 7: the clinic schedule's half-day sessions ("001" + weekday + 1 morning / 2 afternoon).
+-- The clinic schedule's half-day sessions ("001" + weekday + 1 morning / 2 afternoon).
 INSERT INTO BHD01010 (CodeTypeID, CodeID, CodeName, UpCode, Leaf, InputStr) VALUES
   ('000117', '00111', '周一上午', '', 1, 'Z1SW'),
   ('000117', '00112', '周一下午', '', 1, 'Z1XW'),

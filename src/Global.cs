@@ -230,7 +230,6 @@ namespace Bright.HIS
             return perUnit == 0 ? 0 : dose / perUnit;
         }
 
-        // issue 9
         /// <summary>Shows the last error set on ErrHandle.</summary>
         public static DialogResult MsgError() => MsgInfo(ErrHandle.ErrDes, EnumMsgType.Error);
 
