@@ -21,8 +21,8 @@ namespace Bright.HIS.TRAN.BHD.UI
        private void bhText1_HelpBefor(object sender, EventArgs e)
        {
            this.bhText1.HelpDispColsFormat = "|<编码     |<组套名称      |<输入串   ";
-           // The '##%' filter matches only rows whose InputStr starts with "##"; the lookup lists
-           // just those order sets with UsePrivilegeID '0'.
+           // "##" takes the typed text, so the lookup lists the order sets with UsePrivilegeID '0'
+           // whose InputStr starts with it.
            this.bhText1.HelpSQL = "select BHD06010.DictOrdID,DictOrdName ,BHD06010.InputStr from BHD06010  Inner Join BHD06020  On BHD06010.DictOrdID=BHD06020.DictOrdID  Inner Join BHD06030  On BHD06020.OrdGrID=BHD06030.OrdGrID Where UsePrivilegeID='0' And BHD06010.InputStr like '##%' ";
        }
        private void button1_Click(object sender, EventArgs e)
