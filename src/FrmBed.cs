@@ -55,11 +55,17 @@ namespace Bright.HIS.TRAN.BHD.UI
             DBPub.DataObj.BeginTrans("保存");
             if (Save()==true)
             {
-                // The success message shows only if the commit succeeds. The form is cleared,
-                // renumbered and reloaded either way.
+                // After a successful commit the form is cleared, renumbered and reloaded. A failed
+                // commit is rolled back and the form kept.
                 if (DBPub.DataObj.CommitTrans("保存"))
                 {
                     Global.MsgInfo("保存成功！", Global.EnumMsgType.Info);
+                }
+                else
+                {
+                    Global.MsgInfo("保存失败！", Global.EnumMsgType.Error);
+                    DBPub.DataObj.RollBack("保存");
+                    return;
                 }
                 Clear();
                 //保存成功的话，重新产生一个新的编码作为新建数据的编码，方便再次录入

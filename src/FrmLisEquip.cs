@@ -215,8 +215,14 @@ namespace Bright.HIS.TRAN.BHD.UI
                 Global.MsgInfo("存盘成功！");
                 // Add runs only after a successful commit; it clears the form and proposes the
                 // next code for the selected department. ClearUI below then clears that proposed
-                // form again whether or not the commit succeeded.
+                // form again.
                 Add();
+            }
+            else
+            {
+                Global.MsgInfo("存盘失败！", Global.EnumMsgType.Error);
+                DBPub.DataObj.RollBack("save");
+                return;
             }
             ClearUI();
 

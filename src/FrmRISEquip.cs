@@ -196,12 +196,18 @@ namespace Bright.HIS.TRAN.BHD.UI
                 return;
             }
             
-            // Only after a successful commit does the form start a fresh Add; the form is cleared
-            // and the grid reloaded whether or not the commit succeeded.
+            // Only after a successful commit does the form start a fresh Add, and then the form is
+            // cleared and the grid reloaded. A failed commit is rolled back and the form kept.
             if (Bright.Data.DBPub.DataObj.CommitTrans("save"))
             {
                 Global .MsgInfo ("存盘成功！");
                 Add();
+            }
+            else
+            {
+                Global.MsgInfo("存盘失败！", Global.EnumMsgType.Error);
+                Bright.Data.DBPub.DataObj.RollBack("save");
+                return;
             }
 
             ClearUI();
