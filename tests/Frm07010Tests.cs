@@ -63,6 +63,30 @@ namespace Bright.HIS.Tests
             }, DialogResult.OK, DialogResult.Yes);
         }
 
+        /// <summary>A query refills the list, so the row clicked before it no longer picks a disease to delete.</summary>
+        [Fact]
+        public void ADeleteAfterAQueryAsksForADiseaseOfTheNewList()
+        {
+            Ui.Run(() =>
+            {
+                Open("A00");
+                Ui.ClickRow(Get<BDataGrid>("bDataGrid1"), 0);
+                Get<BText>("bTextInputStr_Qry").Text = "FY";
+                Click("tsBtnQry");
+                try
+                {
+                    Click("toolStripButton4");
+                    Assert.Equal(new[] { "请选择要删除的疾病!" }, Ui.Messages);
+                }
+                finally
+                {
+                    Ui.Scalar("Insert Into BHD07010 (ICD, ICDName, InputStr, WBInputStr) Values ('J18.900', '肺炎', 'FY', 'EO') On Conflict Do Nothing");
+                    Ui.Scalar("Insert Into BHD07011 (ICD, RowNo, ICDAlias, InputStr) Values ('J18.900', 1, '肺炎', 'FY'), ('J18.900', 2, '肺炎', 'EO') On Conflict Do Nothing");
+                }
+                form.Close();
+            }, DialogResult.Yes);
+        }
+
         [Fact]
         public void TheGeneratedAliasRowsCannotBeChangedOrDeleted()
         {
