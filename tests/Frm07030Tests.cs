@@ -40,5 +40,34 @@ namespace Bright.HIS.Tests
                 form.Close();
             }, DialogResult.OK, DialogResult.Yes);
         }
+
+        /// <summary>A branch code shows its stored aliases when picked again, so saving it keeps them.</summary>
+        [Fact]
+        public void ABranchCodeKeepsItsAliasesWhenSavedAgain()
+        {
+            Ui.Run(() =>
+            {
+                Form form = Ui.OpenFunction("ICPM维护");
+                var tree = Ui.Get<BTreeView>(form, "bTreeView1");
+                Ui.Pick(tree, "01");
+                Ui.Click(Ui.Get<ToolStripButton>(form, "TSBtnNew"));
+                Ui.Get<BText>(form, "bTextName").Text = "PCI术";
+                form.GetType().GetMethod("bTextName_Leave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+                try
+                {
+                    Ui.Click(Ui.Get<ToolStripButton>(form, "TSBtnsave"));
+                    Ui.Pick(tree, "0101");
+                    Ui.Click(Ui.Get<ToolStripButton>(form, "TSBtnsave"));
+                    Assert.Equal("保存成功！", Ui.Messages.Last());
+                    Assert.Equal(2L, Convert.ToInt64(Ui.Scalar("Select Count(*) From BHD07031 Where ICPM = '0101'")));
+                }
+                finally
+                {
+                    Ui.Scalar("Delete From BHD07031 Where ICPM = '0101'");
+                    Ui.Scalar("Delete From BHD07030 Where ICPM = '0101'");
+                }
+                form.Close();
+            });
+        }
     }
 }
