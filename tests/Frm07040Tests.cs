@@ -35,11 +35,18 @@ namespace Bright.HIS.Tests
 
                 Click("toolStripBtnRefresh");
                 Ui.Pick(tree, "0101");
+                var find = Ui.Get<BHText>(form, "bhTextFind");
+                find.Text = "zz";
+                find.ShowHelp();
+                Click("toolStripButton1");
+                Click("toolStripButtonSave");
+                Assert.Equal(0L, Convert.ToInt64(Ui.Scalar("Select Count(*) From BHD07042 Where TermID = '01'")));
+                Ui.Pick(tree, "0101");
                 Click("toolStripBtnDel");
                 Assert.Equal(0L, Convert.ToInt64(Ui.Scalar("Select Count(*) From BHD07040 Where TermID = '0101'")));
                 Assert.Equal(0L, Convert.ToInt64(Ui.Scalar("Select Count(*) From BHD07042 Where TermID = '0101'")));
                 form.Close();
-            }, DialogResult.Yes);
+            }, DialogResult.OK, DialogResult.Yes);
         }
 
         [Fact]
