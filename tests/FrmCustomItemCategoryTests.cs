@@ -38,11 +38,14 @@ namespace Bright.HIS.Tests
                     "Select BHD09030.ItemName || '|' || ItemID || '|' || Round(Factor) From BHD09030 Join BHD09031 Using (CateID, ItemNo)" +
                     " Where CateID = '0101' And ItemNo = @p0 And ItemID = '1102001'", int.Parse(no))));
 
-                // Removing the category's first item takes it off the list, and the list shows the one left.
+                // Deleting with no item clicked removes none; removing the category's first item takes it
+                // off the list, and the list shows the one left.
                 var tabs = Ui.Get<TabControl>(form, "tabControl1");
                 tabs.SelectedIndex = 0;
                 Ui.ClickRow(Ui.Get<BDataGrid>(form, "dgCate"), 0);
                 tabs.SelectedIndex = 1;
+                Ui.Click(Ui.Get<ToolStripButton>(form, "tsBtnDelCateItem"));
+                Assert.Equal("1102001,1102002", Ui.Scalar("Select String_Agg(ItemID, ',' Order By ItemID) From BHD09031 Where CateID = '0101'"));
                 var items = Ui.Get<BDataGrid>(form, "dgCateItem");
                 Ui.ClickRow(items, 0);
                 Ui.Click(Ui.Get<ToolStripButton>(form, "tsBtnDelCateItem"));
