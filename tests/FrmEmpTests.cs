@@ -137,8 +137,10 @@ namespace Bright.HIS.Tests
                 Open();
                 PickEmp("0000T2");
                 Get<TabControl>("tabControl1").SelectedIndex = 1;
+                Invoke(form, "bTextEmpID_Validated", form, EventArgs.Empty);   // leaving the ID box (Mono raises no Validated without real focus)
                 Get<Button>("btnNewPwd").PerformClick();
                 Assert.Equal("1C395A8DCE135849BD73C6DBA3B54809", Ui.Scalar("Select EmpPassword From BHD03030 Where EmpID = '0000T2'"));
+                Assert.Equal(0L, Ui.Count("Select Count(*) From BHD03030 Where EmpID = ''"));
                 Ui.Scalar("Delete From BHD03030 Where EmpID = '0000T2'");
                 form.Close();
             });
