@@ -148,14 +148,16 @@ namespace Bright.HIS.Tests
             Ui.Run(() =>
             {
                 DropBeds();
+                AddBed("T7B3", "3床", "12");   // its booking has no admit date: kept, and the run goes on
                 AddBed("T7B1", "1床", "12");
                 AddBed("T7B2", "2床", "12");
-                Ui.Scalar("Insert Into biw01010 Values ('T7K1', 'T7B1', '00', now() - interval '1 day'), ('T7K2', 'T7B2', '00', now() - interval '1 day'), ('T7K3', 'T7B2', '00', now() + interval '1 day')");
+                Ui.Scalar("Insert Into biw01010 Values ('T7K1', 'T7B1', '00', now() - interval '1 day'), ('T7K2', 'T7B2', '00', now() - interval '1 day'), ('T7K3', 'T7B2', '00', now() + interval '1 day'), ('T7K4', 'T7B3', '00', null)");
                 Form form = Open();
                 Ui.Click(Ui.Get<ToolStripButton>(form, "toolStripBtnUpdateStatuss"));
                 Assert.Equal("床位释放成功!", Ui.Messages.Last());
                 Assert.Equal("00", Ui.Scalar("Select ResourceStatusID From BHD03050 Where ResourceTypeID = '020' And ResourceID = 'T7B1'"));
                 Assert.Equal("12", Ui.Scalar("Select ResourceStatusID From BHD03050 Where ResourceTypeID = '020' And ResourceID = 'T7B2'"));
+                Assert.Equal("12", Ui.Scalar("Select ResourceStatusID From BHD03050 Where ResourceTypeID = '020' And ResourceID = 'T7B3'"));
                 form.Close();
                 DropBeds();
             });
