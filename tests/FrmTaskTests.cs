@@ -37,10 +37,18 @@ namespace Bright.HIS.Tests
                 Assert.Equal("保存成功！", Ui.Messages[0]);
                 Assert.Equal(1L, Count("夜间结转"));
                 Assert.Equal(1, Convert.ToInt32(Ui.Scalar("Select StopFlag From BHD10010 Where TaskName = '夜间结转'")));
+                // With no row selected, Delete asks for a row and removes nothing.
+                var grid = Ui.Get<BDataGrid>(form, "bDataGridTask");
+                int saved = grid.SelectedRows[0].Index;
+                grid.ClearSelection();
+                Click("toolStripBtnDelete");
+                Assert.Equal(1L, Count("夜间结转"));
+                Assert.Equal("请选择正确行！", Ui.Messages[2]);
+                grid.Rows[saved].Selected = true;
                 Click("toolStripBtnDelete");
                 Assert.Equal(0L, Count("夜间结转"));
                 form.Close();
-            }, DialogResult.OK, DialogResult.Yes);
+            }, DialogResult.OK, DialogResult.Yes, DialogResult.OK, DialogResult.Yes);
         }
 
         [Fact]
