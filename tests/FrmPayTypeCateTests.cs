@@ -24,6 +24,9 @@ namespace Bright.HIS.Tests
                 Ui.Click(Ui.Get<System.Windows.Forms.ToolStripButton>(form, "toolStripBtnSave"));
                 Assert.Equal("YB0201|0.2|02", Convert.ToString(Ui.Scalar(
                     "Select PatiPayTypeItemID || '|' || Value || '|' || PayCateTypeID From BHD04140 Where PatiPayTypeID = '0201' And CateID = '0201'")));
+                // The save clears the fields, so Delete on the maintenance tab has no category to remove.
+                Ui.Click(Ui.Get<System.Windows.Forms.ToolStripButton>(form, "toolStripBtnDelete"));
+                Assert.Equal(1L, Ui.Count("Select Count(*) From BHD04140 Where CateID = '0201'"));
 
                 Ui.ClickRow(Ui.Get<BDataGrid>(form, "bDataGridPayType"), 0);
                 Ui.Click(Ui.Get<System.Windows.Forms.ToolStripButton>(form, "toolStripBtnDelete"));
