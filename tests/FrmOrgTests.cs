@@ -69,14 +69,28 @@ namespace Bright.HIS.Tests
                 Assert.True(Get<GroupBox>("groupBoxEmpDean").Visible);
                 Get<BCombo>("bComboHospClassID").SetKey = "31";
                 Get<BText>("txtInPatiIDs").Text = "100000-199999";
+                Get<BText>("bTextAddr").Text = "人民路1号";
                 Click("tsbtnSave");
                 Assert.Equal(1L, Ui.Count("Select Count(*) From BHD03011 Where OrgID = '02' And OrgName = '分院' And HospClassID = '31' And InPatiIDs = '100000-199999'"));
                 Ui.Pick(tree, "02");
                 Assert.Equal("三级甲等", Get<BCombo>("bComboHospClassID").Text);
                 Click("tsbtnDel");
                 Assert.Equal(0L, Ui.Count("Select Count(*) From BHD03010 Where OrgID = '02'") + Ui.Count("Select Count(*) From BHD03011 Where OrgID = '02'"));
+                // A hospital added after viewing one is saved without that one's address.
+                Assert.Equal("02", AddOrg("分院", "0000"));
+                Get<BCombo>("bComboHospClassID").SetKey = "31";
+                Click("tsbtnSave");
+                Assert.Equal("", Convert.ToString(Ui.Scalar("Select Address From BHD03011 Where OrgID = '02'")));
+                // Clicking its row in the search grid shows its hospital fields.
+                Get<TabControl>("tabControl1").SelectedIndex = 1;
+                Get<BText>("bTextOrg").Text = "分院";
+                Click("tsbtnSelect");
+                Invoke("bDataGrid1_CellMouseClick", Get<BDataGrid>("bDataGrid1"), new DataGridViewCellMouseEventArgs(1, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+                Assert.Equal("三级甲等", Get<BCombo>("bComboHospClassID").Text);
+                Click("tsbtnDel");
+                Assert.Equal(0L, Ui.Count("Select Count(*) From BHD03010 Where OrgID = '02'") + Ui.Count("Select Count(*) From BHD03011 Where OrgID = '02'"));
                 form.Close();
-            }, DialogResult.Yes);
+            }, DialogResult.Yes, DialogResult.OK, DialogResult.Yes);
         }
 
         [Fact]
