@@ -48,7 +48,7 @@ namespace Bright.HIS.Tests
         }
 
         /// <summary>Fills a new drug of 阿莫西林 (10 片 a 盒 at 12.5) with a second package of 10 boxes.</summary>
-        private static string FillDrug(string pdFactor = "10")
+        private static string FillDrug(string pdFactor = "10", string salesPrice = "12.5")
         {
             string id = NewItem("010101");
             Type("bTxtItemName", "阿莫西林胶囊");
@@ -60,7 +60,7 @@ namespace Bright.HIS.Tests
             Get<BText>("bTxtPackageUnit").Text = "盒";
             Get<BCombo>("bCboBillModeID").SetKey = "01";
             Get<BText>("bTxtWholesalesPrice").Text = "10";
-            Type("bTxtSalesPrice", "12.5");
+            Type("bTxtSalesPrice", salesPrice);
             Type("bTxtPriceUnit", "盒");
             return id;
         }
@@ -469,6 +469,22 @@ namespace Bright.HIS.Tests
                 Click("toolBtnSaveItem");
                 Assert.Equal("包装单位与医疗单位换算系数必须大于零！", Ui.Messages.Last());
                 Assert.Equal(0L, Ui.Count("Select Count(*) From BHD04010 Where ItemID = @p0", id) + Ui.Count("Select Count(*) From BHD04011 Where ItemID = @p0", id));
+                form.Close();
+            });
+        }
+
+        /// <summary>A new drug left without a sales price has its retail package priced 0 and is not saved.</summary>
+        [Fact]
+        public void ADrugWithoutASalesPriceIsPricedZeroAndRefused()
+        {
+            Ui.Run(() =>
+            {
+                form = Ui.OpenFunction("药品字典维护");
+                string id = FillDrug(salesPrice: "");
+                Assert.Equal(0m, Get<BDataGrid>("bDataGridUnitList").Rows[0].Cells["Price"].Value);
+                Click("toolBtnSaveItem");
+                Assert.Equal("零售价不能为零！", Ui.Messages.Last());
+                Assert.Equal(0L, Ui.Count("Select Count(*) From BHD04010 Where ItemID = @p0", id));
                 form.Close();
             });
         }
