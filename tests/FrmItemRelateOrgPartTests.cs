@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BH.WinForm;
@@ -46,6 +47,34 @@ namespace Bright.HIS.Tests
                 Ui.Click(Ui.Get<ToolStripButton>(form, "toolStripBtnSave"));
                 Assert.Equal("0001|盒|24|12", Convert.ToString(Ui.Scalar(
                     "Select UnitTypeID || '|' || UnitName || '|' || Round(Factor) || '|' || Round(SalesPrice) From BHD04060 Where ItemID = '1101001' And OrgID = '0191'")));
+                RemoveRow();
+                form.Close();
+            });
+        }
+
+        /// <summary>A number cell left empty is refused: the save is rolled back with a message.</summary>
+        [Fact]
+        public void AnEmptiedNumberCellIsRefusedAndNothingIsSaved()
+        {
+            Ui.Run(() =>
+            {
+                AddRow();
+                var form = Ui.OpenFunction("科室项目批量维护");
+                Ui.Get<BCombo>(form, "bTxtOrgNa").SetCboListIndex("0191", true);
+                Ui.Click(Ui.Get<ToolStripButton>(form, "toolStripBtnFind"));
+                var cells = Ui.Get<DataGridView>(Ui.Get<BHGrid>(form, "bDataGridItemOfOrg"), "Grid");
+                void Type(string column, string text)
+                {
+                    cells.CurrentCell = cells[column, 0];
+                    cells.BeginEdit(false);
+                    cells.EditingControl.Text = text;
+                    cells.EndEdit();
+                }
+                Type("IMinValue", "30");
+                Type("IMaxValue", "");
+                Ui.Click(Ui.Get<ToolStripButton>(form, "toolStripBtnSave"));
+                Assert.Equal("数值不能为空，不能保存！", Ui.Messages.Last());
+                Assert.Equal(0m, Ui.Scalar("Select IMinValue From BHD04060 Where ItemID = '1101001' And OrgID = '0191'"));
                 RemoveRow();
                 form.Close();
             });
