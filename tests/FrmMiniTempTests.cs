@@ -36,20 +36,33 @@ namespace Bright.HIS.Tests
             }, DialogResult.OK, DialogResult.OK, DialogResult.Yes);
         }
 
+        /// <summary>The picker hands back the text as edited; F2 does not save it over the hospital-wide template.</summary>
         [Fact]
         public void APickedTemplateGoesBackToTheCaller()
         {
             Ui.Run(() =>
             {
-                Ui.OnDialog<FrmMiniTemp>(d =>
+                // Acted on after Ui.OnDialog's timer tick, so that a message box a save shows is answered.
+                Ui.OnDialog<FrmMiniTemp>(d => d.BeginInvoke((Action)(() =>
                 {
                     Ui.Pick(Ui.Get<BTreeView>(d, "bTreeView1"), "1100000001");
+                    var text = Ui.Get<RichTextBox>(d, "richTextBox1");
+                    text.Text += "伴咳嗽。";
+                    Ui.Press(text, Keys.F2);
                     Ui.Click(Ui.Get<ToolStripButton>(d, "ToolStripBtnImport"));
-                });
-                var form = (FrmMiniTemp)Ui.OpenFunction("小模板选择");
-                Assert.Equal(DialogResult.OK, form.DialogResult);
-                Assert.Equal("发热3天，最高体温39℃。", form.TempContent);
-                Assert.Equal("发热3天，最高体温39℃。", Global.RetValue);
+                })));
+                try
+                {
+                    var form = (FrmMiniTemp)Ui.OpenFunction("小模板选择");
+                    Assert.Equal("发热3天，最高体温39℃。", Ui.Scalar("Select TempContent From BHD09400 Where TempID = '1100000001'"));
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                    Assert.Equal("发热3天，最高体温39℃。伴咳嗽。", form.TempContent);
+                    Assert.Equal("发热3天，最高体温39℃。伴咳嗽。", Global.RetValue);
+                }
+                finally
+                {
+                    Ui.Scalar("Update BHD09400 Set TempContent = '发热3天，最高体温39℃。' Where TempID = '1100000001'");
+                }
             });
         }
     }
