@@ -214,7 +214,15 @@ namespace Bright.HIS.TRAN.BHD.UI
             // this save. True means an edit, false means a new record.
             bool bStatus = this.TranPayObj.SelectData();
 
-            FillUIToBO();
+            try
+            {
+                FillUIToBO();
+            }
+            catch (FormatException)
+            {
+                Global.MsgInfo("请输入有效的数字！", Global.EnumMsgType.ERROR);
+                return;
+            }
             //--保存成功后，返回结果判断。
             DBPub.DataObj.BeginTrans("save");
             this.TranPayObj.Save();
