@@ -214,7 +214,15 @@ namespace Bright.HIS.TRAN.BHD.UI
             // this save. True means an edit, false means a new record.
             bool bStatus = this.TranPayObj.SelectData();
 
-            FillUIToBO();
+            try
+            {
+                FillUIToBO();
+            }
+            catch (FormatException)
+            {
+                Global.MsgInfo("请输入有效的数字！", Global.EnumMsgType.ERROR);
+                return;
+            }
             //--保存成功后，返回结果判断。
             DBPub.DataObj.BeginTrans("save");
             this.TranPayObj.Save();
@@ -233,8 +241,11 @@ namespace Bright.HIS.TRAN.BHD.UI
                 ClearUI();
                 // The payment type is put back after clearing, so several categories can be added
                 // in a row.
-                this.bTxtPayType.Text = this.bTreeViewPayType.SelectedNode.Text;
-                this.bTxtPayType.SetKey = this.bTreeViewPayType.SelectedNode.ItemID;
+                if (this.bTreeViewPayType.SelectedNode != null)
+                {
+                    this.bTxtPayType.Text = this.bTreeViewPayType.SelectedNode.Text;
+                    this.bTxtPayType.SetKey = this.bTreeViewPayType.SelectedNode.ItemID;
+                }
             }
             else
             {
@@ -277,6 +288,10 @@ namespace Bright.HIS.TRAN.BHD.UI
                 }
                 this.TranPayObj.PATIPAYTYPEID = this.bTxtPayType.ReturnKey;
                 this.TranPayObj.CATEID = this.bhTxtCateName.ReturnKey;
+            }
+            else if (!(tabCtrlPayType.SelectedIndex == 0 && bDataGridPayType.Rows.Count > 0))
+            {
+                return;
             }
 
             // The grid is reloaded only when CommitTrans reports success. The edit fields are
