@@ -44,16 +44,6 @@ namespace Bright.HIS.Tests
             return Get<BText>("bTextEmpID").Text;
         }
 
-        /// <summary>Types text into a cell of the grid as the user does, ending the edit.</summary>
-        private static void Type(BHGrid grid, int row, string column, string text)
-        {
-            var cells = Ui.Get<DataGridView>(grid, "Grid");
-            cells.CurrentCell = cells[column, row];
-            cells.BeginEdit(false);
-            cells.EditingControl.Text = text;
-            cells.EndEdit();
-        }
-
         [Fact]
         public void AnEmployeeIsAddedWithTheFirstPasswordAndAnIdInUseIsRefused()
         {
@@ -113,10 +103,10 @@ namespace Bright.HIS.Tests
                 PickEmp("0000T1");
                 Get<TabControl>("tabControl1").SelectedIndex = 2;
                 var grid = Get<BHGrid>("bhGridBenchEmp");
-                Type(grid, 0, "WSName", "0000000001");
+                Ui.Type(grid, 0, "WSName", "0000000001");
                 Assert.Equal("0000000001", grid.Cell("WSID", 0).Text);
                 Assert.Equal(1L, Ui.Count("Select Count(*) From BHD02060 Where EmpID = '0000T1' And WSID = '0000000001'"));
-                Type(grid, 1, "WSName", "JCSJWH");
+                Ui.Type(grid, 1, "WSName", "JCSJWH");
                 Assert.Equal("该工作台已经存在！", Ui.Messages.Last());
                 Assert.Equal("", grid.Cell("WSID", 1).Text);
                 Assert.Equal(2, grid.MaxRows);

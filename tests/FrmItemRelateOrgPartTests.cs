@@ -62,16 +62,9 @@ namespace Bright.HIS.Tests
                 var form = Ui.OpenFunction("科室项目批量维护");
                 Ui.Get<BCombo>(form, "bTxtOrgNa").SetCboListIndex("0191", true);
                 Ui.Click(Ui.Get<ToolStripButton>(form, "toolStripBtnFind"));
-                var cells = Ui.Get<DataGridView>(Ui.Get<BHGrid>(form, "bDataGridItemOfOrg"), "Grid");
-                void Type(string column, string text)
-                {
-                    cells.CurrentCell = cells[column, 0];
-                    cells.BeginEdit(false);
-                    cells.EditingControl.Text = text;
-                    cells.EndEdit();
-                }
-                Type("IMinValue", "30");
-                Type("IMaxValue", "");
+                var grid = Ui.Get<BHGrid>(form, "bDataGridItemOfOrg");
+                Ui.Type(grid, 0, "IMinValue", "30");
+                Ui.Type(grid, 0, "IMaxValue", "");
                 Ui.Click(Ui.Get<ToolStripButton>(form, "toolStripBtnSave"));
                 Assert.Equal("数值不能为空，不能保存！", Ui.Messages.Last());
                 Assert.Equal(0m, Ui.Scalar("Select IMinValue From BHD04060 Where ItemID = '1101001' And OrgID = '0191'"));

@@ -163,6 +163,16 @@ namespace Bright.HIS.Tests
                 .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row) });
         }
 
+        /// <summary>Types text into a cell of a spread grid as the user does, ending the edit.</summary>
+        public static void Type(BH.WinForm.BHGrid grid, int row, string column, string text)
+        {
+            var cells = Get<DataGridView>(grid, "Grid");
+            cells.CurrentCell = cells[column, row];
+            cells.BeginEdit(false);
+            cells.EditingControl.Text = text;
+            cells.EndEdit();
+        }
+
         /// <summary>Presses key in a box as the keyboard does: the key's message goes to the box's text box.</summary>
         public static void Press(Control box, Keys key)
         {
