@@ -122,7 +122,7 @@ namespace Bright.HIS.TRAN.BHD.UI
 
             // Convert.ToDecimal throws on text that is not a number. An empty sales price converts
             // to 0.
-            TransItemObj.UnitObj[strKey].Price = (string.IsNullOrEmpty(bTxtSalesPrice.Text) ? 0 : Convert.ToDecimal(bTxtSalesPrice.Text)) * TransItemObj.UnitObj[strKey].FACTOR;
+            TransItemObj.UnitObj[strKey].Price = Convert.ToDecimal((bTxtSalesPrice.Text.Length == 0) ? "0" : bTxtSalesPrice.Text) * TransItemObj.UnitObj[strKey].FACTOR;
             FillUnitBOToUI();
         }
 
@@ -210,7 +210,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             TransItemObj.UnitObj[strKey].FACTOR = 1;
 
 
-            TransItemObj.UnitObj[strKey].Price = (string.IsNullOrEmpty(bTxtSalesPrice.Text) ? 0 : Convert.ToDecimal(bTxtSalesPrice.Text)) * TransItemObj.UnitObj[strKey].FACTOR;
+            TransItemObj.UnitObj[strKey].Price = Convert.ToDecimal((bTxtSalesPrice.Text.Length == 0) ? "0" : bTxtSalesPrice.Text) * TransItemObj.UnitObj[strKey].FACTOR;
             
             FillUnitBOToUI();
         }

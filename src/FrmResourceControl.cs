@@ -40,12 +40,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             {
                 FillToClass();
             }
-            catch (FormatException)
-            {
-                Global.MsgInfo("请输入有效的数字！", Global.EnumMsgType.Error);
-                return;
-            }
-            catch (OverflowException)
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
             {
                 Global.MsgInfo("请输入有效的数字！", Global.EnumMsgType.Error);
                 return;

@@ -876,7 +876,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                 // The row whose config code matches the deleted entry is removed from the grid.
                 for (int i = 0; i < bDataGrid1.Rows.Count; i++)
                 {
-                    if (!bDataGrid1.Rows[i].IsNewRow && bDataGrid1["SysConfigID", i].Value != null && bDataGrid1["SysConfigID", i].Value.ToString() == TranObj.SYSCONFIGID)
+                    if (!bDataGrid1.Rows[i].IsNewRow && Convert.ToString(bDataGrid1["SysConfigID", i].Value) == TranObj.SYSCONFIGID)
                     {
                         bDataGrid1.Rows.RemoveAt(i);
                         break;
