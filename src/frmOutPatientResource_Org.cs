@@ -36,6 +36,13 @@ namespace Bright.HIS.TRAN.BHD.UI
 
         private void tsbtnStop_Click(object sender, EventArgs e)
         {
+            // A session cell without a number has no limit to pause or resume: nothing is changed.
+            decimal limit;
+            if (!Decimal.TryParse(this.bhGridOrg.ActiveCell().Text, out limit))
+            {
+                Global.MsgInfo("请输入有效的数字！", Global.EnumMsgType.Error);
+                return;
+            }
             DBPub.DataObj.BeginTrans("tsbtnStop_Click");
 
             string CurrDate = this.GetCurrDate(this.bhGridOrg.ActiveColumn().ID);                  //获取挂号日
@@ -53,10 +60,10 @@ namespace Bright.HIS.TRAN.BHD.UI
             obj.RESOURCETYPEID = this.cmbRegType.ReturnKey;
             obj.RESOURCEID = this.bhGridOrg.Cell("OrgID", rowindex).Text;
             // The key fields are set before SelectData, and the limit, name and flag are set after
-            // it. The values set after SelectData are the ones saved. The active cell must hold a
-            // number, or Decimal.Parse throws before the save.
+            // it. The values set after SelectData are the ones saved; the limit is the active
+            // cell's number, read before the transaction.
             obj.SelectData();
-            obj.LIMITAMOUNT_TEMP = Decimal.Parse(this.bhGridOrg.Cell(DateTypeID, rowindex).Text);
+            obj.LIMITAMOUNT_TEMP = limit;
             obj.RESOURCENAME = Global.GetOrgName(obj.RESOURCEID);
             // 1 marks the session as paused, and the resume button writes 0.
             obj.PAUSEFLAG = 1;
@@ -70,6 +77,13 @@ namespace Bright.HIS.TRAN.BHD.UI
 
         private void tsbtnStar_Click(object sender, EventArgs e)
         {
+            // A session cell without a number has no limit to pause or resume: nothing is changed.
+            decimal limit;
+            if (!Decimal.TryParse(this.bhGridOrg.ActiveCell().Text, out limit))
+            {
+                Global.MsgInfo("请输入有效的数字！", Global.EnumMsgType.Error);
+                return;
+            }
             DBPub.DataObj.BeginTrans("tsbtnStar_Click");
 
             string CurrDate = this.GetCurrDate(this.bhGridOrg.ActiveColumn().ID);                  //获取挂号日
@@ -85,7 +99,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             obj.RESOURCETYPEID = this.cmbRegType.ReturnKey;
             obj.RESOURCEID = this.bhGridOrg.Cell("OrgID", rowindex).Text;
             obj.SelectData();
-            obj.LIMITAMOUNT_TEMP = Decimal.Parse(this.bhGridOrg.Cell(DateTypeID, rowindex).Text);
+            obj.LIMITAMOUNT_TEMP = limit;
             obj.RESOURCENAME = Global.GetOrgName(obj.RESOURCEID);
             obj.PAUSEFLAG = 0;
             if (!obj.Save())
@@ -255,6 +269,13 @@ namespace Bright.HIS.TRAN.BHD.UI
 
         private void bhGridOrg_BH_AfterEditCell(object sender, ref CustEditAndChangeEventArgs e)
         {
+            // The edited cell's text becomes the new limit; text that is not a number saves nothing.
+            decimal limit;
+            if (!Decimal.TryParse(this.bhGridOrg.Cell(e.CurrentAddr.ColID, e.CurrentAddr.Row).Text, out limit))
+            {
+                Global.MsgInfo("请输入有效的数字！", Global.EnumMsgType.Error);
+                return;
+            }
             DBPub.DataObj.BeginTrans("bhGridOrg_BH_AfterEditCell");
 
             string CurrDate = this.GetCurrDate(e.CurrentAddr.ColID);
@@ -265,8 +286,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             this.CurObj.RESOURCETYPEID = this.cmbRegType.ReturnKey;
             this.CurObj.RESOURCEID = this.bhGridOrg.Cell("OrgID",e.CurrentAddr.Row).Text;
             this.CurObj.SelectData();                                           //查询当前实体的数据          
-            // The edited cell's text becomes the new limit. It must parse as a decimal.
-            this.CurObj.LIMITAMOUNT_TEMP = Decimal.Parse(this.bhGridOrg.Cell(e.CurrentAddr.ColID, e.CurrentAddr.Row).Text);
+            this.CurObj.LIMITAMOUNT_TEMP = limit;
             this.CurObj.RESOURCENAME = Global.GetOrgName(this.CurObj.RESOURCEID);
             if (!this.CurObj.Save())
             {
@@ -405,13 +425,13 @@ namespace Bright.HIS.TRAN.BHD.UI
         private void bhGridResPrice_BH_HelpReturn(object sender, HelpReturnEventArgs e)
         {
             string itemid = this.bhGridResPrice.Cell("ItemID", e.Row).Text;
-            // The scan covers rows 0 through MaxRows-2. It looks for another row with the same
-            // ItemID. On a match the chosen item is cleared and the selection is cancelled. An
-            // empty ItemID ends the check without a message.
+            // The scan covers rows 0 through MaxRows-2, the edited row left out. It looks for
+            // another row with the same ItemID. On a match the chosen item is cleared and the
+            // selection is cancelled. An empty ItemID ends the check without a message.
             for (int i = 0; i < this.bhGridResPrice.MaxRows - 1; i++)
             {
                 if (itemid.Equals("")) return;
-                if (this.bhGridResPrice.Cell("ItemID", i).Text.Equals(itemid))
+                if (i != e.Row && this.bhGridResPrice.Cell("ItemID", i).Text.Equals(itemid))
                 {
                     Global.MsgInfo("该项目已经存在！");
                     this.bhGridResPrice.Cell(e.Col, e.Row).Text = "";
@@ -424,6 +444,13 @@ namespace Bright.HIS.TRAN.BHD.UI
 
         private void bhGridResPrice_BH_ChangeRow(object sender, CustEditAndChangeEventArgs e)
         {
+            // A row whose quantity is not a number is not saved.
+            decimal quantity;
+            if (!Decimal.TryParse(this.bhGridResPrice.Cell("QUANTITY", e.CurrentAddr.Row).Text, out quantity))
+            {
+                Global.MsgInfo("请输入有效的数字！", Global.EnumMsgType.Error);
+                return;
+            }
             DBPub.DataObj.BeginTrans("bhGridResPrice_BH_ChangeRow");
 
             CBHD03070 obj = new CBHD03070();
@@ -441,8 +468,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             // The flag is saved as 1 when the cell reads "True" or "1", and as 0 for anything
             // else, including empty.
             obj.CHOOSEABLEFLAG = flag.Equals("True") ? 1 : flag.Equals("1") ? 1 : 0;
-            // QUANTITY must hold a number, or Decimal.Parse throws before the save.
-            obj.QUANTITY = Decimal.Parse(this.bhGridResPrice.Cell("QUANTITY", e.CurrentAddr.Row).Text);
+            obj.QUANTITY = quantity;
 
             if (!obj.Save())
             {

@@ -106,6 +106,30 @@ namespace Bright.HIS.Tests
         }
 
         [Fact]
+        public void AFeeRowTakesAnotherItemPickedInItAndIsNotSavedWithoutAQuantity()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Scalar("Insert Into BHD03070 (ResourceTypeID, ResourceID, DateTypeID, RowNo, ItemID, Quantity) Values ('00101', '0101', '00111', 0, '1102001', 1)");
+                Form form = OpenSession();
+                var fees = Ui.Get<BHGrid>(form, "bhGridResPrice");
+                var cells = Ui.Get<DataGridView>(fees, "Grid");
+                Ui.Type(fees, 0, "ItemName", "YJHL");
+                cells.CurrentCell = cells["ItemName", 1];
+                object item = Ui.Scalar("Select ItemID From BHD03070 Where ResourceTypeID = '00101' And RowNo = 0");
+                cells.CurrentCell = cells["Quantity", 0];
+                fees.Cell("Quantity", 0).Text = "";
+                cells.CurrentCell = cells["ItemName", 1];
+                object quantity = Ui.Scalar("Select Quantity From BHD03070 Where ResourceTypeID = '00101' And RowNo = 0");
+                form.Close();
+                Ui.Scalar("Delete From BHD03070 Where ResourceTypeID = '00101'");
+                Assert.Equal("1102002", item);
+                Assert.Equal(1m, quantity);
+                Assert.Equal("请输入有效的数字！", Ui.Messages.Last());
+            });
+        }
+
+        [Fact]
         public void TheBatchScheduleFillsTheWeekWhichShowsAndASessionIsSuspended()
         {
             Ui.Run(() =>
@@ -132,6 +156,13 @@ namespace Bright.HIS.Tests
                 Assert.Equal(1L, Convert.ToInt64(Ui.Scalar("Select PauseFlag From BHD03080 Where ResourceTypeID = '00101' And ResourceID = '0101' And DateTypeID = '00121'")));
                 Ui.Click(Ui.Get<ToolStripButton>(form, "tsbtnStar"));
                 Assert.Equal(0L, Convert.ToInt64(Ui.Scalar("Select PauseFlag From BHD03080 Where ResourceTypeID = '00101' And ResourceID = '0101' And DateTypeID = '00121'")));
+                // A cleared session keeps its limit, and it can't be paused.
+                Ui.Type(grid, row, "00111", "");
+                rows.CurrentCell = rows["00111", row];
+                Ui.Click(Ui.Get<ToolStripButton>(form, "tsbtnStop"));
+                Assert.Equal(2, Ui.Messages.Count(m => m == "请输入有效的数字！"));
+                Assert.Equal("30|0", Ui.Scalar("Select Round(LimitAmount_Temp) || '|' || PauseFlag From BHD03080 Where ResourceTypeID = '00101' And ResourceID = '0101' And DateTypeID = '00111'"));
+                Assert.False(rows["00111", row].Style.Font?.Strikeout ?? false);
                 form.Close();
                 Ui.Scalar("Delete From BHD03080 Where ResourceTypeID = '00101' And CurDate Between '2030-01-07' And '2030-01-13'");
             });
