@@ -764,15 +764,14 @@ namespace Bright.HIS.TRAN.BHD.UI
                try
                {
                    // On the list sub-tab the key comes from the selected grid row; on the maintain
-                   // sub-tab it comes from the key field. If neither applies, the BO keeps the
-                   // keys from its last use.
+                   // sub-tab it comes from the key field, and an empty field deletes nothing.
                    if (tabControlOrgInfo.SelectedIndex == 0 && bDataGridOrgInfo.SelectedRows[0].Cells["OrgID"].Value != null)
                    {
                        ((CBHD04060)OrgRelateObj).ITEMID = ItemidPara;
                        ((CBHD04060)OrgRelateObj).ORGID = bDataGridOrgInfo.SelectedRows[0].Cells["OrgID"].Value.ToString();
                    }
                    // The maintain sub-tab is used only when an organization name has been entered.
-                   if (tabControlOrgInfo.SelectedIndex == 1 && bhTextOrgName.Text.Length != 0)
+                   if (tabControlOrgInfo.SelectedIndex == 1)
                    {
                        ((CBHD04060)OrgRelateObj).ITEMID = ItemidPara;
                        ((CBHD04060)OrgRelateObj).ORGID = bhTextOrgName.ReturnKey;
@@ -818,7 +817,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                        ((CBHD04051)CtrlRelateObj).ITEMID = ItemidPara ;
                        ((CBHD04051)CtrlRelateObj).RELATEID = bDataGridCtrl.SelectedRows[0].Cells["RelateID"].Value.ToString();
                    }
-                   if (tabCtrlInfo.SelectedIndex == 1 && bhTxtCtrlName.Text.Length != 0)
+                   if (tabCtrlInfo.SelectedIndex == 1)
                    {
                        ((CBHD04051)CtrlRelateObj).ITEMID = ItemidPara;
                        ((CBHD04051)CtrlRelateObj).RELATEID = bhTxtCtrlName.ReturnKey;
@@ -859,7 +858,7 @@ namespace Bright.HIS.TRAN.BHD.UI
                        ((CBHD04130)PayRelateObj).ITEMID = ItemidPara;
                        ((CBHD04130)PayRelateObj).PATIPAYTYPEID = bDataGridPay.SelectedRows[0].Cells["PatiPayTypeID"].Value.ToString();
                    }
-                   if (tabCtrlPayInfo.SelectedIndex == 1 && bhTxtPayType.Text.Length != 0)
+                   if (tabCtrlPayInfo.SelectedIndex == 1)
                    {
                        ((CBHD04130)PayRelateObj).ITEMID = ItemidPara;
                        ((CBHD04130)PayRelateObj).PATIPAYTYPEID =bhTxtPayType.ReturnKey;

@@ -47,6 +47,10 @@ namespace Bright.HIS.Tests
                 Get<BCombo>("bComboExecModeID").SetCboListIndex("01", true);
                 Click("toolStripBtnSave");
                 Assert.Equal("01", Convert.ToString(Ui.Scalar("Select ExecModeID From BHD04060 Where ItemID = '1102001' And OrgID = '0191'")));
+                // Delete on a new, empty maintenance page deletes nothing.
+                Click("toolStripBtnNew");
+                Click("toolStripBtnDel");
+                Assert.Equal(1L, Convert.ToInt64(Ui.Scalar("Select Count(*) From BHD04060 Where ItemID = '1102001'")));
 
                 Get<TabControl>("tabControlOrgInfo").SelectedIndex = 0;
                 Ui.ClickRow(Get<BDataGrid>("bDataGridOrgInfo"), 0);
