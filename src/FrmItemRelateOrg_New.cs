@@ -215,10 +215,16 @@ namespace Bright.HIS.TRAN.BHD.UI
             }
 
             //标记为删除
+            // ItemID and OrgID come from the text boxes, so the link deleted is the one the
+            // question names; a department the item has no link with deletes nothing.
+            this.TransMainObj.ItemID = this.bhTxtItemName.ReturnKey;
+            this.TransMainObj.OrgID = this.bhTxtOrgName.ReturnKey;
             string Keys = this.TransMainObj.ItemID + "_" + this.TransMainObj.OrgID;
+            if (this.TransMainObj[Keys] == null)
+            {
+                return;
+            }
             // Deletion only marks the record. Save then writes the removal under the same key.
-            // ItemID and OrgID come from the last row click or the last FillUIToBO, not from the
-            // text boxes.
             this.TransMainObj[Keys].IsDeleted = true;
             
             if (!this.Save(Keys))

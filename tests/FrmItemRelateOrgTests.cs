@@ -60,6 +60,14 @@ namespace Bright.HIS.Tests
                 Assert.Equal("8|8|次", Convert.ToString(Ui.Scalar(
                     "Select Round(SalesPrice) || '|' || Round(RefPrice) || '|' || UnitName From BHD04060 Where ItemID = 'T0902' And OrgID = '0191'")));
 
+                // A department picked after the row was clicked, which the item has no link with,
+                // deletes nothing.
+                Ui.ClickRow(Ui.Get<BDataGrid>(form, "bDataGridItemOfOrg"), 0);
+                org.Text = "西药房";
+                org.SetKey = "0181";
+                Ui.Click(Ui.Get<ToolStripButton>(form, "toolStripButtonDelete"));
+                Assert.Equal(1L, Convert.ToInt64(Ui.Scalar("Select Count(*) From BHD04060 Where ItemID = 'T0902'")));
+
                 Ui.ClickRow(Ui.Get<BDataGrid>(form, "bDataGridItemOfOrg"), 0);
                 Ui.Click(Ui.Get<ToolStripButton>(form, "toolStripButtonDelete"));
                 Assert.Equal(0L, Convert.ToInt64(Ui.Scalar("Select Count(*) From BHD04060 Where ItemID = 'T0902'")));
