@@ -325,15 +325,15 @@ namespace Bright.HIS.TRAN.BHD.UI
             TransPayTypeObj[strKeys].ITEMID = this.bTxtItemID.Text;
             TransPayTypeObj[strKeys].SelectData();
             TransPayTypeObj[strKeys].PRICEORDISCFLAG =this.chkBoxPriceFlag.Checked ? 1:0;
-            // This box and the other decimal boxes below must not be empty. Convert.ToDecimal
-            // throws on empty or non-numeric text.
-            TransPayTypeObj[strKeys].VALUE = Convert.ToDecimal(this.bTxtPaySelf.Text);
+            // An empty share (self-pay or employer) counts as 0; the other decimal boxes below
+            // must not be empty. Convert.ToDecimal throws on empty or non-numeric text.
+            TransPayTypeObj[strKeys].VALUE = Convert.ToDecimal((this.bTxtPaySelf.Text.Length == 0) ? "0" : this.bTxtPaySelf.Text);
             TransPayTypeObj[strKeys].PATIPAYTYPEITEMID = this.bTxtPatiItemID.Text;
             TransPayTypeObj[strKeys].PAYCONTINOTE = this.bTxtPayConNote.Text ;
             TransPayTypeObj[strKeys].PAYCATETYPEID = this.bCboPayCateTypeID.ReturnKey;
             TransPayTypeObj[strKeys].PayCateName = this.bCboPayCateTypeID.Text;
             TransPayTypeObj[strKeys].POLICYEXPR = Convert.ToDecimal(this.bTxtPolicyExpr.Text);
-            TransPayTypeObj[strKeys].VALUE_ENT = Convert.ToDecimal(this.bTxtValue_Ent .Text);
+            TransPayTypeObj[strKeys].VALUE_ENT = Convert.ToDecimal((this.bTxtValue_Ent.Text.Length == 0) ? "0" : this.bTxtValue_Ent.Text);
             TransPayTypeObj[strKeys].VALUE_PATIPAYTYPE= Convert.ToDecimal(this.bTxtValPatiType .Text);
             TransPayTypeObj[strKeys].YBITEMID = this.txtYBITEMID.Text;
             TransPayTypeObj[strKeys].YBINITEMID = this.txtYBInItemID.Text ;

@@ -71,9 +71,8 @@ namespace Bright.HIS.TRAN.BHD.UI
             // Deletion only marks the business object and the grid row; both flags must change
             // together so a later save and the grid agree.
             TransRelate_OrgObj[indexstr].IsDeleted = true;
-            // The grid row comes from OrgReleteIndex, the last row clicked, not from the
-            // organisation key, so the two can differ if the text box was changed after the click.
-            bDataGridRelate_Org.SetDeleteFlag(OrgReleteIndex);
+            // The grid is filled again from the list, so the row flagged is the organisation's.
+            FillRelate_OrgDataGrid();
         }
         private void ToolDelatePayType_Click(object sender, EventArgs e)
         {
@@ -105,10 +104,8 @@ namespace Bright.HIS.TRAN.BHD.UI
                 return;
             }
             TransRelate_OrgObj[indexstr].IsDeleted = false;
-            // Uses the first selected grid row rather than OrgReleteIndex; this throws if no row
-            // is selected.
-            int rowindex = bDataGridRelate_Org.SelectedRows[0].Index;
-            bDataGridRelate_Org.SetDeleteCancle(rowindex); 
+            // The grid is filled again from the list, so the row restored is the organisation's.
+            FillRelate_OrgDataGrid();
             ClearRelate_OrgUI();
         }
         private void ToolStripCancleDelRelete_Click(object sender, EventArgs e)
@@ -775,8 +772,8 @@ namespace Bright.HIS.TRAN.BHD.UI
         private void bTextNetRemainRate_Leave(object sender, EventArgs e)
         {
             // Net remaining value is original value times rate over 100, e.g. 2000 and 15 give
-            // 300; a blank or non-numeric field throws from decimal.Parse.
-            bTextNetRemain.Text = (decimal.Parse(bTextOriginalVal.Text) * decimal.Parse(bTextNetRemainRate.Text) / 100)+"";
+            // 300; a blank field counts as 0.
+            bTextNetRemain.Text = (Convert.ToDecimal((bTextOriginalVal.Text.Length == 0) ? "0" : bTextOriginalVal.Text) * Convert.ToDecimal((bTextNetRemainRate.Text.Length == 0) ? "0" : bTextNetRemainRate.Text) / 100)+"";
         }
 
         private void tsbtnManual_Click(object sender, EventArgs e)

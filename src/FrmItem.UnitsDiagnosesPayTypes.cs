@@ -638,7 +638,7 @@ namespace Bright.HIS.TRAN.BHD.UI
         private void bTxtPaySelf_Leave(object sender, EventArgs e)
         {
 
-            decimal num = Convert.ToDecimal(bTxtPaySelf.Text);
+            decimal num = Convert.ToDecimal((bTxtPaySelf.Text.Length == 0) ? "0" : bTxtPaySelf.Text);
             if (chkBoxPriceFlag.Checked)
             {
                 if (num > 1)
@@ -662,7 +662,7 @@ namespace Bright.HIS.TRAN.BHD.UI
 
         private void bTxtValue_Ent_Leave(object sender, EventArgs e)
         {
-            decimal num1 = Convert.ToDecimal(bTxtValue_Ent.Text);
+            decimal num1 = Convert.ToDecimal((bTxtValue_Ent.Text.Length == 0) ? "0" : bTxtValue_Ent.Text);
             if (chkBoxPriceFlag.Checked)
             {
                 if (num1 > 1)

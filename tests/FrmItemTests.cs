@@ -254,6 +254,7 @@ namespace Bright.HIS.Tests
                 foreach (string box in new[] { "bTextUseYear", "bTextWorkLoad", "bTextUsedVal", "bTextAddupDepre", "bTextAccrualMonthVal", "bTextEstimateUseVal" })
                     Get<BText>(box).Text = "0";
                 Get<BText>("bTextOriginalVal").Text = "20000";
+                Type("bTextNetRemainRate", "");
                 Type("bTextNetRemainRate", "5");
                 Get<BText>("bTextMonthDepreRate").Text = "0.8";
                 Get<BCombo>("bCboDepreTypeID").SetKey = "01";
@@ -294,6 +295,33 @@ namespace Bright.HIS.Tests
             });
         }
 
+        /// <summary>A department picked after another row was clicked is the one deleted and restored.</summary>
+        [Fact]
+        public void TheDepartmentInTheBoxIsTheOneDeletedAndRestored()
+        {
+            Ui.Run(() =>
+            {
+                form = Ui.OpenFunction("药品字典维护");
+                FillDrug();
+                Page("tabRelate_Org");
+                foreach (string org in new[] { "XYF", "MZYF" })
+                {
+                    Look("bhTxtOrgName", org);
+                    Get<BText>("bTextMaxValue").Text = "100";
+                    Get<BCombo>("bComboUseRange").SetKey = "03";
+                    Press("btnAddRelate_Org");
+                }
+                var orgs = Get<BDataGrid>("bDataGridRelate_Org");
+                Invoke("bDataGridRelate_Org_CellMouseDown", orgs, new DataGridViewCellMouseEventArgs(0, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+                Look("bhTxtOrgName", "MZYF");
+                Get<ToolStripMenuItem>("ToolStripDeleteRelate").PerformClick();
+                Assert.Equal(new[] { false, true }, new[] { orgs.GetRowDeleteFlag(0), orgs.GetRowDeleteFlag(1) });
+                Press("btnDeleteRelate_Cancle");
+                Assert.Equal(new[] { false, false }, new[] { orgs.GetRowDeleteFlag(0), orgs.GetRowDeleteFlag(1) });
+                form.Close();
+            });
+        }
+
         [Fact]
         public void ADrugIsPutInAPayersCatalogue()
         {
@@ -304,6 +332,7 @@ namespace Bright.HIS.Tests
                 Page("tabPayType");
                 Get<BCombo>("bComboPatiPayTypeID").SetKey = "0201";
                 Get<BCombo>("bCboPayCateTypeID").SetKey = "01";
+                Type("bTxtPaySelf", "");
                 Type("bTxtPaySelf", "0.1");
                 Look("txtYBITEMID", "AMX");
                 Press("btnAddPayType");
