@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Bright.Data;
 using Bright.Library.BO.Pub;
@@ -779,17 +780,19 @@ namespace Bright.HIS.TRAN.BHD.UI
                         }
 
 
+                        // The copy's new index IDs by the source's, for its parents and full codes.
+                        Dictionary<string, string> newIndexIDs = new Dictionary<string, string>();
                         for (int idx = 0; idx < indexs_All.Count; idx++)
                         {
                             EnBHD02020 index1 = indexs.Add();
                             index1.WSID = ws.WSID;
                             index1.INDEXID = Global.GetNewNumber(99, true);
+                            newIndexIDs[indexs_All[idx].INDEXID] = index1.INDEXID;
 
                             index1.INDEXNAME = indexs_All[idx].INDEXNAME;
                             index1.INDEXDES = indexs_All[idx].INDEXDES;
-                            // UPID and FULLCODE are copied unchanged, while INDEXID gets a new
-                            // number, so the copied index rows keep the source's parent and
-                            // full-code values rather than values derived from the new IDs.
+                            // UPID and FULLCODE are copied here and turned to the new IDs once
+                            // every index of the copy has one (below).
                             index1.UPID = indexs_All[idx].UPID;
                             index1.LEAF = indexs_All[idx].LEAF;
                             index1.LOCNO = indexs_All[idx].LOCNO;
@@ -840,6 +843,17 @@ namespace Bright.HIS.TRAN.BHD.UI
                                 }
 
                          
+                        }
+
+                        for (int idx = indexs.Count - indexs_All.Count; idx < indexs.Count; idx++)
+                        {
+                            string[] codes = indexs[idx].FULLCODE.Split('/');
+                            for (int c = 0; c < codes.Length; c++)
+                            {
+                                if (newIndexIDs.ContainsKey(codes[c])) codes[c] = newIndexIDs[codes[c]];
+                            }
+                            indexs[idx].FULLCODE = string.Join("/", codes);
+                            if (newIndexIDs.ContainsKey(indexs[idx].UPID)) indexs[idx].UPID = newIndexIDs[indexs[idx].UPID];
                         }
 
                     }

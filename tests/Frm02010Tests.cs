@@ -250,6 +250,33 @@ namespace Bright.HIS.Tests
         }
 
         [Fact]
+        public void ACopysIndexesKeepTheirTreeUnderTheirNewIDs()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Scalar("Insert Into BHD02020 (WSID, IndexID, UpID, IndexName, FullCode, Leaf, LocNo) Values" +
+                          " ('0000000001', 'T13P', '', '复制上级', 'T13P/', 0, 90), ('0000000001', 'T13C', 'T13P', '复制下级', 'T13P/T13C/', 1, 91)");
+                Open();
+                Pick("0000000001");
+                Ui.OnDialog<Frm02010_CopyWS>(d =>
+                {
+                    d.chkConfig.Checked = false;
+                    Ui.Get<Button>(d, "btnOK").PerformClick();
+                });
+                Get<TabControl>("tabControl1").SelectedIndex = 0;
+                Click("toolBtnCopyWS");
+                const string copy = "Select WSID From BHD02010 Where WSName = '基础数据维护 复制1'";
+                object tree = Ui.Scalar("Select C.UpID = P.IndexID And C.FullCode = P.IndexID || '/' || C.IndexID || '/' And P.FullCode = P.IndexID || '/'" +
+                                        " From BHD02020 C Join BHD02020 P On P.WSID = C.WSID And P.IndexName = '复制上级' Where C.IndexName = '复制下级' And C.WSID In (" + copy + ")");
+                foreach (string table in new[] { "BHD02030", "BHD02020", "BHD02060", "BHD02010" })
+                    Ui.Scalar("Delete From " + table + " Where WSID In (" + copy + ")");
+                Ui.Scalar("Delete From BHD02020 Where IndexID Like 'T13%'");
+                form.Close();
+                Assert.Equal(true, tree);
+            });
+        }
+
+        [Fact]
         public void ASettingIsPushedToTheChildWorkstationsAndTakenFromTheParent()
         {
             Ui.Run(() =>
