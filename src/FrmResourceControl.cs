@@ -212,9 +212,9 @@ namespace Bright.HIS.TRAN.BHD.UI
         private void LoadGridd()
         {
             string Qrysql;
-            // The status join has no condition tying it to the row, so every resource row is
-            // repeated once per status code of type '000114'.
-            Qrysql = @"SELECT ResourceID,ResourceName,UsedAmount , LimitAmount_Temp ,UsedAmount_Temp, BHD03010.OrgName as OrgName ,BHD01010.CodeName as  CodeName,BHD03080.InputStr as InputStr FROM BHD03080  Left Join BHD01010 ON  CODETYPEID = '000114'   LEFT JOIN BHD03010 ON   BHD03080.OrgID_Used = BHD03010.OrgID WHERE ResourceTypeID = '"
+            // Each row is joined to the name of its status code (type '000114'), kept as a number
+            // in PauseFlag.
+            Qrysql = @"SELECT ResourceID,ResourceName,UsedAmount , LimitAmount_Temp ,UsedAmount_Temp, BHD03010.OrgName as OrgName ,BHD01010.CodeName as  CodeName,BHD03080.InputStr as InputStr FROM BHD03080  Left Join BHD01010 ON  CODETYPEID = '000114' AND BHD01010.CodeID = LPad('' || BHD03080.PauseFlag, 2, '0')   LEFT JOIN BHD03010 ON   BHD03080.OrgID_Used = BHD03010.OrgID WHERE ResourceTypeID = '"
                 + bhtxtResourceType.ReturnKey.Replace("'", "''") + "' AND DateTypeID = '" + bhtxtDateType.ReturnKey.Replace("'", "''") + "' AND CurDate = '" + bdateCurDate.Value.ToString() + "'";
 
             bDataGrid.FillDataFromSQL(Qrysql);

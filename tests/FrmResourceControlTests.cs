@@ -32,11 +32,10 @@ namespace Bright.HIS.Tests
                 Ui.Click(Ui.Get<ToolStripButton>(form, "tsbQry"));
                 var grid = Ui.Get<BDataGrid>(form, "bDataGrid");
                 Assert.Equal("保存成功！", Ui.Messages.Last());
-                // The list joins every status code to the row (as the screen's query is written), so the
-                // saved row is shown once per status.
-                Assert.Contains(new object[] { "RC01", "一号手术间", 3m, "YHSSJ" },
+                // The saved row is listed once, with the name of its status.
+                Assert.Equal(new[] { new object[] { "RC01", "一号手术间", 3m, "YHSSJ", "已预约" } },
                     grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
-                        .Select(r => new[] { r.Cells["ResourceID"].Value, r.Cells["ResourceName"].Value, r.Cells["UsedAmount"].Value, r.Cells["InputStr"].Value }));
+                        .Select(r => new[] { r.Cells["ResourceID"].Value, r.Cells["ResourceName"].Value, r.Cells["UsedAmount"].Value, r.Cells["InputStr"].Value, r.Cells["CodeName"].Value }));
                 Assert.Equal(12, Convert.ToInt32(Ui.Scalar("Select PauseFlag From BHD03080 Where ResourceID = 'RC01'")));
                 Assert.Equal(DateTime.Today.ToString(), Ui.Scalar("Select CurDate From BHD03080 Where ResourceID = 'RC01'"));
                 Ui.Scalar("Delete From BHD03080 Where ResourceID = 'RC01'");
