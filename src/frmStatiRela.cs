@@ -30,9 +30,14 @@ namespace Bright.HIS.TRAN.BHD.UI
             TranObj.SelectData();
             TranObj.STATISTICDES = txtShowName.Text;
             TranObj.RowNo = int.Parse(NumerRowNo.Value + "");
-            // int.Parse throws on empty text, so saving with a blank bed count raises here before
-            // anything is written.
-            TranObj.BedNumber = int.Parse(bTextBedNumber.Text);
+            // A bed count that is not a whole number is refused before anything is written.
+            int bedNumber;
+            if (!int.TryParse(bTextBedNumber.Text, out bedNumber))
+            {
+                Global.MsgInfo("请输入有效的数字！", Global.EnumMsgType.Error);
+                return;
+            }
+            TranObj.BedNumber = bedNumber;
             
             if (TranObj.Save())
             {

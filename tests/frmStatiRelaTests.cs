@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BH.WinForm;
@@ -22,6 +23,10 @@ namespace Bright.HIS.Tests
                     help.ShowHelp();
                 }
                 Ui.Get<BText>(form, "txtShowName").Text = "心内";
+                Ui.Get<BText>(form, "bTextBedNumber").Text = "";
+                Ui.Click(Ui.Get<ToolStripButton>(form, "tsbtnSave"));
+                Assert.Equal("请输入有效的数字！", Ui.Messages.Last());
+                Assert.Equal(0L, Convert.ToInt64(Ui.Scalar("Select Count(*) From BHD09160 Where Diag_OrgID = '0171'")));
                 Ui.Get<BText>(form, "bTextBedNumber").Text = "30";
                 Ui.Click(Ui.Get<ToolStripButton>(form, "tsbtnSave"));
                 Assert.Equal("心内", Ui.Scalar("Select StatisticDes From BHD09160 Where Diag_OrgID = '0171' And Loc_OrgID = '0172'"));
