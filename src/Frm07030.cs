@@ -448,6 +448,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             {
                 bTextBname.Text = Convert.ToString(bDataGrid1.Rows[e.RowIndex].Cells["Alias"].Value);
                 bTextInputb.Text = Convert.ToString(bDataGrid1.Rows[e.RowIndex].Cells["Input"].Value);
+                BtnChag.Enabled = true;
             }
         }
 
@@ -465,7 +466,7 @@ namespace Bright.HIS.TRAN.BHD.UI
             }
             this.bDataGrid1.Rows[i].Cells["Alias"].Value = bTextBname.Text;
             this.bDataGrid1.Rows[i].Cells["Input"].Value = bTextInputb.Text;
-            // The change button is disabled after one use.
+            // The change button is disabled after one use, until another alias is clicked.
             BtnChag.Enabled = false;
         }
 

@@ -41,6 +41,33 @@ namespace Bright.HIS.Tests
             }, DialogResult.OK, DialogResult.Yes);
         }
 
+        /// <summary>After one alias is changed, clicking another lets it be changed too.</summary>
+        [Fact]
+        public void TwoAliasesAreChangedOneAfterTheOther()
+        {
+            Ui.Run(() =>
+            {
+                Form form = Ui.OpenFunction("ICPM维护");
+                Ui.Pick(Ui.Get<BTreeView>(form, "bTreeView1"), "01");
+                var aliases = Ui.Get<BDataGrid>(form, "bDataGrid1");
+                // The first two rows are the default aliases, which can't be changed.
+                foreach (string name in new[] { "甲", "乙", "丙", "丁" })
+                {
+                    Ui.Get<BText>(form, "bTextBname").Text = name;
+                    Ui.Get<BText>(form, "bTextInputb").Text = "X";
+                    Ui.Get<Button>(form, "BtnAdd").PerformClick();
+                }
+                foreach (string name in new[] { "丙", "丁" })
+                {
+                    Ui.ClickRow(aliases, aliases.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["Alias"].Value) == name).Index);
+                    Ui.Get<BText>(form, "bTextBname").Text = name + "改";
+                    Ui.Get<Button>(form, "BtnChag").PerformClick();
+                }
+                Assert.Equal(new[] { "甲", "乙", "丙改", "丁改" }, aliases.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["Alias"].Value)));
+                form.Close();
+            });
+        }
+
         /// <summary>A branch code shows its stored aliases when picked again, so saving it keeps them.</summary>
         [Fact]
         public void ABranchCodeKeepsItsAliasesWhenSavedAgain()
