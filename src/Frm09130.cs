@@ -876,8 +876,8 @@ namespace Bright.HIS.TRAN.BHD.UI {
 
         public void FillUIToBO() {
             TranObj.PATTERNID = btxtPatternID.Text;
-            TranObj.PATTERNNAME = this.btxtPatternName.Text;
             TranObj.SelectData();
+            TranObj.PATTERNNAME = this.btxtPatternName.Text;
             TranObj.BILLTIME = bCboBillTime.ReturnKey;
             TranObj.ORDTIMETYPE = bCboOrdTimeType.ReturnKey;
             TranObj.EXECMODEID = btxtExecModeID.Text;
